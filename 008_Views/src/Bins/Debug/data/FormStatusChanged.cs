@@ -1,0 +1,4 @@
+namespace Views
+{
+    public delegate void FormStatusChangedEventHandler(object sender, FormStatusEventArgs e);
+}

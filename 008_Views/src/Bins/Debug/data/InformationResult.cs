@@ -1,0 +1,8 @@
+namespace Views
+{
+    public enum InformationResult
+    {
+        Ok,
+        Cancel
+    }
+}

@@ -1,0 +1,29 @@
+namespace Views
+{
+    public enum PhysicalDeleteQueries
+    {
+        DeleteAssembly,
+        DeleteZone,
+        DeleteDepartment,
+        DeleteLogo,
+        DeletePledge,
+        DeleteAttendance,
+        DeleteAccountSetup,
+        DeleteContributionType,
+        DeleteContribution,
+        DeleteMember,
+        DeleteCompanyAccount,
+        DeleteAvailableFunds,
+        DeleteIncomeExpenditure,
+        DeleteExpenditureItem,
+        DeleteAttendant_at_Birth,
+        DeleteBirthRegistration,
+        DeleteCauseOfDeath,
+        DeleteCemetery,
+        DeleteCoroner,
+        DeleteDeathRegistration,
+        DeleteDeathRegistration_CauseOfDeath,
+        DeletePlace_of_Delivery,
+        DeletePlace_of_Death
+    }
+}

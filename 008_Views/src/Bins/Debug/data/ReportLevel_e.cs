@@ -1,0 +1,10 @@
+namespace Views
+{
+	public enum ReportLevel
+	{
+		Registry,
+		District,
+		Region,
+		National
+	}
+}

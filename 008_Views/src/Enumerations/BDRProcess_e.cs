@@ -1,0 +1,9 @@
+namespace Views
+{
+    public enum BDRProcess
+    {
+        Temporal,
+        Permanent,
+        Registry
+    }
+}

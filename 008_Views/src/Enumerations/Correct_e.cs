@@ -1,0 +1,8 @@
+namespace Views
+{
+    public enum Correct
+    {
+        Correction,
+        Correct2
+    }
+}

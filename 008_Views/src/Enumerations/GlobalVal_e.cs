@@ -1,0 +1,7 @@
+namespace Views
+{
+    public enum GlobalVal
+    {
+        gVal
+    }
+}

@@ -1,0 +1,9 @@
+namespace Views
+{
+    public enum ProcessStatus
+    {
+        Valid,
+        Invalid,
+        Error
+    }
+}

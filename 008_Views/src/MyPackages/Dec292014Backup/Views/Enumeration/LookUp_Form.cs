@@ -1,0 +1,39 @@
+namespace Views
+{
+    public enum LookUp_Form
+    {
+        Push_Data,
+        Assembly,
+        Zone,
+        Department,
+        PayPledge,
+        MakePledge,
+        Attendance,
+        GeneralText,
+        SMSChargeUnit,
+        StoreFiles,
+        Registry,
+        Region,
+        District,
+        Cemetry,
+        Coroner,
+        Member,
+        Contribution,
+        Account_Setup,
+        Contributiontype,
+        Doctor,
+        Registrar,
+        Attendant_At_Birth,
+        Cause_Of_Death,
+        Education,
+        Religion,
+        Marital_Status,
+        Town,
+        Place_Of_Delivery,
+        Place_Of_Death,
+        Nationality,
+        Occupation,
+        Relationship,
+        Type_Of_Birth
+    }
+}

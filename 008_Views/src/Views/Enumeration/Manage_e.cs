@@ -1,0 +1,12 @@
+namespace Views
+{
+    public enum Manage
+    {
+        Add,
+        Edit,
+        Delete,
+        New,
+        Cancel,
+        Reset
+    }
+}

@@ -1,0 +1,7 @@
+namespace Views
+{
+    public enum LoginType
+    {
+        Unsecured = 0, Secured = 1
+    }
+}
