@@ -17,6 +17,24 @@ namespace DataEnumerations
             , Remarks = 7
             , Deleted = 8
             , UseWildCards = 9
+            , AB_Full
+            , AB_Initial
+            , AB_Sur
+            , CreatedBy
+            , Edited
+            , Location
+            , OwnerIDAbbrev
+            , Synced
+            , Uniqueid
+            , ACCOUNT_TO_CREDIT
+            , ACCOUNT_TO_DEBIT
+            , DATE_RECORDED
+            , DELETED
+            , ID
+            , PAYMENT_MODE
+            , PAYMENT_TYPE
+            , RECORDED_BY
+            , REMARKS
         }
         #endregion AccountSetupParams
 
@@ -40,6 +58,8 @@ namespace DataEnumerations
             , DateFrom = 7
             , DateTo = 8
 
+            , UserName
+
         }
         #endregion AppParams
 
@@ -50,6 +70,14 @@ namespace DataEnumerations
               Assembly_ID = 0
             , Assembly_Name = 1
             , Deleted = 2
+            
+            , CreatedBy
+            
+            , Location
+            
+            , ID
+            
+            , Name
             
         }
         #endregion AssemblyParams
@@ -71,6 +99,27 @@ namespace DataEnumerations
             ,Entry_date = 10
             ,Entry_User = 11
             ,UseWildCards = 12
+            , ActivityType
+            , FK_Member
+            , FK_User
+            , IPAddress
+            , PrimaryKey
+            , Remark
+            , SourceMachine
+            , dateCreated
+            , sms_message
+            , sms_status
+            , timeCreated
+            , att_att_date
+            , att_deleted
+            , att_ended_time
+            , att_id
+            , att_member_category
+            , att_member_id
+            , att_member_name
+            , att_present
+            , att_remarks
+            , att_reporting_time
         }
         #endregion AttendanceParams
 
@@ -82,6 +131,10 @@ namespace DataEnumerations
             , Text = 1
             , Deleted = 2
             , UseWildCards = 3
+            , att_deleted
+            , att_id
+            , att_name
+            , att_res_user_name
         }
         #endregion Attendant_at_BirthParams
 
@@ -95,6 +148,25 @@ namespace DataEnumerations
             UseWildCards,
             Entry_Date,
             Deleted
+            , AccountName
+            , AfId
+            , AssetCode
+            , Balance
+            , FundName
+            , Active
+            , Get_Deleted
+            , Name
+            , UserId
+            , Branch_Code
+            , FY
+            , List_Date
+            , List_ID
+            , MethodID
+            , ServiceID
+            , ServerConnection
+            , Target
+            , colCode
+            , colName
         }
         #endregion AvailableFundsParams
         #region BirthBusinessLogicParams
@@ -158,6 +230,58 @@ namespace DataEnumerations
         ,F_Religion
         ,F_In_Gainful_Employment
         ,O_BirthRegistration_ID
+            , Adopters_Residence
+            , Adoption
+            , Adoption_Date
+            , Adoption_Number
+            , Child_Firstname
+            , Child_Middlename
+            , Child_Nat_status
+            , Child_Sex
+            , Child_Surname
+            , Correction_Code
+            , Correction_Code_Date
+            , District_of_Delivery_code
+            , Duration_of_Preg
+            , Employer_No
+            , Employer_No_Date_Changed
+            , Hospital_Mission
+            , LOCATION_SCHEME_NAME
+            , LOCATION_SCHEME_VALUE
+            , Legitimation
+            , Legitimation_Date
+            , Mode_of_Delivery
+            , Name_Change_Date
+            , Name_Change_Type
+            , Name_Changed
+            , Nat_Id_ID
+            , Nat_Id_Type
+            , Normal_Registration
+            , Nullity
+            , Nullity_Date
+            , Nullity_No
+            , O_Child
+            , Paternity_Changed
+            , Paternity_Changed_Date
+            , Place_of_Reg
+            , Registration_Date
+            , Rev_Remarks
+            , Rev_Remarks_Date
+            , SCHEME_ID
+            , Sup_Remarks
+            , Sup_Remarks_Date
+            , Time_of_Birth
+            , Title_of_Parent
+            , Town_of_Delivery_location
+            , Twin_Order
+            , Twin_Type
+            , WELTEDEX_No
+            , Weltedex_No_Date_Changed
+            , isVoided
+            , issued_date
+            , receipt_date
+            , receipt_num
+            , Informant_Residential_Address_HOUSENO
         }
         #endregion BirthBusinessLogicParams
         #region BirthBusinessLogicRetrieveParams
@@ -193,6 +317,7 @@ namespace DataEnumerations
             , NID
             , Entry_User
             , Deleted
+            , BirthRegNrInput
         }
 
         #endregion BirthBusinessLogicRetrieveParams
@@ -209,6 +334,12 @@ namespace DataEnumerations
             ,Town_of_Delivery_location
             ,District_code
             ,Regional_code
+            , AgeRangeType
+            , DistrictCode
+            , District_of_Delivery_location
+            , PlaceOfDelivery
+            , RegionalCode
+            , RegistryCode
         }
         #endregion BirthRegistrationCountParams
         #region BirthRegistrationCountReportParams
@@ -222,6 +353,19 @@ namespace DataEnumerations
             , District_code
             , Regional_code
             , Batch_Month
+            , Activites
+            , Assembly_Name
+            , Birthday
+            , Date_From
+            , Date_To
+            , Dues
+            , Rededication_Date
+            , Visitations
+            , DistrictCode
+            , National
+            , RegionalCode
+            , Registrar
+            , RegistryCode
         }
         #endregion BirthRegistrationCountReportParams
         #region BirthRegistrationExtendedParams
@@ -339,6 +483,10 @@ namespace DataEnumerations
             , Town_of_Delivery_location
             , District_code
             , Regional_code
+            , DistrictCode
+            , District_of_Delivery_location
+            , RegionalCode
+            , RegistryCode
         }
         #endregion BirthRegistrationRecordsParams
         #region BirthRegistrationViewParams
@@ -477,6 +625,13 @@ namespace DataEnumerations
             , Text = 1
             , Deleted = 2
             , UseWildCards = 3
+            , blSearchDeleted
+            , blSearch_By_Name
+            , intCauseOfDeath_ID
+            , strCause_of_Death
+            , cause_deleted
+            , cause_id
+            , cause_name
         }
 
         #endregion CauseOfDeathParams
@@ -502,6 +657,16 @@ namespace DataEnumerations
             , Branch_Address
             , Deleted
             
+            , ChurchName
+            
+            , CreatedBy
+            
+            , Edited
+            
+            , Synced
+            
+            , DELETED
+            
         }
         #endregion ChurchParams
 
@@ -514,6 +679,15 @@ namespace DataEnumerations
             ,currencySymbol
             ,UseWildCards
             ,Deleted
+            , CompanyAbbr
+            , CompanyAccountNumber
+            , GSTBankAccount
+            , PayPalBankAccount
+            , PrimaryBankAccount
+            , Funds
+            , Name
+            , Search
+            , company_account_id
         }
 
         #endregion CompanyAccountParams
@@ -538,6 +712,39 @@ namespace DataEnumerations
             , Account_To_Credit = 14
             , Account_To_Debit = 15
             , UseWildCards = 16
+            , ChurchID
+            , ContributionAmount
+            , ContributionCategory
+            , ContributionCheckingAccount
+            , ContributionCheque
+            , ContributionComments
+            , ContributionDate
+            , ContributionFund
+            , ContributionGroup
+            , ContributionID
+            , ContributionImportDate
+            , ContributionImportFilename
+            , ContributionImportStatus
+            , ContributionMethod
+            , ContributionReference
+            , ContributionRoom
+            , MemberID
+            , Con_AccSource
+            , Con_Amount
+            , Con_BankName
+            , Con_ChequeNo
+            , Con_CreationDate
+            , Con_Deleted
+            , Con_ID
+            , Con_Mode
+            , Con_ReceiptNo
+            , Con_RegNo
+            , Con_RelatedAccount
+            , Con_Remarks
+            , Con_Service
+            , Con_TransactionDate
+            , Con_Type
+            , Con_UsrId
         }
         #endregion ContributionParams
 
@@ -549,6 +756,14 @@ namespace DataEnumerations
             ,Contribution_Type
             ,Contribution_Level
             ,Deleted
+            , ContributionName
+            , CreatedBy
+            , Location
+            , blisdeleted
+            , intContributionTypeID
+            , strCharOfAccount
+            , strContributionCode
+            , deleted
         }
         #endregion ContributionTypeParams
 
@@ -561,6 +776,14 @@ namespace DataEnumerations
             , Coroner_Court_Address = 2
             , Deleted = 3
             , UseWildCards = 4
+            , DELETED
+            , DETAILS
+            , FULLNAME
+            , ID
+            , coron_deleted
+            , coron_id
+            , coron_name
+            , coron_res_username
         }
 
         #endregion CoronerParams
@@ -639,6 +862,128 @@ namespace DataEnumerations
         ,Houseno_of_Death_location
         ,Street_of_Death_location
         ,CauseofDeath
+        , Address
+        , Amount
+        , Approved
+        , Approved_By
+        , CemeteryName
+        , CemetrerTown
+        , Church_ID
+        , ContributionDate
+        , Contribution_ID
+        , Currency
+        , DateOfDeath
+        , DateOfPayment
+        , DateOfRegistration
+        , DateReceived
+        , DateTransferred
+        , Date_Approved
+        , Date_Created
+        , Date_Of_Birth
+        , Department
+        , DetailsOfPayment
+        , District
+        , Entry_Number
+        , Father_Name
+        , FundType
+        , Group_ID
+        , Hometown
+        , Incoming_Batch_ID
+        , InformantsAddress
+        , InformantsFullName
+        , InformantsPhoneNumber
+        , InformantsRelationShip
+        , IsEntryTestResult
+        , Mother_Name
+        , NotificationCount
+        , Other_Names
+        , PaymentReference
+        , PaymentType
+        , PeriodOfContribution
+        , PlaceOfBurial
+        , PlaceOfBurialAddress
+        , PlaceOfDeath
+        , PlaceOfDeathAddress
+        , Place_Of_Birth
+        , ReceiptNumber
+        , Reference
+        , Region
+        , Registrar
+        , Religion
+        , Sex
+        , Spouse_Name
+        , Status
+        , Transferred
+        , User_ID
+        , Age_Unit
+        , House
+        , Street
+        , C_NID
+        , Death_Address_House_Number
+        , Death_Address_Street_Number
+        , CauseOfDeath
+        , p_AddressOfCemetery
+        , p_AddressOfCoroner
+        , p_AddressOfDoctor
+        , p_Age
+        , p_Age_Unit
+        , p_CauseOfDeath
+        , p_ChildAddressNumber
+        , p_ChildDistrict
+        , p_ChildRegion
+        , p_ChildStreetName
+        , p_ChildTown
+        , p_Child_Level_Of_Education
+        , p_Child_Marital_Status
+        , p_Child_Nationality
+        , p_Child_Occupation
+        , p_Date_Of_Birth
+        , p_Date_Of_Registration
+        , p_Duplicate_Status
+        , p_Entry_Number
+        , p_Father_Age
+        , p_Father_First_Name
+        , p_Father_Last_Name
+        , p_Father_Level_Of_Education
+        , p_Father_Middle_Name
+        , p_Father_NID
+        , p_Father_Nationality
+        , p_Father_Occupation
+        , p_First_Name
+        , p_Gainful_Employment
+        , p_His_Mark
+        , p_INID
+        , p_I_Address
+        , p_Informant_Name
+        , p_Informant_Relationship
+        , p_Last_Name
+        , p_Local_Registration
+        , p_Middle_Name
+        , p_MotherAddressNumber
+        , p_MotherDistrict
+        , p_MotherInstutionName
+        , p_MotherRegion
+        , p_MotherStreetName
+        , p_MotherTown
+        , p_Mother_Age
+        , p_Mother_First_Name
+        , p_Mother_Last_Name
+        , p_Mother_Level_Of_Educaton
+        , p_Mother_Middle_Name
+        , p_Mother_NID
+        , p_Mother_Occupation
+        , p_NID
+        , p_NameofCemetery
+        , p_NameofCoroner
+        , p_NameofDoctor
+        , p_Place_Of_Birth
+        , p_Registrar_Name
+        , p_Registry_ID
+        , p_Religion
+        , p_Residence
+        , p_Serial_Number
+        , p_Sex
+        , p_Users
     }
     #endregion DeathBusinessLogicParams
     #region DeathBusinessLogicRetrieveParams
@@ -824,6 +1169,16 @@ namespace DataEnumerations
         , F_Religion 
         , F_In_Gainful_Employment
         , O_DeathRegistration_ID
+        , C_NID
+        , Death_Address_House_Number
+        , Death_Address_Street_Number
+        , District_of_Death_Location
+        , F_Education_Level
+        , F_ID
+        , M_Education_Level
+        , M_ID
+        , Region_of_Death_Location
+        , Town_of_Death_Location
     }
     #endregion DeathRegistrationExtendedParams
     #region DeathRegistrationParams
@@ -879,6 +1234,10 @@ namespace DataEnumerations
         , UseWildCards
         , CauseOfDeath
         , AgeUnits
+        , ControlBndSelectCommand
+        , Date_of_Registration
+        , REG_ID
+        , Similar
     }
     #endregion DeathRegistrationParams
     #region DeathRegistrationRecordsParams
@@ -950,6 +1309,12 @@ namespace DataEnumerations
         , UseWildCards
         , CauseOfDeath
         , AgeUnits
+        , A
+        , ContextSubQuery
+        , DeathRegistrationDeleted
+        , Firstname
+        , Lastname
+        , Middlename
     }
     #endregion DeathRegistrationRetrieveParams
     #region DeathRegistrationViewParams
@@ -1094,6 +1459,14 @@ namespace DataEnumerations
             , Department_Name = 1
             , Deleted = 2
             
+            , CreatedBy
+            
+            , Location
+            
+            , ID
+            
+            , Name
+            
         }
         #endregion DepartmentParams
 
@@ -1107,6 +1480,15 @@ namespace DataEnumerations
             , Regional_code = 3
             , Deleted = 4
             , UseWildCards = 5
+            , Code
+            , Region_Code
+            , ID
+            , Region
+            , Name
+            , dist_deleted
+            , dist_name
+            , dist_population
+            , dist_short_code
         }
 
         #endregion DistrictParams
@@ -1120,6 +1502,9 @@ namespace DataEnumerations
             , Doctor_Qualification = 2
             , Deleted = 3
             , UseWildCards = 4
+            , DELETED
+            , DETAILS
+            , FULLNAME
         }
 
         #endregion DoctorDetailsParams
@@ -1137,6 +1522,9 @@ namespace DataEnumerations
             , Sex
             , AgeRangeFrom
             , AgeRangeTo
+            , DistrictCode
+            , RegionalCode
+            , RegistryCode
         }
         #endregion DynamicBirthRegistrationCountReportParams
         #region DynamicDeathRegistrationCountReportParams
@@ -1162,6 +1550,11 @@ namespace DataEnumerations
             , Text = 1
             , Deleted = 2
             , UseWildCards = 3
+            , blSearchDeleted
+            , blSearch_By_Name
+            , blisDeleted
+            , intEducation_LevelID
+            , strEducation_LevelDesc
         }
         #endregion Education_LevelParams
 
@@ -1220,6 +1613,24 @@ namespace DataEnumerations
             , Entry_User = 15
             , Deleted = 16
             , UseWildCards = 17
+            , Date_Created
+            , Delivered
+            , Department
+            , Description
+            , FileName
+            , MinistryCode
+            , Num_Fields
+            , Num_Records
+            , Processed
+            , ReceiverType
+            , Sender_Name
+            , Sender_Username
+            , Sent_Date
+            , Term
+            , Transmitted
+            , schoolCode
+            , schoolSAPhase
+            , Type
         }
         #endregion FileParams
 
@@ -1256,6 +1667,19 @@ namespace DataEnumerations
             , Policy = 4
             , Other = 5
             , Deleted = 6
+            , Active
+            , CreatedBy
+            , Edited
+            , MessageType
+            , Synced
+            , TextValue
+            , gmtxt_category
+            , gmtxt_deleted
+            , gmtxt_id
+            , gmtxt_message
+            , gmtxt_short_code
+            , gmtxt_sms_cost
+            , gmtxt_title
         }
         #endregion GeneralTextParams
 
@@ -1281,6 +1705,7 @@ namespace DataEnumerations
         public enum IncomeDeleteParams
         {
             Record_ID
+            , IncomeExpenditureID
         }
 
         #endregion IncomeDeleteParams
@@ -1290,6 +1715,7 @@ namespace DataEnumerations
         public enum IncomeExpenditureItemDeleteParams
         {
             ID
+            , aID
         }
 
         #endregion IncomeExpenditureItemDeleteParams
@@ -1318,6 +1744,42 @@ namespace DataEnumerations
             Spare1,
             Spare2,
             AllPlaces
+            , AccountNumber
+            , BankBranch
+            , BankName
+            , CFDamount
+            , CFDgirat
+            , CFDtype
+            , Category
+            , ChequeNumber
+            , DateCreated
+            , ID
+            , NameOnChequeORSlip
+            , PayeeName
+            , Reason
+            , ReceiptNumber
+            , Source
+            , TradeDate
+            , ChequeNo
+            , CorporateAccount
+            , CreatedBy
+            , IncomeExpenditureID
+            , Income_Exp_Flag
+            , IsDeleted
+            , Receipt
+            , SourceOfFunds
+            , TransactionDate
+            , TransactionDateEdit
+            , Currency
+            , DateTo
+            , SelectALL
+            , SelectByAccount
+            , SelectByDate
+            , SelectByItem
+            , SelectByTransactionID
+            , View_Deleted
+            , IncomeExpenditureFlag
+            , Push_Status
         }
         #endregion IncomeExpenditureParams
 
@@ -1343,6 +1805,11 @@ namespace DataEnumerations
             , Text = 1
             , Deleted = 2
             , UseWildCards = 3
+            , blSearchDeleted
+            , blSearch_By_Name
+            , blisDeleted
+            , intMarital_StatusID
+            , strMarital_StatusDesc
         }
         #endregion Marital_StatusParams
 
@@ -1393,6 +1860,189 @@ namespace DataEnumerations
             , Comments = 40
             , Title = 41
             , UseWildCards = 42
+            , ASSEMBLY_CLASS
+            , COMMENTS
+            , DATE_DECEASED
+            , DATE_JOINED
+            , DATE_OF_BIRTH
+            , DATE_RECORDED
+            , DELETED
+            , DEPARTMENT
+            , EMAIL_ADDRESS
+            , FATHER_NAME
+            , FIRST_NAME
+            , GENDER
+            , HOME_ADDRESS
+            , HOME_TOWN
+            , HSPIRIT_BAPTISED
+            , ID
+            , INSTITUTIONS
+            , LAST_NAME
+            , MARITAL_STATUS
+            , MEMBER
+            , MEMBER_PICTURE
+            , MEMBER_STATUS
+            , MIDDLE_NAME
+            , MOTHER_NAME
+            , NATIONALITY
+            , NEXT_OF_KIN
+            , NEXT_OF_KIN_PHONE
+            , NO_OF_CHILDREN
+            , OCCUPATION
+            , PHONE_NO
+            , QUALIFICATION
+            , RECORDED_BY
+            , REGISTRATION_NO
+            , SPIRITUAL_GIFTS
+            , SPIRIT_BAPTISED
+            , SPOUSE_CONTACT
+            , SPOUSE_NAME
+            , TITHE_NO
+            , TITLE
+            , WATER_BAPTISED
+            , WATER_BAPTISED_BY
+            , ZONE
+            , partialQuery
+            , ChurchID
+            , CongregationAddress
+            , CongregationCircuit
+            , CongregationCity
+            , CongregationCommunity
+            , CongregationDiocese
+            , CongregationEIN
+            , CongregationEmail
+            , CongregationFax
+            , CongregationID
+            , CongregationISD
+            , CongregationLocation
+            , CongregationName
+            , CongregationNick
+            , CongregationPastor
+            , CongregationPhone
+            , CongregationSexton
+            , CongregationStateID
+            , CongregationTreasurer
+            , CongregationWeb
+            , CongregationZIPCode
+            , CountryID
+            , MemberAddress
+            , MemberCathyInfo
+            , MemberCity
+            , MemberComments
+            , MemberEmailHome
+            , MemberEmailMain
+            , MemberEmailWork
+            , MemberFirstname
+            , MemberFlag
+            , MemberGroupID
+            , MemberID
+            , MemberInstrumentID
+            , MemberLastname
+            , MemberMiddlename
+            , MemberSuffixID
+            , MemberTelephoneHome
+            , MemberTelephoneMain
+            , MemberTelephoneWork
+            , MemberZIPCode
+            , RoomID
+            , StateStateInitials
+            , Date_of_Birth
+            , First
+            , Fllowing_Assembly_Class
+            , Gender
+            , Have_Been_Baptism_of_Holy_Spirited
+            , Have_Been_Water_Baptised
+            , Last
+            , Member_Number
+            , Memberr_Status
+            , Middle
+            , Status_Filter
+            , Mbr_ID
+            , Memb_AgeGroup
+            , Memb_Assembly_Class
+            , Memb_Children
+            , Memb_Comments
+            , Memb_CreationDate
+            , Memb_DOB
+            , Memb_DateDeceased
+            , Memb_DateGainedCit
+            , Memb_Deleted
+            , Memb_EmailAddress
+            , Memb_Father_Name
+            , Memb_FirstName
+            , Memb_Grouplist
+            , Memb_HomeAddress
+            , Memb_Hometown
+            , Memb_ID
+            , Memb_Institution
+            , Memb_LastName
+            , Memb_MaritalStatus
+            , Memb_Member
+            , Memb_MiddleName
+            , Memb_Mother_Name
+            , Memb_Nationality
+            , Memb_NextOfKin
+            , Memb_NextOfKin_Phone
+            , Memb_Occupation
+            , Memb_Phone
+            , Memb_Qualification
+            , Memb_Spirit_Bapt
+            , Memb_Spouse_Contact
+            , Memb_Spouse_Name
+            , Memb_SpritBapt
+            , Memb_Spritual_Gifts
+            , Memb_Status
+            , Memb_Usr_Id
+            , Memb_Water_Bapt_Leader
+            , Memb_Zone
+            , Membr_WaterBapt
+            , Photo
+            , Reg_No
+            , memb_Title
+            , Member_Deleted
+            , administration
+            , automobiledriving
+            , dateofMarriage
+            , designation
+            , discipling
+            , dob
+            , eandocomputation
+            , email
+            , employername
+            , firstofficeHeld
+            , fname
+            , gpsAddress
+            , hairdressing
+            , homeTown
+            , hosting
+            , initiatedBy
+            , initiatedDate
+            , isMember
+            , jobtitle
+            , lname
+            , maritalStatus
+            , memberRecord
+            , minister
+            , mname
+            , mobilePhone1
+            , mobilePhone2
+            , nameofInstitution
+            , nameofSpouse
+            , nameofowner
+            , nationality
+            , nearestLandmark
+            , position
+            , region
+            , salary
+            , selfemployed
+            , sex
+            , tailoring
+            , telemarketing
+            , title
+            , totalworkingyears
+            , typeofindustry
+            , unemployed
+            , worship
         }
         #endregion MemberParams
 
@@ -1442,6 +2092,10 @@ namespace DataEnumerations
             , Text = 1
             , Deleted = 2
             , UseWildCards = 3
+            , aID
+            , aName
+            , aStartsWith
+            , aTag
         }
         #endregion NationalityParams
 
@@ -1453,6 +2107,11 @@ namespace DataEnumerations
             , Text = 1
             , Deleted = 2
             , UseWildCards = 3
+            , blSearchDeleted
+            , blSearch_By_Name
+            , blisDeleted
+            , intOccupationID
+            , strOccupationDesc
         }
         #endregion OccupationParams
 
@@ -1471,6 +2130,18 @@ namespace DataEnumerations
             , Entry_date = 9
             , Entry_User = 10
             , Deleted = 11
+            , Added_By
+            , Added_By_Computer
+            , Added_By_Time
+            , Altered_By_Computer
+            , Altered_By_Date
+            , Altered_By_Time
+            , Checker
+            , Is_Delete
+            , Is_Update
+            , Organ_ID
+            , Organ_Type
+            , Entry_Date
         }
         #endregion OrganParams
 
@@ -1483,6 +2154,10 @@ namespace DataEnumerations
             , Deleted = 2
             , UseWildCards = 3
             , AllPlaces = 4
+            , aID
+            , aName
+            , aStartsWith
+            , aTag
         }
         #endregion Place_of_DeathParams
 
@@ -1495,6 +2170,9 @@ namespace DataEnumerations
             , Deleted = 2
             , UseWildCards = 3
             , AllPlaces = 4
+            , Get_Deleted
+            , ID
+            , Name
         }
         #endregion Place_of_DeliveryParams
 
@@ -1519,6 +2197,54 @@ namespace DataEnumerations
              , Account_To_Debit = 14
              , Flag = 15
              , UseWildCards = 16
+            , Account_Number
+            , ContributionTypeName
+            , Contribution_TypeID
+            , Due_Date
+            , FirstParty_Collector
+            , Group_Name
+            , Member_Account_NumberID
+            , Member_First_Name
+            , Member_Last_Name
+            , Member_Middle_Name
+            , Member_NumberID
+            , Pledge_Date
+            , SecondParty_Collector
+            , Total_Amount
+            , UniqueID
+            , ChurchID
+            , MemberID
+            , PledgeCategory
+            , PledgeCheckingAccount
+            , PledgeCheque
+            , PledgeComments
+            , PledgeEndDate
+            , PledgeFrequency
+            , PledgeFund
+            , PledgeGroup
+            , PledgeMethod
+            , PledgeReference
+            , PledgeRoom
+            , PledgeVariance
+            , DELETED
+            , MEMBER_ID
+            , PLEDGE_TYPE
+            , PledgeAccName
+            , PledgeAccSource
+            , PledgeBankName
+            , PledgeChequeNo
+            , PledgeCreatnDate
+            , PledgeDeleted
+            , PledgeMode
+            , PledgeNarration
+            , PledgeReceiptNo
+            , PledgeRegNo
+            , PledgeType
+            , PledgeUsrId
+            , Pledge_mode
+            , PledgeAmount
+            , PledgeDate
+            , PledgeID
         }
         #endregion PledgeParams
 
@@ -1672,6 +2398,94 @@ namespace DataEnumerations
             , SelectReportOptionCode_E
             , SelectReportOfUnrecognisedPeriod
             , SelectReportOfContributionsByAreaByWELTEDEXBranches
+            , BirthBusinessLogicRetrieveBirthRegistrationTable
+            , BirthRegistrationCount
+            , BirthRegistrationCountDynReport
+            , BirthRegistrationRecords
+            , Contribution_Analysis_By_Amounts
+            , Contribution_Analysis_By_Number_Of_Contributions
+            , Creditors_List
+            , Death_Count_Under_One
+            , RPT_Birth_Standard_Statistical
+            , RPT_Birth_Statistical
+            , ReportOnBlankReceiptDate
+            , Report_Of_Blank_Amount
+            , Report_Of_Blank_Employer_Number
+            , Report_Of_Blank_LOC_Code
+            , Report_Of_Blank_Period
+            , Report_Of_Blank_Social_Security_Number
+            , Report_Of_Contributions_By_Area_By_WELTEDEX_Branches
+            , Report_Of_Contributions_By_Date_Received
+            , Report_Of_Death_Count_1_to_4
+            , Report_Of_Number_Of_Contributing_Employers_By_Batch_Month
+            , Report_Of_Option_Code_E
+            , Report_Of_Option_Code_F
+            , Report_Of_Unrecognised_Option_Code
+            , Report_Of_Unrecognised_Period
+            , Supplementary1
+            , Transport_Landscape
+            , rptLandscape
+            , CauseOfDeath_List
+            , Education_List
+            , Marital_Status_List
+            , Occupation_List
+            , Religion_List
+            , Town_List
+            , Cls_Student
+            , Contribution
+            , Pledge
+            , RegistryRegId
+            , DEATH_REGISTRATION_HISTORY_ROW
+            , DEATH_REGISTRATION_RETRIEVE
+            , Death_Select_All
+            , Death_Select_All_Permanent
+            , DisplayOrgan
+            , GetDeaths
+            , GetUserInAppraisal
+            , IncomeExpenditureSelect
+            , Member_Update
+            , Push_Account_Setup
+            , Push_Contribution
+            , Push_Income_Expenditure
+            , Push_Income_Expenditure_Balance
+            , Push_Member
+            , Push_Pledge
+            , Push_Transition
+            , Search_Member
+            , Send_SMS_Today_Receipt
+            , Send_SMS_Today_Receipt_Pledge
+            , send_sms_birthday
+            , send_sms_birthday_all
+            , sms_absentee
+            , RETRIEVEGROUPLIST
+            , SELECTUSERINFO
+            , SP_RETRIEVE_DEATH_REGISTRATION
+            , Retrieve
+            , RetrieveChurch
+            , RetrieveMember
+            , RetrieveModePaymentsAs2
+            , RetrieveTotalCoutMemberPledge
+            , RetrieveNationality
+            , RetrievePlace_of_Death
+            , RetrieveRelationship
+            , RetrieveType_Of_Birth
+            , RetrieveValuedAssembly
+            , RetrieveValuedDepartment
+            , RetrieveValuedPlace_of_Delivery
+            , RetrieveValuedZone
+            , SELECT_USER_BASIC
+            , SELECT_USER_GROUP_CHECK
+            , SEL_GROUP_ALL
+            , SEL_USER_PASS_ALL
+            , Select_Available_Balance
+            , Select_Available_Funds
+            , Select_CompanyAccount
+            , Select_ContributionType
+            , att_birth_retrieve
+            , att_retrieve
+            , coron_retrieve
+            , gmtxt_retrieve
+            , regis_retrieve
         }
 
         #endregion QueriesParam
@@ -1685,6 +2499,11 @@ namespace DataEnumerations
             , Regional_Name = 2
             , Deleted = 3
             , UseWildCards = 4
+            , GL
+            , Name
+            , reg_deleted
+            , reg_name
+            , reg_short_code
         }
 
         #endregion RegionParams
@@ -1698,6 +2517,12 @@ namespace DataEnumerations
             , Deleted = 2
             , UseWildCards = 3
             ,Registry_ID = 4
+            , District_ID
+            , regis_Deleted
+            , regis_department
+            , regis_id
+            , regis_name
+            , regis_res_username
         }
         #endregion RegistrarParams
 
@@ -1711,6 +2536,10 @@ namespace DataEnumerations
             ,  District_Code = 3
             ,  Deleted = 4
             ,  UseWildCards = 5
+            , ID
+            , Name
+            , Search
+            , Reg_ID
         }
 
         #endregion RegistryParams
@@ -1723,6 +2552,10 @@ namespace DataEnumerations
             , ID = 1
             , Text = 2
             , Deleted = 3
+            , aID
+            , aName
+            , aStartsWith
+            , aTag
         }
         #endregion RelationshipParams
 
@@ -1734,6 +2567,11 @@ namespace DataEnumerations
             , Text = 1
             , Deleted = 2
             , UseWildCards = 3
+            , blSearchDeleted
+            , blSearch_By_Name
+            , blisDeleted
+            , intReligionID
+            , strReligionDesc
         }
 
         #endregion ReligionParams
@@ -1748,6 +2586,8 @@ namespace DataEnumerations
             , CONTACT_NO
             , CONTACT_NAME
             , AVAILABLE_CREDITS
+            , Location_ID
+            , Total_Credits
         }
         #endregion SMSCreditParams
 
@@ -1767,6 +2607,7 @@ namespace DataEnumerations
         public enum Sex : int
         {
             Male, Female, BothSexes
+            , all
         }
         #endregion SexParams
 
@@ -1779,6 +2620,12 @@ namespace DataEnumerations
             , Deleted = 2
             , UseWildCards = 3
             , Status = 4
+            , Address
+            , Name
+            , RD_WestNorth
+            , blisDeleted
+            , strTown
+            , strTown_NeighborName
         }
         #endregion TownParams
 
@@ -1801,6 +2648,10 @@ namespace DataEnumerations
             , ID = 1
             , Text = 2
             , Deleted = 3
+            , aID
+            , aName
+            , aStartsWith
+            , aTag
         }
         #endregion Type_Of_BirthParams
 
@@ -1833,6 +2684,12 @@ namespace DataEnumerations
             , Deleted = 3
             , UseWildCards = 4
             , O_UserGroup_ID = 5
+            , All
+            , Blocked
+            , GroupID
+            , IsDeleted
+            , View_Deleted_Record
+            , Group_ID
         }
         #endregion UserGroupParams
 
@@ -1851,6 +2708,13 @@ namespace DataEnumerations
             , Entry_User = 8
             , Active = 9
             , Deleted = 10
+            , All
+            , Blocked
+            , IsDeleted
+            , View_Deleted_Record
+            , Is_User_Active
+            , UserName
+            , View_Deleted_User
         }
         #endregion UserParams
 
@@ -1861,6 +2725,10 @@ namespace DataEnumerations
               Zone_ID = 0
             , Zone_Name = 1
             , Deleted = 2
+            , CreatedBy
+            , Location
+            , ID
+            , Name
         }
         #endregion ZoneParams
     }

@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Builds the solution and runs the tests under Mono; ends with the line "N passed, N failed".
+set -eu
+cd "$(dirname "$0")/.."
+dotnet build ChurchManager.slnx -nologo -v q
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+set +e
+xvfb-run -a mono "$runner" tests/Views.Tests/bin/Debug/net48/Views.Tests.dll -noshadow | tee /tmp/views-tests.log
+rc=${PIPESTATUS[0]}
+set -e
+summary=$(grep -E 'Total: [0-9]+' /tmp/views-tests.log | tail -n 1)
+total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
+failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
+errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$summary")
+skipped=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$summary")
+echo "Tests: $((total - failed - skipped)) passed, $((failed + errors)) failed"
+exit "$rc"
