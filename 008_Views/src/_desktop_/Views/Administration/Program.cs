@@ -475,6 +475,8 @@ namespace Views
             {
                 StreamReader copyFile = File.OpenText(settingsFilePath + "\\3C_School_ServerName.jem");
                 string name = copyFile.ReadLine();
+                Global.Server_IP = copyFile.ReadLine() ?? "";
+                Global.Server_Port = copyFile.ReadLine() ?? "";
                 copyFile.Close();
                 GlobalChurchDetails.ServerName = name;
                 Connector.GlobalCollectorDetails.ServerName = name;
