@@ -1,20 +1,13 @@
 #!/usr/bin/env bash
-# Builds the solution, starts what the tests talk to (MariaDB with database/ loaded, the SQL Server
-# stand-in), runs the tests under Mono and Xvfb, and stops what it started.
+# Builds the solution, starts what the tests talk to (start.sh --services: MariaDB with database/ loaded,
+# the SQL Server stand-in and the Server), runs the tests under Mono and Xvfb, and stops what it started.
 # Ends with the line "N passed, N failed".
 set -eu
 cd "$(dirname "$0")/.."
 dotnet build ChurchManager.slnx -nologo -v q
 
-started_mariadb=
-if ! mysqladmin ping --silent 2>/dev/null; then service mariadb start >/dev/null; started_mariadb=1; fi
-stop_services() {
-  bash stubs/SqlServer/stop.sh >/dev/null
-  if [ -n "$started_mariadb" ]; then service mariadb stop >/dev/null; fi
-}
-trap stop_services EXIT
-bash database/load.sh >/dev/null
-bash stubs/SqlServer/start.sh
+bash start.sh --services
+trap 'bash start.sh --stop' EXIT
 
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e

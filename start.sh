@@ -1,0 +1,44 @@
+#!/usr/bin/env bash
+# Starts 3C Church Manager on this machine: MariaDB (if it is not running) with database/ loaded where
+# anything is missing, the SQL Server stand-in (stubs/SqlServer), the Server (the BusinessLogic classes
+# behind Linker's endpoints), then Views.exe under Mono, on the current display or under Xvfb.
+#   bash start.sh             everything, then the program; the services stop when it ends
+#   bash start.sh --services  the services only, left running (bash start.sh --stop ends them)
+set -eu
+cd "$(dirname "$0")"
+state=/tmp/church-manager.services
+server_pid=/tmp/church-manager-server.pid
+
+wait_port() { for i in $(seq 1 60); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 0.5; done; return 1; }
+
+stop_services() {
+  if [ -f "$server_pid" ]; then kill "$(cat "$server_pid")" 2>/dev/null || true; rm -f "$server_pid"; fi
+  bash stubs/SqlServer/stop.sh >/dev/null
+  if grep -q mariadb "$state" 2>/dev/null; then service mariadb stop >/dev/null; fi
+  rm -f "$state"
+}
+
+start_services() {
+  : > "$state"
+  if ! mysqladmin ping --silent 2>/dev/null; then service mariadb start >/dev/null; echo mariadb >> "$state"; fi
+  bash database/load.sh >/dev/null
+  bash stubs/SqlServer/start.sh
+  if ! (exec 3<>/dev/tcp/127.0.0.1/8085) 2>/dev/null; then
+    [ -f 002_BusinessLogic/Server/bin/Debug/net48/Server.exe ] || dotnet build 002_BusinessLogic/Server/Server.csproj -nologo -v q
+    nohup mono 002_BusinessLogic/Server/bin/Debug/net48/Server.exe > /tmp/church-manager-server.log 2>&1 < /dev/null &
+    echo $! > "$server_pid"
+    wait_port 8085 || { echo "The Server did not start:"; cat /tmp/church-manager-server.log; exit 1; }
+    echo "Server started (pid $(cat "$server_pid"))"
+  fi
+}
+
+case "${1:-}" in
+  --stop) stop_services; exit 0 ;;
+  --services) start_services; exit 0 ;;
+esac
+
+[ -f 008_Views/bin/Debug/net48/Views.exe ] || dotnet build ChurchManager.slnx -nologo -v q
+start_services
+trap stop_services EXIT
+if [ -n "${DISPLAY:-}" ]; then mono 008_Views/bin/Debug/net48/Views.exe
+else xvfb-run -a mono 008_Views/bin/Debug/net48/Views.exe; fi
