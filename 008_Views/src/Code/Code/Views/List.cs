@@ -24,7 +24,7 @@ namespace Views
 		#region Local Variable[s]
 
 		private string _Show = "Birth";
-		private ReportForm _Report = null;
+		private ReportForm _Report;
 
         private object _Title = "";
 
