@@ -273,25 +273,20 @@ namespace Views
             try
             {
                 this.localSaveTable.Columns.Clear();
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.PayeeName.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Category.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.AccountType.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.TradeDate.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.DateCreated.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Amount.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Reason.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Source.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.BankName.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.BankBranch.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.NameOnChequeORSlip.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.AccountNumber.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.CFDamount.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.CFDgirat.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.CFDtype.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Currency.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.ReceiptNumber.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.ChequeNumber.ToString());
-                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.ID.ToString());
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.IncomeExpenditureID.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.TransactionDate.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.TransactionDateEdit.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.IncomeExpenditureFlag.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Currency.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.CorporateAccount.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Amount.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Receipt.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Narration.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.ChequeNo.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.Income_Exp_Flag.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.SourceOfFunds.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.CreatedBy.ToString(), typeof(System.Object));
+                this.localSaveTable.Columns.Add(DataQueries.IncomeExpenditureParams.IsDeleted.ToString(), typeof(System.Object));
             }
             catch
             {
@@ -309,25 +304,20 @@ namespace Views
             try
             {
                 this.localUpdateTable.Columns.Clear();
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.PayeeName.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Category.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.AccountType.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.TradeDate.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.DateCreated.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Amount.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Reason.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Source.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.BankName.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.BankBranch.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.NameOnChequeORSlip.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.AccountNumber.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.CFDamount.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.CFDgirat.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.CFDtype.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.IncomeExpenditureID.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.TransactionDate.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.TransactionDateEdit.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.IncomeExpenditureFlag.ToString(), typeof(System.Object));
                 this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Currency.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.ReceiptNumber.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.ChequeNumber.ToString(), typeof(System.Object));
-                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.ID.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.CorporateAccount.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Amount.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Receipt.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Narration.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.ChequeNo.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.Income_Exp_Flag.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.SourceOfFunds.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.CreatedBy.ToString(), typeof(System.Object));
+                this.localUpdateTable.Columns.Add(DataQueries.IncomeExpenditureParams.IsDeleted.ToString(), typeof(System.Object));
             }
             catch
             {
