@@ -7,20 +7,12 @@ using System.Windows.Forms;
 
 using MySql.Data;
 using MySql.Data.MySqlClient;
-using ElveLioApp;
 using System.Management;
 
 namespace Views
 {
-    public class Batch : Form
+    public partial class Batch : Form
     {
-        private string _Server;
-        private string _Database;
-        private string BranchCodeForMemberUpdate;
-        private string MemberCheckerValue;
-        private string sMachineName;
-        private string _User;
-        private string _Pwd;
 
         private int PushMember(int Member_ID, string Registration_ID, string Tithe_No, string First_Name, string Middle_Name, string Last_Name,
             DateTime Date_Of_Birth, string Phone_No, string Home_Town, string Nationality, string Member, string Zone, string Department,

@@ -8,8 +8,6 @@ namespace Views
 
 	public partial class LookUps : Form
 	{
-		private static object SearchValue;
-		private static string SearchBy;
 
 		public static DataTable Select_CauseOfDeath()
 		{

@@ -4,15 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Data.SqlClient;
 
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
 
 using DataEnumerations;
-using DataEnumerations.DataQueries;
-using Assemblies;
-using RuleSet;
-using Objects;
-using Proxy;
+using static DataEnumerations.DataQueries;
 using BusinessLogic;
 
 
@@ -21,8 +15,6 @@ namespace Views
 {
     public partial class LookUps : Form
     {
-        private static object SearchValue;
-        private static string SearchBy;
 
         #region Cemetry
 

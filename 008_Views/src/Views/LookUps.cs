@@ -6,8 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using Connector;
 using DataEnumerations;
-using DataEnumerations.DataQueries;
-using DataEnumerations.GlobalVariables;
+using static DataEnumerations.DataQueries;
 using BusinessLogic;
 
 namespace Views

@@ -14,8 +14,6 @@ namespace Views
     {
         #region ServantsRegistrar
 
-        private static object SearchValue;
-        private static string SearchBy;
 
         /*****************************  Table Coroner  *******************************/
 

@@ -4,15 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DataEnumerations;
-using DataEnumerations.DataQueries;
+using static DataEnumerations.DataQueries;
 using BusinessLogic;
 using Connector;
-using ReportWarehouse;
-using ActiveReports.Viewer6;
-using ReportWarehouse.DataQueries.SP;
-using BusinessLogic.ReportWarehouse_Classes.ExportClasses;
-using Views.Public;
-using TelbetecLRIS_v1._8;
 
 namespace Views
 {

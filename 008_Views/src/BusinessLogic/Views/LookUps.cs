@@ -2,11 +2,10 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BusinessLogic.Common;
 using System.Data.SqlClient;
 using BusinessLogic;
 using DataEnumerations;
-using DataEnumerations.DataQueries;
+using static DataEnumerations.DataQueries;
 using System.IO;
 using Connector;
 
@@ -14,8 +13,6 @@ namespace Views
 {
     public partial class LookUps : Form
     {
-        private static object SearchValue;
-        private static string SearchBy;
 
         #region ContributionTransactions
         private bool Add_Registry()

@@ -4,7 +4,6 @@ using System.Drawing;
 using BusinessLogic;
 using DataEnumerations;
 using System.Windows.Forms;
-using BusinessLogic.Library;
 using CompanyAccountParams = DataEnumerations.DataQueries.CompanyAccountParams;
 using AvailableFundsParams = DataEnumerations.DataQueries.AvailableFundsParams;
 using RegistryParams = DataEnumerations.DataQueries.RegistryParams;
@@ -13,8 +12,6 @@ namespace Views
 {
     public partial class LookUps : Form
     {
-        static object SearchValue;
-        static string SearchBy;
 
         private void LookUp_Setup_ListView(LookUp_Form Form)
         {
@@ -239,7 +236,7 @@ namespace Views
         {
             Linker Obj_Proxy = new Linker();
             // Create proxy object
-            if (Obj_Proxy.Create_Proxy_Object(DataEnumerations.Proxy_Objects.Region))
+            if (Obj_Proxy.Create_Proxy_Object(Proxy_Objects.Region))
             {
                 BDParameters Param = new BDParameters();
                 {
@@ -376,7 +373,7 @@ namespace Views
         {
             Linker Obj_Proxy = new Linker();
             // Create proxy object
-            if (Obj_Proxy.Create_Proxy_Object(DataEnumerations.Proxy_Objects.District))
+            if (Obj_Proxy.Create_Proxy_Object(Proxy_Objects.District))
             {
                 BDParameters Param = new BDParameters();
                 {

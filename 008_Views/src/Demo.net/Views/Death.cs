@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using BusinessLogic;
 using XPCommonControls;
-using Microsoft.SqlServer.Management.Smo;
 using Connector;
 using DataEnumerations;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Models;
 using System.Windows.Forms;
 using BusinessLogic;
-using ActiveReports.Document;
-using ActiveReports.Viewer;
 using System.Data.Sql;
 using System.IO;
 using DataEnumerations;

@@ -1,6 +1,5 @@
 namespace Views.Reports.Others
 {
-    using BusinessLogic.Code;
     using DataDynamics.ActiveReports;
     using System;
     using System.ComponentModel;

@@ -9,7 +9,6 @@ using System.IO;
 using System.Data.SqlClient;
 using User;
 using UserGroup;
-using Group_UserRights;
 using System.Data.Sql;
 using BusinessLogic;
 

@@ -6,7 +6,6 @@ using System.IO;
 using System.Data;
 using System.Threading;
 using System.Data.SqlClient;
-using ProgressBarExample;
 
 namespace Views
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BusinessLogic.BL;
-using Controllers.WithSecurity;
-using Controllers.Databases;
 
 namespace Views
 {
@@ -13,9 +10,6 @@ namespace Views
 	public partial class LookUps : System.Windows.Forms.Form
 	{
 		#region "Utilities Delete"
-        private static object SearchValue;
-        private static string SearchBy;
-        private static string RefreshBy;
 
         public bool PhysicalDelete(DataEnumerations.BDParameters parameterValues, TableName whichTable)
         {
@@ -28,46 +22,46 @@ namespace Views
             switch (whichTable)
             {
                 case TableName.IncomeExpenditureData:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteIncomeExpenditure.ToString();
+                    query = PhysicalDeleteQueries.DeleteIncomeExpenditure.ToString();
                     break;
                 case TableName.Place_of_Delivery:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeletePlace_of_Delivery.ToString();
+                    query = PhysicalDeleteQueries.DeletePlace_of_Delivery.ToString();
                     break;
                 case TableName.Place_of_Death:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteExpenditureItem.ToString();
+                    query = PhysicalDeleteQueries.DeleteExpenditureItem.ToString();
                     break;
                 case TableName.AvailableFunds:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteAvailableFunds.ToString();
+                    query = PhysicalDeleteQueries.DeleteAvailableFunds.ToString();
                     break;
                 case TableName.CompanyAccount:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteCompanyAccount.ToString();
+                    query = PhysicalDeleteQueries.DeleteCompanyAccount.ToString();
                     break;
                 case TableName.Member:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteMember.ToString();
+                    query = PhysicalDeleteQueries.DeleteMember.ToString();
                     break;
                 case TableName.ContributionType:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteContributionType.ToString();
+                    query = PhysicalDeleteQueries.DeleteContributionType.ToString();
                     break;
                 case TableName.Contribution:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteContribution.ToString();
+                    query = PhysicalDeleteQueries.DeleteContribution.ToString();
                     break;
                 case TableName.AccountSetup:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteAccountSetup.ToString();
+                    query = PhysicalDeleteQueries.DeleteAccountSetup.ToString();
                     break;
                 case TableName.Attendance:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteAttendance.ToString();
+                    query = PhysicalDeleteQueries.DeleteAttendance.ToString();
                     break;
                 case TableName.Pledge:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeletePledge.ToString();
+                    query = PhysicalDeleteQueries.DeletePledge.ToString();
                     break;
                 case TableName.Department:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteDepartment.ToString();
+                    query = PhysicalDeleteQueries.DeleteDepartment.ToString();
                     break;
                 case TableName.Zone:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteZone.ToString();
+                    query = PhysicalDeleteQueries.DeleteZone.ToString();
                     break;
                 case TableName.Assembly:
-                    query = DataEnumerations.PhysicalDeleteQueries.DeleteAssembly.ToString();
+                    query = PhysicalDeleteQueries.DeleteAssembly.ToString();
                     break;
                 case TableName.GeneralMessage:
                     break;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BusinessLogic;
 using MySql.Data.MySqlClient;
-using Connection;
 namespace Views
 {
     #region Public Functions
@@ -573,8 +572,6 @@ namespace Views
             }
         }
 
-        private static string SearchBy = "";
-        private static string RefreshBy = "";
 
         private void cmbSearch_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -1,13 +1,6 @@
 using BusinessLogic;
 using DataEnumerations;
 
-using Payroll;
-using SchoolManagementSystem.BusinessLogic.Class;
-using SchoolManagementSystem.BusinessLogic.Connection;
-using SchoolManagementSystem.BusinessLogic.Core;
-using SchoolManagementSystem.BusinessLogic.Payroll;
-using SchoolManagementSystem.Reports.Dialog;
-using SchoolManagementSystem.Reports.Form;
 using SteepValley.Windows.Forms;
 using SteepValley.Windows.Forms.ThemedControls;
 using System;
@@ -39,7 +32,6 @@ namespace Views
         System.Data.DataTable localSaveTable = new System.Data.DataTable();
         System.Data.DataTable localUpdateTable = new System.Data.DataTable();
         aStudent tempStaff = new aStudent();
-        private static object SearchValue;
 
         #region Controls
 

@@ -8,8 +8,6 @@ using SteepValley.Windows.Forms.ThemedControls;
 using System.ComponentModel;
 using Connector;
 using User;
-using BusinessLogic.SubBusinessLogic;
-using BusinessLogic.PaymentBusinessLogic;
 using System.Data;
 
 namespace Views
@@ -93,7 +91,7 @@ namespace Views
 
         private void Login_Trusted_Get_Users()
         {
-            User.User all_Users = new User.User();
+            global::User.User all_Users = new global::User.User();
 
             ArrayList aUsers = all_Users.Get_All_Users();
 
@@ -136,7 +134,7 @@ namespace Views
         {
             tmLogin.Start();
 
-            User.User validateUser = new User.User();
+            global::User.User validateUser = new global::User.User();
 
             ProcessStatus ps = validateUser.Authenticate_User(Username, Password, ref Global._Current_User);
 
@@ -144,7 +142,7 @@ namespace Views
             {
                 #region Login Authentication true
 
-                DataTable dt = User.User.Select_GroupRights(Global._Current_User.Group);
+                DataTable dt = global::User.User.Select_GroupRights(Global._Current_User.Group);
                 ContainerX f1 = new ContainerX(dt);
                 Global._Login = this;
                 tmLogin.Stop();

@@ -1,5 +1,5 @@
 using System;
-using DataEnumerations.DataQueries;
+using static DataEnumerations.DataQueries;
 
 namespace Views
 {

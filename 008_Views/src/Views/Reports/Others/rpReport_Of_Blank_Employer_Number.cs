@@ -6,11 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Text;
-using Repo;
-using Models;
-using Support;
-using BusinessLogic.Queries;
-using BusinessLogic.Utilities;
 
 using System.ComponentModel;
 

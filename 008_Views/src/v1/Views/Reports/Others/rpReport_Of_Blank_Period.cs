@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using DDCssLib;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using BusinessLogic.Reports;
 namespace Views.Reports.Others
 {
 	/// <summary>

@@ -2,13 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DataEnumerations;
-using DataEnumerations.DataQueries;
-using Data_Entry;
-using ZennoVex;
+using static DataEnumerations.DataQueries;
 using Connector;
 using System.Data.OleDb;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
 
 namespace Views
 { 
@@ -27,7 +23,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -51,7 +47,7 @@ namespace Views
                 catch (Exception ex)
                 {
                     // Call to error log
-                    ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                    Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
                     return false;
                 }
@@ -73,7 +69,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -89,7 +85,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -108,16 +104,16 @@ namespace Views
             {
                 case "ID":
                     LocalList.AddParameter(DataQueries.DepartmentParams.ID, SearchValue);
-                    LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+                    LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, Global._Setting_View_Deleted_Town);
                     break;
 
                 case "Name":
                     LocalList.AddParameter(DataQueries.DepartmentParams.Name, SearchValue);
-                    LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+                    LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, Global._Setting_View_Deleted_Town);
                     break;
 
                 case "ALL":
-                    LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+                    LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, Global._Setting_View_Deleted_Town);
                     break;
 
             }
@@ -125,7 +121,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 return null;
 
             }
@@ -136,14 +132,14 @@ namespace Views
         {
             DataTable MyLocalTable;
             BDParameters LocalList = new BDParameters ();
-            LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+            LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, Global._Setting_View_Deleted_Town);
             
 
             try { MyLocalTable = RetrieveDepartment(DataQueries.Queries.RetrieveValuedDepartment.ToString(), LocalList); }
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 return null;
 
             }
@@ -170,7 +166,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -193,7 +189,7 @@ namespace Views
                 catch (Exception ex)
                 {
                     // Call to error log
-                    ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                    Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                     
                 }
                 finally { link.Destroy_Proxy_Object(Proxy_Objects.Town); }
@@ -214,7 +210,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -230,7 +226,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -249,16 +245,16 @@ namespace Views
             {
                 case "ID":
                     LocalList.AddParameter(DataQueries.ZoneParams.ID, SearchValue);
-                    LocalList.AddParameter(DataQueries.ZoneParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+                    LocalList.AddParameter(DataQueries.ZoneParams.Deleted, Global._Setting_View_Deleted_Town);
                     break;
 
                 case "Name":
                     LocalList.AddParameter(DataQueries.ZoneParams.Name, SearchValue);
-                    LocalList.AddParameter (DataQueries.ZoneParams.Deleted ,ZennoVex.Global._Setting_View_Deleted_Town );
+                    LocalList.AddParameter (DataQueries.ZoneParams.Deleted ,Global._Setting_View_Deleted_Town );
                     break;
 
                 case "ALL":
-                    LocalList.AddParameter(DataQueries.ZoneParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+                    LocalList.AddParameter(DataQueries.ZoneParams.Deleted, Global._Setting_View_Deleted_Town);
                     break;
 
             }
@@ -266,7 +262,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 return null;
 
             }
@@ -277,14 +273,14 @@ namespace Views
         {
             DataTable MyLocalTable;
             BDParameters LocalList = new BDParameters ();
-            LocalList.AddParameter(DataQueries.ZoneParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+            LocalList.AddParameter(DataQueries.ZoneParams.Deleted, Global._Setting_View_Deleted_Town);
 
 
             try { MyLocalTable = RetrieveZone(DataQueries.Queries.RetrieveValuedZone.ToString(), LocalList); }
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 return null;
 
             }
@@ -310,7 +306,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -333,7 +329,7 @@ namespace Views
                 catch (Exception ex)
                 {
                     // Call to error log
-                    ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                    Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 }
                 finally { link.Destroy_Proxy_Object(Proxy_Objects.Town); }
             }
@@ -353,7 +349,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -369,7 +365,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -388,16 +384,16 @@ namespace Views
             {
                 case "ID":
                     LocalList.AddParameter(DataQueries.AssemblyParams.ID, SearchValue);
-                    LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+                    LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, Global._Setting_View_Deleted_Town);
                     break;
 
                 case "Name":
                     LocalList.AddParameter(DataQueries.AssemblyParams.Name, SearchValue);
-                    LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+                    LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, Global._Setting_View_Deleted_Town);
                     break;
 
                 case "ALL":
-                    LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+                    LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, Global._Setting_View_Deleted_Town);
                     break;
 
             }
@@ -405,7 +401,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 return null;
 
             }
@@ -416,14 +412,14 @@ namespace Views
         {
             DataTable MyLocalTable;
             BDParameters LocalList = new BDParameters ();
-            LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Town);
+            LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, Global._Setting_View_Deleted_Town);
 
 
             try { MyLocalTable = RetrieveAssembly(DataQueries.Queries.RetrieveValuedAssembly.ToString(), LocalList); }
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 return null;
 
             }
@@ -447,7 +443,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -468,7 +464,7 @@ namespace Views
                 catch (Exception ex)
                 {
                     // Call to error log
-                    ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                    Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
                 }
                 finally { link.Destroy_Proxy_Object(Proxy_Objects.PlaceOfDelivery); }
@@ -489,7 +485,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -505,7 +501,7 @@ namespace Views
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -524,25 +520,25 @@ namespace Views
             {
                 case "ID":
                     LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.ID, SearchValue);
-                    LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Place_Of_Delivery);
+                    LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Deleted, Global._Setting_View_Deleted_Place_Of_Delivery);
                     break;
 
                 case "Name":
                     LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Name, SearchValue);
                     LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Get_Deleted, true);
-                    LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Deleted,ZennoVex.Global._Setting_View_Deleted_Place_Of_Delivery);
+                    LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Deleted,Global._Setting_View_Deleted_Place_Of_Delivery);
                     break;
 
                 case "ALL":
                     LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Get_Deleted, true);
-                    LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Place_Of_Delivery);
+                    LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Deleted, Global._Setting_View_Deleted_Place_Of_Delivery);
                     break;
             }
             try { MyLocalTable = Retrieve(DataQueries.Queries.RetrieveValuedPlace_of_Delivery.ToString(), LocalList); }
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 return null;
 
             }
@@ -554,14 +550,14 @@ namespace Views
             DataTable MyLocalTable;
             BDParameters LocalList = new BDParameters();
             LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Get_Deleted, true);
-            LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Deleted, ZennoVex.Global._Setting_View_Deleted_Place_Of_Delivery);
+            LocalList.AddParameter(DataQueries.Place_of_DeliveryParams.Deleted, Global._Setting_View_Deleted_Place_Of_Delivery);
 
 
             try { MyLocalTable = Retrieve(DataQueries.Queries.RetrieveValuedPlace_of_Delivery.ToString(), LocalList); }
             catch (Exception ex)
             {
                 // Call to error log
-                ZennoVex.Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + ZennoVex.Global._Current_User.Username);
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 return null;
 
             }
@@ -853,8 +849,6 @@ namespace Views
 
         /* Global Variables
         ********************************/
-        private static object SearchValue;
-        private static string SearchBy;
 
     }
 }
