@@ -21,7 +21,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -128,7 +128,7 @@ namespace Views
                 Lock = 2;
             }
 
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -225,7 +225,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -295,7 +295,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -381,7 +381,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -468,7 +468,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
