@@ -1,8 +1,14 @@
 #!/usr/bin/env bash
-# Builds the solution and runs the tests under Mono; ends with the line "N passed, N failed".
+# Builds the solution, starts what the tests talk to (start.sh --services: MariaDB with database/ loaded,
+# the SQL Server stand-in and the Server), runs the tests under Mono and Xvfb, and stops what it started.
+# Ends with the line "N passed, N failed".
 set -eu
 cd "$(dirname "$0")/.."
 dotnet build ChurchManager.slnx -nologo -v q
+
+bash start.sh --services
+trap 'bash start.sh --stop' EXIT
+
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 xvfb-run -a mono "$runner" tests/Views.Tests/bin/Debug/net48/Views.Tests.dll -noshadow | tee /tmp/views-tests.log
