@@ -7,20 +7,12 @@ using System.Windows.Forms;
 
 using MySql.Data;
 using MySql.Data.MySqlClient;
-using ElveLioApp;
 using System.Management;
 
 namespace Views
 {
-    public class Batch : Form
+    public partial class Batch : Form
     {
-        private string _Server;
-        private string _Database;
-        private string BranchCodeForMemberUpdate;
-        private string MemberCheckerValue;
-        private string sMachineName;
-        private string _User;
-        private string _Pwd;
 
         private int PushMember(int Member_ID, string Registration_ID, string Tithe_No, string First_Name, string Middle_Name, string Last_Name,
             DateTime Date_Of_Birth, string Phone_No, string Home_Town, string Nationality, string Member, string Zone, string Department,
@@ -29,7 +21,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -136,7 +128,7 @@ namespace Views
                 Lock = 2;
             }
 
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -233,7 +225,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -303,7 +295,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -389,7 +381,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -476,7 +468,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";

@@ -9,7 +9,6 @@ using System.IO;
 using System.Data.SqlClient;
 using User;
 using UserGroup;
-using Group_UserRights;
 using System.Data.Sql;
 using BusinessLogic;
 
@@ -569,7 +568,7 @@ namespace Views
         #region selectMemberCheckerValue
         void selectMemberCheckerValue(int memberID, int BranchCode)
         {
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
             _User = "remoteuser01";
             _Pwd = "<REMOTE_DB_PASSWORD>";
