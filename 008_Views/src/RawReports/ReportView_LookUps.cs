@@ -582,6 +582,54 @@ namespace Views
         }
 
 
+        public bool createAttendance(DataEnumerations.BDParameters BDParameterList)
+        {
+            makeMySaveTable_Attendance();
+            DataRow rw;
+
+            rw = localSaveTable.NewRow();
+            localSaveTable.Rows.Clear();
+
+            for (int i = 0; i < localSaveTable.Columns.Count; i++)
+            {
+                try
+                {
+                    rw[localSaveTable.Columns[i].Caption] = BDParameterList.getParameterValueString(localSaveTable.Columns[i].Caption.ToString());
+                }
+                catch
+                {
+                }
+            }
+            localSaveTable.Rows.Add(rw);
+            Save(localSaveTable, TableName.Attendance);
+            return true;
+
+        }
+
+        public bool makeMySaveTable_Attendance()
+        {
+            try
+            {
+                //Insert Attendance Controls
+                localSaveTable.Columns.Clear();
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_id.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_att_date.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_member_name.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_member_id.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_member_category.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_present.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_reporting_time.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_ended_time.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_remarks.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AttendanceParams.att_deleted.ToString(), typeof(System.Object));
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         public bool Save(DataTable information, TableName whichTable)
         {
             _Server = sMachineName + "\\SQLEXPRESS";
