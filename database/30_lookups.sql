@@ -1,0 +1,545 @@
+-- The look-up form (LookUps): the tables and the stored procedures its own SqlClient helpers call for the jobs
+-- of its church modes, and the combo fills Global.cs makes through it.
+--  * ELVELIO (RawReports/ReportView_LookUps.cs Save/Retrieve, Views/Common/LookUps.cs PhysicalDelete):
+--    members, cash/bank accounts, chart of accounts, contribution types, departments, zones, ministries
+--    (assemblies), attendance and the organisation record read by DisplayOrgan.
+--  * CONGREGATIONDB (garrenix_forms/Code/Somefile.cs RetrieveDepartment/Zone/Assembly, RetrieveContributionType,
+--    RetrieveAccountSetup): the list procedures those helpers call; they read the ELVELIO tables the saves write.
+-- Parameter names are exactly those the code sends (each save sends one parameter per column of its save table).
+-- A "Deleted"/"DELETED" parameter of 1 lists deleted rows only (the recycle view); 0 or none lists the others.
+-- Loading the file twice is harmless.
+
+CREATE DATABASE IF NOT EXISTS ELVELIO;
+CREATE DATABASE IF NOT EXISTS CONGREGATIONDB;
+USE ELVELIO;
+
+-- ---------------------------------------------------------------- tables
+
+-- Members. The columns are those the member list reads back (RetrieveMember); the upload of the Batch form
+-- writes the same table.
+CREATE TABLE IF NOT EXISTS Member (
+    Member_ID            INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Registration_ID      VARCHAR(50)  NULL,
+    Tithe_No             VARCHAR(50)  NULL,
+    Title                VARCHAR(50)  NULL,
+    First_Name           VARCHAR(100) NULL,
+    Middle_Name          VARCHAR(100) NULL,
+    Last_Name            VARCHAR(100) NULL,
+    Gender               VARCHAR(20)  NULL,
+    Date_Of_Birth        DATETIME     NULL,
+    Phone_No             VARCHAR(50)  NULL,
+    Home_Town            VARCHAR(100) NULL,
+    Nationality          VARCHAR(100) NULL,
+    Member               VARCHAR(50)  NULL,
+    Zone                 VARCHAR(100) NULL,
+    Department           VARCHAR(100) NULL,
+    Home_Address         VARCHAR(255) NULL,
+    Email_Address        VARCHAR(150) NULL,
+    Occupation           VARCHAR(100) NULL,
+    Marital_Status       VARCHAR(50)  NULL,
+    Age_Group            VARCHAR(50)  NULL,
+    Date_Joined          DATETIME     NULL,
+    Spouse_Name          VARCHAR(150) NULL,
+    Spouse_Contact       VARCHAR(50)  NULL,
+    No_Of_Childern       VARCHAR(10)  NULL,
+    Mother_Name          VARCHAR(150) NULL,
+    Father_Name          VARCHAR(150) NULL,
+    Next_Of_Kin          VARCHAR(150) NULL,
+    Next_Of_Kin_Contact  VARCHAR(50)  NULL,
+    Are_You_Working      VARCHAR(10)  NULL,
+    Member_Status        VARCHAR(20)  NULL,
+    Date_Deceased        DATETIME     NULL,
+    Qualifications       VARCHAR(150) NULL,
+    Institutions         VARCHAR(150) NULL,
+    Spiritual_Gifts      VARCHAR(150) NULL,
+    Assembly_Class       VARCHAR(100) NULL,
+    Water_Baptised       VARCHAR(10)  NULL,
+    Baptised_By          VARCHAR(150) NULL,
+    Holy_Spirit_Baptised VARCHAR(10)  NULL,
+    Member_Picture       LONGBLOB     NULL,
+    Comments             VARCHAR(255) NULL,
+    Entry_date           DATETIME     NULL,
+    Entry_User           VARCHAR(100) NULL,
+    Deleted              TINYINT(1)   NOT NULL DEFAULT 0
+);
+
+-- Cash/Bank accounts (Region mode): the account (currencySymbol) and its opening amount.
+CREATE TABLE IF NOT EXISTS CompanyAccount (
+    ID             INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    currencySymbol VARCHAR(150)  NULL,
+    Amount         DECIMAL(18,2) NULL,
+    Deleted        TINYINT(1)    NOT NULL DEFAULT 0
+);
+
+-- Chart of accounts (District mode): account name (currencySymbol), account type (CompanyAccount:
+-- Asset, Liability, Income, Expense, BalanceSheet), code and balance.
+CREATE TABLE IF NOT EXISTS AvailableFunds (
+    ID             INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    currencySymbol VARCHAR(150)  NULL,
+    CompanyAccount VARCHAR(50)   NULL,
+    AssetCode      VARCHAR(50)   NULL,
+    Amount         DECIMAL(18,2) NULL,
+    Deleted        TINYINT(1)    NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS ContributionType (
+    Contribution_Type_ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Contribution_Type    VARCHAR(150) NULL,
+    Contribution_Level   VARCHAR(150) NULL,
+    Entry_User           VARCHAR(100) NULL,
+    Entry_date           DATETIME     NULL,
+    Deleted              TINYINT(1)   NOT NULL DEFAULT 0
+);
+
+-- The account pair a contribution type and payment mode post to (Account_Setup mode).
+CREATE TABLE IF NOT EXISTS AccountSetup (
+    Accounts_ID       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Payment_Type      VARCHAR(150) NULL,
+    Payment_Mode      VARCHAR(50)  NULL,
+    Account_To_Credit VARCHAR(150) NULL,
+    Account_To_Debit  VARCHAR(150) NULL,
+    Remarks           VARCHAR(255) NULL,
+    Entry_User        VARCHAR(100) NULL,
+    Entry_date        DATETIME     NULL,
+    Deleted           TINYINT(1)   NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS Department (
+    Department_ID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Department_Name VARCHAR(150) NULL,
+    Entry_User      VARCHAR(100) NULL,
+    Deleted         TINYINT(1)   NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS Zone (
+    Zone_ID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Zone_Name  VARCHAR(150) NULL,
+    Entry_User VARCHAR(100) NULL,
+    Deleted    TINYINT(1)   NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS Assembly (
+    Assembly_ID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Assembly_Name VARCHAR(150) NULL,
+    Entry_User    VARCHAR(100) NULL,
+    Deleted       TINYINT(1)   NOT NULL DEFAULT 0
+);
+
+-- Service attendance; the columns the attendance list reads back (att_retrieve).
+CREATE TABLE IF NOT EXISTS Attendance (
+    AttendanceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    AttendanceDate DATETIME     NULL,
+    Attended       TINYINT(1)   NULL,
+    EndedTime      VARCHAR(20)  NULL,
+    ReportingTime  VARCHAR(20)  NULL,
+    Remarks        VARCHAR(255) NULL,
+    MinisterName   VARCHAR(150) NULL,
+    Member_ID      INT          NULL,
+    ServiceType    VARCHAR(100) NULL,
+    SourceMachine  VARCHAR(100) NULL,
+    IPAddress      VARCHAR(50)  NULL,
+    Entry_User     VARCHAR(100) NULL,
+    Entry_date     DATETIME     NULL,
+    Deleted        TINYINT(1)   NOT NULL DEFAULT 0
+);
+
+-- The organisation (licence) record that Global.FillCredit reads through DisplayOrgan. No row is shipped:
+-- the activation form writes it.
+CREATE TABLE IF NOT EXISTS Organ (
+    Organ_ID        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    User_ID         VARCHAR(100) NULL,
+    MAddress        VARCHAR(100) NULL,
+    Product_Code    VARCHAR(100) NULL,
+    Password        VARCHAR(100) NULL,
+    Product_Key     VARCHAR(100) NULL,
+    License         VARCHAR(100) NULL,
+    Activation_Code VARCHAR(100) NULL,
+    Eval_Period     VARCHAR(50)  NULL,
+    Deleted         TINYINT(1)   NOT NULL DEFAULT 0
+);
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------- members (Member mode, member combos)
+
+-- The member list and the member combos (Global.FillMember). "ID" and "ALL" match exactly / everything;
+-- every other search field arrives with partialQuery = 1 and matches anywhere in the column.
+DROP PROCEDURE IF EXISTS RetrieveMember$$
+CREATE PROCEDURE RetrieveMember(
+    IN ID INT, IN TITLE VARCHAR(50), IN FIRST_NAME VARCHAR(100), IN MIDDLE_NAME VARCHAR(100),
+    IN LAST_NAME VARCHAR(100), IN TITHE_NO VARCHAR(50), IN REGISTRATION_NO VARCHAR(50), IN PHONE_NO VARCHAR(50),
+    IN NATIONALITY VARCHAR(100), IN HOME_TOWN VARCHAR(100), IN MEMBER VARCHAR(50), IN ZONE VARCHAR(100),
+    IN DEPARTMENT VARCHAR(100), IN OCCUPATION VARCHAR(100), IN MARITAL_STATUS VARCHAR(50), IN GENDER VARCHAR(20),
+    IN ASSEMBLY_CLASS VARCHAR(100), IN SPIRITUAL_GIFTS VARCHAR(150), IN WATER_BAPTISED VARCHAR(10),
+    IN SPIRIT_BAPTISED VARCHAR(10), IN HSPIRIT_BAPTISED VARCHAR(10), IN MEMBER_STATUS VARCHAR(20),
+    IN DATE_OF_BIRTH VARCHAR(50), IN DATE_JOINED VARCHAR(50), IN partialQuery TINYINT, IN DELETED TINYINT)
+BEGIN
+    SELECT m.Member_ID, m.Registration_ID, m.Tithe_No, m.Title, m.First_Name, m.Middle_Name, m.Last_Name,
+           m.Gender, m.Date_Of_Birth, m.Phone_No, m.Home_Town, m.Nationality, m.Member, m.Zone, m.Department,
+           m.Home_Address, m.Email_Address, m.Occupation, m.Marital_Status, m.Age_Group, m.Date_Joined,
+           m.Spouse_Name, m.Spouse_Contact, m.No_Of_Childern, m.Mother_Name, m.Father_Name, m.Next_Of_Kin,
+           m.Next_Of_Kin_Contact, m.Are_You_Working, m.Member_Status, m.Date_Deceased, m.Qualifications,
+           m.Institutions, m.Spiritual_Gifts, m.Assembly_Class, m.Water_Baptised, m.Baptised_By,
+           m.Holy_Spirit_Baptised, m.Member_Picture, m.Comments, m.Entry_date, m.Entry_User, m.Deleted
+      FROM Member m
+     WHERE m.Deleted = IFNULL(DELETED, 0)
+       AND (ID IS NULL OR m.Member_ID = ID)
+       AND (TITLE IS NULL OR m.Title LIKE CONCAT('%', TITLE, '%'))
+       AND (FIRST_NAME IS NULL OR m.First_Name LIKE CONCAT('%', FIRST_NAME, '%'))
+       AND (MIDDLE_NAME IS NULL OR m.Middle_Name LIKE CONCAT('%', MIDDLE_NAME, '%'))
+       AND (LAST_NAME IS NULL OR m.Last_Name LIKE CONCAT('%', LAST_NAME, '%'))
+       AND (TITHE_NO IS NULL OR m.Tithe_No LIKE CONCAT('%', TITHE_NO, '%'))
+       AND (REGISTRATION_NO IS NULL OR m.Registration_ID LIKE CONCAT('%', REGISTRATION_NO, '%'))
+       AND (PHONE_NO IS NULL OR m.Phone_No LIKE CONCAT('%', PHONE_NO, '%'))
+       AND (NATIONALITY IS NULL OR m.Nationality LIKE CONCAT('%', NATIONALITY, '%'))
+       AND (HOME_TOWN IS NULL OR m.Home_Town LIKE CONCAT('%', HOME_TOWN, '%'))
+       AND (MEMBER IS NULL OR m.Member LIKE CONCAT('%', MEMBER, '%'))
+       AND (ZONE IS NULL OR m.Zone LIKE CONCAT('%', ZONE, '%'))
+       AND (DEPARTMENT IS NULL OR m.Department LIKE CONCAT('%', DEPARTMENT, '%'))
+       AND (OCCUPATION IS NULL OR m.Occupation LIKE CONCAT('%', OCCUPATION, '%'))
+       AND (MARITAL_STATUS IS NULL OR m.Marital_Status LIKE CONCAT('%', MARITAL_STATUS, '%'))
+       AND (GENDER IS NULL OR m.Gender LIKE CONCAT('%', GENDER, '%'))
+       AND (ASSEMBLY_CLASS IS NULL OR m.Assembly_Class LIKE CONCAT('%', ASSEMBLY_CLASS, '%'))
+       AND (SPIRITUAL_GIFTS IS NULL OR m.Spiritual_Gifts LIKE CONCAT('%', SPIRITUAL_GIFTS, '%'))
+       AND (WATER_BAPTISED IS NULL OR m.Water_Baptised LIKE CONCAT('%', WATER_BAPTISED, '%'))
+       AND (SPIRIT_BAPTISED IS NULL OR m.Holy_Spirit_Baptised LIKE CONCAT('%', SPIRIT_BAPTISED, '%'))
+       AND (HSPIRIT_BAPTISED IS NULL OR m.Holy_Spirit_Baptised LIKE CONCAT('%', HSPIRIT_BAPTISED, '%'))
+       AND (MEMBER_STATUS IS NULL OR m.Member_Status LIKE CONCAT('%', MEMBER_STATUS, '%'))
+       AND (DATE_OF_BIRTH IS NULL OR DATE(m.Date_Of_Birth) = DATE(DATE_OF_BIRTH))
+       AND (DATE_JOINED IS NULL OR DATE(m.Date_Joined) = DATE(DATE_JOINED))
+     ORDER BY m.Last_Name, m.First_Name;
+END$$
+
+-- Member save. The look-up form sends the columns of its member save table (MemberID, MemberFirstname, ...);
+-- the Batch form's upload sends its own 43 columns (fname, lname, ...). One procedure takes both sets; each
+-- caller's missing parameters are NULL. A MemberID of an existing member updates that member.
+DROP PROCEDURE IF EXISTS SaveMember$$
+CREATE PROCEDURE SaveMember(
+    IN MemberID INT, IN CongregationID VARCHAR(50), IN MemberLastname VARCHAR(100), IN MemberFirstname VARCHAR(100),
+    IN MemberMiddlename VARCHAR(100), IN MemberSuffixID VARCHAR(50), IN MemberGroupID VARCHAR(100),
+    IN MemberInstrumentID VARCHAR(50), IN RoomID VARCHAR(50), IN MemberTelephoneHome VARCHAR(50),
+    IN MemberTelephoneWork VARCHAR(50), IN MemberTelephoneMain VARCHAR(50), IN MemberEmailHome VARCHAR(150),
+    IN MemberEmailWork VARCHAR(150), IN MemberEmailMain VARCHAR(150), IN MemberAddress VARCHAR(255),
+    IN MemberCity VARCHAR(100), IN StateStateInitials VARCHAR(20), IN MemberZIPCode VARCHAR(20),
+    IN CountryID VARCHAR(100), IN MemberCathyInfo VARCHAR(255), IN MemberComments VARCHAR(255),
+    IN MemberFlag VARCHAR(20), IN CongregationName VARCHAR(150), IN CongregationNick VARCHAR(150),
+    IN CongregationLocation VARCHAR(150), IN CongregationCommunity VARCHAR(150), IN CongregationCity VARCHAR(150),
+    IN CongregationAddress VARCHAR(255), IN CongregationStateID VARCHAR(50), IN CongregationZIPCode VARCHAR(20),
+    IN CongregationDiocese VARCHAR(150), IN CongregationCircuit VARCHAR(150), IN CongregationEmail VARCHAR(150),
+    IN CongregationPhone VARCHAR(50), IN CongregationFax VARCHAR(50), IN CongregationEIN VARCHAR(50),
+    IN CongregationISD VARCHAR(50), IN CongregationWeb VARCHAR(150), IN CongregationPastor VARCHAR(150),
+    IN CongregationTreasurer VARCHAR(150), IN CongregationSexton VARCHAR(150), IN ChurchID VARCHAR(50),
+    IN initiatedDate DATETIME, IN initiatedBy VARCHAR(100), IN title VARCHAR(50), IN fname VARCHAR(100),
+    IN mname VARCHAR(100), IN lname VARCHAR(100), IN sex VARCHAR(20), IN dob DATETIME, IN maritalStatus VARCHAR(50),
+    IN nameofSpouse VARCHAR(150), IN nationality VARCHAR(100), IN gpsAddress VARCHAR(255), IN nearestLandmark VARCHAR(255),
+    IN homeTown VARCHAR(100), IN region VARCHAR(100), IN mobilePhone1 VARCHAR(50), IN mobilePhone2 VARCHAR(50),
+    IN dateofMarriage DATETIME, IN email VARCHAR(150), IN isMember VARCHAR(50), IN memberRecord VARCHAR(50),
+    IN unemployed VARCHAR(10), IN firstofficeHeld VARCHAR(100), IN minister VARCHAR(10), IN hosting VARCHAR(10),
+    IN discipling VARCHAR(10), IN administration VARCHAR(10), IN worship VARCHAR(10), IN nameofInstitution VARCHAR(150),
+    IN position VARCHAR(100), IN salary VARCHAR(50), IN nameofowner VARCHAR(150), IN employername VARCHAR(150),
+    IN typeofindustry VARCHAR(100), IN jobtitle VARCHAR(100), IN totalworkingyears VARCHAR(20),
+    IN automobiledriving VARCHAR(10), IN eandocomputation VARCHAR(10), IN hairdressing VARCHAR(10),
+    IN selfemployed VARCHAR(10), IN tailoring VARCHAR(10), IN telemarketing VARCHAR(10), IN designation VARCHAR(100))
+BEGIN
+    IF MemberID IS NOT NULL AND EXISTS (SELECT 1 FROM Member m WHERE m.Member_ID = MemberID) THEN
+        UPDATE Member m
+           SET m.First_Name = MemberFirstname, m.Middle_Name = MemberMiddlename, m.Last_Name = MemberLastname,
+               m.Phone_No = COALESCE(MemberTelephoneMain, MemberTelephoneHome, MemberTelephoneWork),
+               m.Email_Address = COALESCE(MemberEmailMain, MemberEmailHome, MemberEmailWork),
+               m.Home_Address = MemberAddress, m.Home_Town = MemberCity, m.Nationality = CountryID,
+               m.Department = MemberGroupID, m.Comments = MemberComments
+         WHERE m.Member_ID = MemberID;
+    ELSE
+        INSERT INTO Member (Registration_ID, Title, First_Name, Middle_Name, Last_Name, Gender, Date_Of_Birth,
+                            Phone_No, Home_Town, Nationality, Member, Department, Home_Address, Email_Address,
+                            Occupation, Marital_Status, Date_Joined, Spouse_Name, Institutions, Comments,
+                            Entry_date, Entry_User, Deleted)
+        VALUES (memberRecord, title, COALESCE(MemberFirstname, fname), COALESCE(MemberMiddlename, mname),
+                COALESCE(MemberLastname, lname), sex, dob,
+                COALESCE(MemberTelephoneMain, MemberTelephoneHome, MemberTelephoneWork, mobilePhone1),
+                COALESCE(MemberCity, homeTown), COALESCE(CountryID, nationality), isMember,
+                COALESCE(MemberGroupID, designation), COALESCE(MemberAddress, gpsAddress),
+                COALESCE(MemberEmailMain, MemberEmailHome, MemberEmailWork, email), jobtitle, maritalStatus,
+                initiatedDate, nameofSpouse, nameofInstitution, MemberComments, NOW(), initiatedBy, 0);
+    END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteMember$$
+CREATE PROCEDURE DeleteMember(IN ID INT, IN MEMBER_PICTURE LONGBLOB)
+BEGIN
+    DELETE FROM Member WHERE Member_ID = ID;
+END$$
+
+-- ---------------------------------------------------------------- cash/bank accounts (Region mode)
+
+-- The list (Search, Name, ID) and the combos of Global.FillRegion (currencySymbol, Id).
+DROP PROCEDURE IF EXISTS Select_CompanyAccount$$
+CREATE PROCEDURE Select_CompanyAccount(IN ID INT, IN Name VARCHAR(150), IN Search TINYINT, IN Deleted TINYINT)
+BEGIN
+    SELECT c.ID, c.ID AS Id, c.currencySymbol, c.Amount, c.Deleted
+      FROM CompanyAccount c
+     WHERE c.Deleted = IFNULL(Deleted, 0)
+       AND (ID IS NULL OR c.ID = ID)
+       AND (Name IS NULL OR c.currencySymbol LIKE CONCAT('%', Name, '%'))
+     ORDER BY c.currencySymbol;
+END$$
+
+-- The columns of the cash/bank save table (the account number is the account shown in the lists).
+DROP PROCEDURE IF EXISTS SaveCompanyAccount$$
+CREATE PROCEDURE SaveCompanyAccount(
+    IN CompanyAccountNumber VARCHAR(150), IN CompanyAbbr VARCHAR(50), IN PrimaryBankAccount VARCHAR(50),
+    IN GSTBankAccount VARCHAR(50), IN PayPalBankAccount VARCHAR(50))
+BEGIN
+    INSERT INTO CompanyAccount (currencySymbol, Amount, Deleted) VALUES (CompanyAccountNumber, 0, 0);
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteCompanyAccount$$
+CREATE PROCEDURE DeleteCompanyAccount(IN ID INT)
+BEGIN
+    DELETE FROM CompanyAccount WHERE CompanyAccount.ID = ID;
+END$$
+
+-- ---------------------------------------------------------------- chart of accounts (District mode)
+
+-- The list and the account combos (Global.FillCurrency, FillAccount, FillAsset_Expense, FillBalance):
+-- AccountName picks the account type ("Select_Asset_Expense" = assets and expenses), FundName one account.
+DROP PROCEDURE IF EXISTS Select_Available_Funds$$
+CREATE PROCEDURE Select_Available_Funds(IN FundName VARCHAR(150), IN AccountName VARCHAR(50), IN Deleted TINYINT)
+BEGIN
+    SELECT a.ID, a.currencySymbol, a.CompanyAccount, a.AssetCode, a.Amount, a.Deleted
+      FROM AvailableFunds a
+     WHERE a.Deleted = IFNULL(Deleted, 0)
+       AND (FundName IS NULL OR a.currencySymbol LIKE CONCAT('%', FundName, '%'))
+       AND (AccountName IS NULL
+            OR (AccountName = 'Select_Asset_Expense' AND a.CompanyAccount IN ('Asset', 'Expense'))
+            OR a.CompanyAccount = AccountName)
+     ORDER BY a.currencySymbol;
+END$$
+
+-- The balance of one account (Global.FillBalance).
+DROP PROCEDURE IF EXISTS Select_Available_Balance$$
+CREATE PROCEDURE Select_Available_Balance(IN FundName VARCHAR(150), IN Deleted TINYINT)
+BEGIN
+    SELECT a.ID, a.currencySymbol, a.Amount
+      FROM AvailableFunds a
+     WHERE a.Deleted = IFNULL(Deleted, 0) AND (FundName IS NULL OR a.currencySymbol = FundName);
+END$$
+
+-- The columns of the chart-of-accounts save table.
+DROP PROCEDURE IF EXISTS SaveAvailableFunds$$
+CREATE PROCEDURE SaveAvailableFunds(
+    IN Get_Deleted TINYINT, IN ID INT, IN UserId VARCHAR(100), IN Name VARCHAR(150), IN Amount DECIMAL(18,2),
+    IN Active TINYINT, IN Deleted TINYINT)
+BEGIN
+    INSERT INTO AvailableFunds (currencySymbol, Amount, Deleted) VALUES (Name, IFNULL(Amount, 0), IFNULL(Deleted, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteAvailableFunds$$
+CREATE PROCEDURE DeleteAvailableFunds(IN AfId INT)
+BEGIN
+    DELETE FROM AvailableFunds WHERE ID = AfId;
+END$$
+
+-- ---------------------------------------------------------------- contribution types (Contributiontype mode)
+
+-- The contribution-type combos (Global.FillContributionType).
+DROP PROCEDURE IF EXISTS Select_ContributionType$$
+CREATE PROCEDURE Select_ContributionType(IN deleted TINYINT)
+BEGIN
+    SELECT t.Contribution_Type_ID, t.Contribution_Type, t.Contribution_Level, t.Deleted
+      FROM ContributionType t
+     WHERE t.Deleted = IFNULL(deleted, 0)
+     ORDER BY t.Contribution_Type;
+END$$
+
+-- The columns of the contribution-type save table: ContributionName is the type, Location its level.
+DROP PROCEDURE IF EXISTS saveContributionType$$
+CREATE PROCEDURE saveContributionType(IN Deleted TINYINT, IN CreatedBy VARCHAR(100), IN Location VARCHAR(150),
+                                      IN ContributionName VARCHAR(150))
+BEGIN
+    INSERT INTO ContributionType (Contribution_Type, Contribution_Level, Entry_User, Entry_date, Deleted)
+    VALUES (ContributionName, Location, CreatedBy, NOW(), IFNULL(Deleted, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteContributionType$$
+CREATE PROCEDURE DeleteContributionType(IN intContributionTypeID INT)
+BEGIN
+    DELETE FROM ContributionType WHERE Contribution_Type_ID = intContributionTypeID;
+END$$
+
+-- ---------------------------------------------------------------- account setup (Account_Setup mode)
+
+-- The columns of the account-setup save table.
+DROP PROCEDURE IF EXISTS saveAccountSetup$$
+CREATE PROCEDURE saveAccountSetup(
+    IN OwnerIDAbbrev VARCHAR(50), IN Deleted TINYINT, IN Edited TINYINT, IN Synced TINYINT, IN AB_Full VARCHAR(150),
+    IN AB_Initial VARCHAR(150), IN AB_Sur VARCHAR(150), IN Uniqueid VARCHAR(50), IN CreatedBy VARCHAR(100),
+    IN Location VARCHAR(150))
+BEGIN
+    INSERT INTO AccountSetup (Payment_Type, Payment_Mode, Account_To_Credit, Account_To_Debit, Remarks,
+                              Entry_User, Entry_date, Deleted)
+    VALUES (AB_Full, AB_Initial, AB_Sur, OwnerIDAbbrev, Location, CreatedBy, NOW(), IFNULL(Deleted, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteAccountSetup$$
+CREATE PROCEDURE DeleteAccountSetup(IN ID INT)
+BEGIN
+    DELETE FROM AccountSetup WHERE Accounts_ID = ID;
+END$$
+
+-- ---------------------------------------------------------------- departments, zones, ministries
+
+-- The columns of their save tables (Location, Deleted, CreatedBy); Location carries the name.
+DROP PROCEDURE IF EXISTS SaveDepartment$$
+CREATE PROCEDURE SaveDepartment(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+BEGIN
+    INSERT INTO Department (Department_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteDepartment$$
+CREATE PROCEDURE DeleteDepartment(IN ID INT)
+BEGIN
+    DELETE FROM Department WHERE Department_ID = ID;
+END$$
+
+DROP PROCEDURE IF EXISTS SaveZone$$
+CREATE PROCEDURE SaveZone(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+BEGIN
+    INSERT INTO Zone (Zone_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteZone$$
+CREATE PROCEDURE DeleteZone(IN ID INT)
+BEGIN
+    DELETE FROM Zone WHERE Zone_ID = ID;
+END$$
+
+DROP PROCEDURE IF EXISTS SaveAssembly$$
+CREATE PROCEDURE SaveAssembly(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+BEGIN
+    INSERT INTO Assembly (Assembly_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteAssembly$$
+CREATE PROCEDURE DeleteAssembly(IN ID INT)
+BEGIN
+    DELETE FROM Assembly WHERE Assembly_ID = ID;
+END$$
+
+-- ---------------------------------------------------------------- attendance (Attendance mode)
+
+DROP PROCEDURE IF EXISTS SaveAttendance$$
+CREATE PROCEDURE SaveAttendance(
+    IN att_id INT, IN att_att_date VARCHAR(50), IN att_member_name VARCHAR(150), IN att_member_id VARCHAR(50),
+    IN att_member_category VARCHAR(100), IN att_present VARCHAR(10), IN att_reporting_time VARCHAR(20),
+    IN att_ended_time VARCHAR(20), IN att_remarks VARCHAR(255), IN att_deleted TINYINT)
+BEGIN
+    IF att_id IS NOT NULL AND EXISTS (SELECT 1 FROM Attendance a WHERE a.AttendanceID = att_id) THEN
+        UPDATE Attendance a
+           SET a.AttendanceDate = att_att_date, a.MinisterName = att_member_name, a.ServiceType = att_member_category,
+               a.Attended = (att_present IN ('Yes', '1', 'True')), a.ReportingTime = att_reporting_time,
+               a.EndedTime = att_ended_time, a.Remarks = att_remarks, a.Deleted = IFNULL(att_deleted, 0)
+         WHERE a.AttendanceID = att_id;
+    ELSE
+        INSERT INTO Attendance (AttendanceDate, Attended, EndedTime, ReportingTime, Remarks, MinisterName, Member_ID,
+                                ServiceType, Entry_date, Deleted)
+        VALUES (att_att_date, (att_present IN ('Yes', '1', 'True')), att_ended_time, att_reporting_time, att_remarks,
+                att_member_name, att_member_id, att_member_category, NOW(), IFNULL(att_deleted, 0));
+    END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS att_retrieve$$
+CREATE PROCEDURE att_retrieve(IN att_id INT, IN att_member_name VARCHAR(150), IN att_deleted TINYINT)
+BEGIN
+    SELECT a.AttendanceID, a.MinisterName, a.ReportingTime, a.EndedTime, a.AttendanceDate, a.ServiceType,
+           a.Attended, a.Remarks, a.Deleted
+      FROM Attendance a
+     WHERE a.Deleted = IFNULL(att_deleted, 0)
+       AND (att_id IS NULL OR a.AttendanceID = att_id)
+       AND (att_member_name IS NULL OR a.MinisterName LIKE CONCAT('%', att_member_name, '%'))
+     ORDER BY a.AttendanceDate DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteAttendance$$
+CREATE PROCEDURE DeleteAttendance(IN att_id INT)
+BEGIN
+    DELETE FROM Attendance WHERE AttendanceID = att_id;
+END$$
+
+-- ---------------------------------------------------------------- organisation record (Global.FillCredit)
+
+DROP PROCEDURE IF EXISTS DisplayOrgan$$
+CREATE PROCEDURE DisplayOrgan(IN Deleted TINYINT)
+BEGIN
+    SELECT o.User_ID, o.MAddress, o.Product_Code, o.Password, o.Product_Key, o.License, o.Activation_Code,
+           o.Eval_Period
+      FROM Organ o
+     WHERE o.Deleted = IFNULL(Deleted, 0);
+END$$
+
+DELIMITER ;
+
+-- ================================================================ CONGREGATIONDB: the lists read there
+USE CONGREGATIONDB;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS RetrieveValuedDepartment$$
+CREATE PROCEDURE RetrieveValuedDepartment(IN ID INT, IN Name VARCHAR(150), IN Deleted TINYINT)
+BEGIN
+    SELECT d.Department_ID, d.Department_Name, d.Deleted
+      FROM ELVELIO.Department d
+     WHERE d.Deleted = IFNULL(Deleted, 0)
+       AND (ID IS NULL OR d.Department_ID = ID)
+       AND (Name IS NULL OR d.Department_Name LIKE CONCAT('%', Name, '%'))
+     ORDER BY d.Department_Name;
+END$$
+
+DROP PROCEDURE IF EXISTS RetrieveValuedZone$$
+CREATE PROCEDURE RetrieveValuedZone(IN ID INT, IN Name VARCHAR(150), IN Deleted TINYINT)
+BEGIN
+    SELECT z.Zone_ID, z.Zone_Name, z.Deleted
+      FROM ELVELIO.Zone z
+     WHERE z.Deleted = IFNULL(Deleted, 0)
+       AND (ID IS NULL OR z.Zone_ID = ID)
+       AND (Name IS NULL OR z.Zone_Name LIKE CONCAT('%', Name, '%'))
+     ORDER BY z.Zone_Name;
+END$$
+
+DROP PROCEDURE IF EXISTS RetrieveValuedAssembly$$
+CREATE PROCEDURE RetrieveValuedAssembly(IN ID INT, IN Name VARCHAR(150), IN Deleted TINYINT)
+BEGIN
+    SELECT a.Assembly_ID, a.Assembly_Name, a.Deleted
+      FROM ELVELIO.Assembly a
+     WHERE a.Deleted = IFNULL(Deleted, 0)
+       AND (ID IS NULL OR a.Assembly_ID = ID)
+       AND (Name IS NULL OR a.Assembly_Name LIKE CONCAT('%', Name, '%'))
+     ORDER BY a.Assembly_Name;
+END$$
+
+-- The contribution-type list (Contributiontype mode): by id, by chart of account (the level), or all.
+DROP PROCEDURE IF EXISTS Town_List$$
+CREATE PROCEDURE Town_List(IN intContributionTypeID INT, IN strCharOfAccount VARCHAR(150), IN blisdeleted TINYINT)
+BEGIN
+    SELECT t.Contribution_Type_ID, t.Contribution_Type, t.Contribution_Level, t.Deleted
+      FROM ELVELIO.ContributionType t
+     WHERE t.Deleted = IFNULL(blisdeleted, 0)
+       AND (intContributionTypeID IS NULL OR t.Contribution_Type_ID = intContributionTypeID)
+       AND (strCharOfAccount IS NULL OR t.Contribution_Level LIKE CONCAT('%', strCharOfAccount, '%'))
+     ORDER BY t.Contribution_Type;
+END$$
+
+-- The account-setup list and the accounts of one contribution type and payment mode (Global.FillAccountDetails).
+DROP PROCEDURE IF EXISTS RetrieveModePaymentsAs2$$
+CREATE PROCEDURE RetrieveModePaymentsAs2(IN PAYMENT_TYPE VARCHAR(150), IN PAYMENT_MODE VARCHAR(50), IN DELETED TINYINT)
+BEGIN
+    SELECT s.Accounts_ID, s.Payment_Type, s.Payment_Mode, s.Account_To_Credit, s.Account_To_Debit, s.Remarks,
+           s.Entry_User, s.Entry_date, s.Deleted
+      FROM ELVELIO.AccountSetup s
+     WHERE s.Deleted = IFNULL(DELETED, 0)
+       AND (PAYMENT_TYPE IS NULL OR s.Payment_Type = PAYMENT_TYPE)
+       AND (PAYMENT_MODE IS NULL OR s.Payment_Mode = PAYMENT_MODE)
+     ORDER BY s.Payment_Type, s.Payment_Mode;
+END$$
+
+DELIMITER ;
