@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using MySql.Data;
 using MySql.Data.MySqlClient;
-using ElveLioApp;
 using System.Management;
 
 namespace Views

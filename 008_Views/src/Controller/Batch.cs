@@ -7,8 +7,6 @@ using Connector;
 using System.IO;
 using System.Management;
 using System.Data.SqlClient;
-using ActiveReports.Viewer;
-using mySMS_svr_v_0_terminal;
 using MySql.Data.MySqlClient;
 using System.Text;
 using BitLaboratory.Windows.NavigationPanes;

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 using System.Data.SqlClient;
-using BusinessLogic.DataManipulation;
 
 using DataEnumerations;
 using BusinessLogic;
-using Logic;
 
 namespace Views 
 {
@@ -149,7 +147,7 @@ namespace Views
             }
             catch (Exception err)
             {
-                Logic.Global.WriteLog("E", err.Source + "|" + err.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+                Global.WriteLog("E", err.Source + "|" + err.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
             }
 
@@ -206,7 +204,7 @@ namespace Views
             }
             catch (Exception er)
             {
-                Logic.Global.WriteLog("E", er.Source + "|" + er.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+                Global.WriteLog("E", er.Source + "|" + er.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
             }
             return false;
         }
@@ -234,7 +232,7 @@ namespace Views
             }
             catch (Exception er)
             {
-                Logic.Global.WriteLog("E", er.Source + "|" + er.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+                Global.WriteLog("E", er.Source + "|" + er.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
             }
             return false;
         }
@@ -252,7 +250,7 @@ namespace Views
             }
             catch (Exception er)
             {
-                Logic.Global.WriteLog("E", er.Source + "|" + er.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+                Global.WriteLog("E", er.Source + "|" + er.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
             }
             finally
             {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.IO;
 using MySql.Data.MySqlClient;
-using DataEnumerations.DataQueries;
+using static DataEnumerations.DataQueries;
 using BLDeathParams = DataEnumerations.DataQueries.DeathBusinessLogicParams;
 
 

@@ -12,7 +12,6 @@ using System.IO;
 using System.Linq;
 using System.Management;
 using System.Net.NetworkInformation;
-using Group_UserRights;
 
 namespace Views
 {
@@ -510,7 +509,7 @@ namespace Views
 
         private void RetrieveBranchCode()
        {
-           string _sheet = Connector.GlobalChurchDetails.ServerName  ;
+           string _sheet = GlobalChurchDetails.ServerName  ;
            string _Server;
            string _Database;
            

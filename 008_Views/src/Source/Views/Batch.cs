@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using DataEnumerations;
-using BusinessFactory;
 using Connector;
-using GroupPermission;
 using BusinessLogic;
 
 namespace Views

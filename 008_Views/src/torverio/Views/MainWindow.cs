@@ -8,8 +8,6 @@ using SteepValley.Windows.Forms.ThemedControls;
 using System.ComponentModel;
 using Connector;
 using User;
-using BusinessLogic.SubBusinessLogic;
-using BusinessLogic.PaymentBusinessLogic;
 using System.Data;
 
 namespace Views
