@@ -28,7 +28,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -135,7 +135,7 @@ namespace Views
                 Lock = 2;
             }
 
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -232,7 +232,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -302,7 +302,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -388,7 +388,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";
@@ -475,7 +475,7 @@ namespace Views
         {
             //Initialize values
             int intResults = default(int);
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServer"];
             _Database = "TELBENOR";
             _User = "REMOTE_DB_USER";
             _Pwd = "REMOTE_DB_PASSWORD";

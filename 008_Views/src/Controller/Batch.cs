@@ -9,6 +9,9 @@ using System.Management;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
 using System.Text;
+using System.Net;
+using System.Configuration;
+using System.Text.RegularExpressions;
 using BitLaboratory.Windows.NavigationPanes;
 
 
@@ -317,6 +320,216 @@ namespace Views
         }
 
         #region "sms_system"
+
+        /// <summary>
+        /// Send SMS to the ticked rows (SMS modes) or save the ticked rows read from the sheet (upload modes).
+        /// Each row done moves from the unprocessed list to the processed list.
+        /// </summary>
+        private void btnProcess_Click(object sender, EventArgs e)
+        {
+            ListViewItem[] checkedItems = new ListViewItem[lstUnP.CheckedItems.Count];
+            lstUnP.CheckedItems.CopyTo(checkedItems, 0);
+
+            btnProcess.Enabled = false;
+
+            if (_Form == ReportForm.UploadMember || _Form == ReportForm.UploadAttendance)
+            {
+                int saved = 0;
+                foreach (ListViewItem lstpitem in checkedItems)
+                {
+                    try
+                    {
+                        BDParameters BDList = new BDParameters();
+                        GlobalSaveSignals.Saved = 0;
+
+                        if (_Form == ReportForm.UploadMember)
+                        {
+                            BDList.AddParameter(DataQueries.MemberParams.initiatedDate, DateTime.Now);
+                            BDList.AddParameter(DataQueries.MemberParams.initiatedBy, Global._Current_User.Username);
+                            BDList.AddParameter(DataQueries.MemberParams.title, lstpitem.SubItems[37].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.fname, lstpitem.SubItems[3].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.mname, lstpitem.SubItems[4].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.lname, lstpitem.SubItems[5].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.sex, lstpitem.SubItems[16].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.dob, lstpitem.SubItems[17].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.maritalStatus, lstpitem.SubItems[15].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.nameofSpouse, lstpitem.SubItems[19].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.nationality, lstpitem.SubItems[8].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.gpsAddress, lstpitem.SubItems[12].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.homeTown, lstpitem.SubItems[7].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.mobilePhone1, lstpitem.SubItems[6].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.email, lstpitem.SubItems[13].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.isMember, lstpitem.SubItems[9].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.memberRecord, lstpitem.SubItems[2].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.nameofInstitution, lstpitem.SubItems[30].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.jobtitle, lstpitem.SubItems[14].Text);
+                            BDList.AddParameter(DataQueries.MemberParams.designation, lstpitem.SubItems[11].Text);
+                            createMember(BDList);
+                        }
+                        else
+                        {
+                            BDList.AddParameter(DataQueries.AttendanceParams.FK_Member, lstpitem.SubItems[1].Text);
+                            BDList.AddParameter(DataQueries.AttendanceParams.FK_User, GlobalVar.User_ID);
+                            BDList.AddParameter(DataQueries.AttendanceParams.ActivityType, "Attendance");
+                            BDList.AddParameter(DataQueries.AttendanceParams.dateCreated, lstpitem.SubItems[3].Text);
+                            BDList.AddParameter(DataQueries.AttendanceParams.Remark, "Uploaded");
+                            BDList.AddParameter(DataQueries.AttendanceParams.SourceMachine, Environment.MachineName);
+                            BDList.AddParameter(DataQueries.AttendanceParams.timeCreated, DateTime.Now);
+                            createAttendance(BDList);
+                        }
+
+                        if (GlobalSaveSignals.Saved > 0)
+                        {
+                            saved++;
+                            lstUnP.Items.Remove(lstpitem);
+                            lstP.Items.Add(lstpitem);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+                    }
+                }
+
+                lblRecords.Text = saved.ToString() + " Records Saved";
+                btnProcess.Enabled = true;
+                return;
+            }
+
+            int sent = 0;
+            foreach (ListViewItem lstpitem in checkedItems)
+            {
+                string fullname = "", phone = "", message = "";
+                string churchName = GlobalChurchDetails.ChurchName;
+
+                switch (_Form)
+                {
+                    case ReportForm.SMSReceipts:
+                        fullname = lstpitem.SubItems[2].Text;
+                        phone = lstpitem.SubItems[5].Text;
+                        message = "Dear " + fullname + ", we have received your " + lstpitem.SubItems[3].Text + " of " + lstpitem.SubItems[4].Text
+                            + " dated " + lstpitem.SubItems[1].Text + ". Thank you. " + churchName;
+                        break;
+                    case ReportForm.SMSBirthday:
+                        fullname = lstpitem.SubItems[2].Text;
+                        phone = lstpitem.SubItems[4].Text;
+                        message = "Happy Birthday " + fullname + "! May God bless you abundantly in your new year. " + churchName;
+                        break;
+                    case ReportForm.SMSGeneral:
+                        fullname = lstpitem.SubItems[1].Text;
+                        phone = lstpitem.SubItems[2].Text;
+                        message = LastItem(cmbSMSTitle) + " " + LastItem(cmbSMSBody);
+                        break;
+                    case ReportForm.SMSPersonal:
+                        fullname = lstpitem.SubItems[1].Text;
+                        phone = lstpitem.SubItems[2].Text;
+                        message = "Dear " + fullname + ", " + LastItem(cmbSMSBody);
+                        break;
+                    case ReportForm.SMSDebtors:
+                        fullname = lstpitem.SubItems[1].Text;
+                        phone = lstpitem.SubItems[6].Text;
+                        message = "Dear " + fullname + ", this is a reminder of your " + lstpitem.SubItems[2].Text + " pledge of " + lstpitem.SubItems[3].Text
+                            + ". Paid: " + lstpitem.SubItems[4].Text + ", Balance: " + lstpitem.SubItems[5].Text + ". " + churchName;
+                        break;
+                    case ReportForm.SMSAbsentees:
+                        fullname = lstpitem.SubItems[2].Text;
+                        phone = lstpitem.SubItems[3].Text;
+                        message = "Dear " + fullname + ", we missed you at church on " + lstpitem.SubItems[1].Text + ". We hope to see you soon. " + churchName;
+                        break;
+                    default:
+                        btnProcess.Enabled = true;
+                        return;
+                }
+
+                try
+                {
+                    RetrieveSMSCredit();
+
+                    int totalCredit = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
+                    int messageCost = Math.Max(1, (int)Math.Ceiling(message.Length / 160m));
+                    string SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();
+                    if (totalCredit < messageCost)
+                    {
+                        Information msg = new Information("Sorry!!! You do not have enough credit for this transaction");
+                        msg.ShowDialog();
+                        break;
+                    }
+
+                    string reply = SendSMS(SMSShortCode, phone, message);
+
+                    UpdateSMSCredit(totalCredit - messageCost);
+
+                    int createdFor = 0;
+                    int.TryParse(Convert.ToString(lstpitem.Tag), out createdFor);
+                    SaveSmsHistory(ReplyValue(reply, "MessageId"), SMSShortCode, phone, messageCost, ReplyValue(reply, "NetworkId"), fullname,
+                        message, DateTime.Now, ReplyValue(reply, "Status"), DateTime.Now, _Form.ToString(), false, createdFor, Convert.ToInt32(GlobalVar.User_ID));
+
+                    sent++;
+                    lstUnP.Items.Remove(lstpitem);
+                    lstP.Items.Add(lstpitem);
+                }
+                catch (Exception ex)
+                {
+                    string errmsg = ex.Message.ToString();
+                    Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+
+                    if (errmsg == "The remote server returned an error: (502) Bad Gateway.")
+                    {
+                        Information msg = new Information("Invalid Phone Number: " + phone);
+                        msg.ShowDialog();
+                        continue;
+                    }
+                    else if (errmsg == "Unable to connect to the remote server")
+                    {
+                        Information msg = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                        msg.ShowDialog();
+                        break;
+                    }
+
+                    Information msg1 = new Information(errmsg);
+                    msg1.ShowDialog();
+                    break;
+                }
+            }
+
+            smsQuantitySent.Text = sent.ToString();
+            lblRecords.Text = sent.ToString() + " SMS Sent";
+            btnProcess.Enabled = true;
+        }
+
+        /// <summary>
+        /// Hands one message to the SMS gateway (address in the appSettings key SmsGatewayUrl) and returns its reply.
+        /// </summary>
+        private string SendSMS(string from, string to, string content)
+        {
+            string url = ConfigurationManager.AppSettings["SmsGatewayUrl"]
+                + "?From=" + Uri.EscapeDataString(from ?? string.Empty)
+                + "&To=" + Uri.EscapeDataString(to ?? string.Empty)
+                + "&Content=" + Uri.EscapeDataString(content ?? string.Empty)
+                + "&RegisteredDelivery=true";
+
+            using (WebClient client = new WebClient())
+            {
+                return client.DownloadString(url);
+            }
+        }
+
+        /// <summary>
+        /// One value of the gateway's JSON reply, e.g. "MessageId".
+        /// </summary>
+        private static string ReplyValue(string reply, string name)
+        {
+            Match found = Regex.Match(reply ?? string.Empty, "\"" + name + "\"\\s*:\\s*\"?([^\",}]*)");
+            return found.Success ? found.Groups[1].Value.Trim() : string.Empty;
+        }
+
+        /// <summary>
+        /// The last entry of a combo box filled by Global.FillSMS (the general SMS text in force).
+        /// </summary>
+        private static string LastItem(ComboBox combo)
+        {
+            return combo.Items.Count > 0 ? combo.Items[combo.Items.Count - 1].ToString() : string.Empty;
+        }
 
 
 

@@ -414,7 +414,7 @@ namespace Views
         private void UpdateSMSCredit(int eval1)
         {
             
-            _Server = "203.0.113.10";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["SmsCreditServer"];
             _Database = "smscredits";
             _User = "smsuser";
             _Pwd = "<SMS_DB_PASSWORD>";
@@ -454,7 +454,7 @@ namespace Views
         private void RetrieveSMSCredit()
         {
 
-            _Server = "203.0.113.10";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["SmsCreditServer"];
             _Database = "smscredits";
             _User = "smsuser";
             _Pwd = "<SMS_DB_PASSWORD>";
@@ -486,8 +486,8 @@ namespace Views
                         checker = Convert.ToString(reader[DataEnumerations.DataQueries.SMSCreditParams.Location_ID.ToString()]);
                     if (checker.ToString() == GlobalLocationCredit.SMSLocationID.ToString())
                     {
-                        if (reader[DataEnumerations.DataQueries.SMSCreditParams.Total_Credits.ToString()] != DBNull.Value)
-                            GlobalLocationCredit.SMSTotalCredit = Convert.ToInt32(reader[DataEnumerations.DataQueries.SMSCreditParams.Total_Credits.ToString()]).ToString();
+                        if (reader[DataEnumerations.DataQueries.SMSCreditParams.AVAILABLE_CREDITS.ToString()] != DBNull.Value)
+                            GlobalLocationCredit.SMSTotalCredit = Convert.ToInt32(reader[DataEnumerations.DataQueries.SMSCreditParams.AVAILABLE_CREDITS.ToString()]).ToString();
                     }
                   }
 
@@ -597,7 +597,7 @@ namespace Views
        private int PushIncomeExpenditureData(int a1, DateTime a2, string a3, string a4, string a5, decimal a6, string a7, string a8, string a9, string a10, string a11, string a12, DateTime a13, string a14, string a15, DateTime a16, string a17, bool a18, int a19, int a20)
        {
             int X = 0;
-            _Server = "203.0.113.10";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServerRemote"];
             _Database = "CHURCHREMOTE";
             _User = "churchuser01";
             _Pwd = "<REMOTE_DB_PASSWORD>";
@@ -660,7 +660,7 @@ namespace Views
         private int PushIncomeExpenditureDataBalance(int a1, DateTime a2, string a3, string a4, string a5, decimal a6, string a7, string a8, string a9, string a10, string a11, string a12, DateTime a13, string a14, string a15, DateTime a16, string a17, bool a18, int a19, int a20, int a21)
         {
             int X = 0;
-            _Server = "203.0.113.10";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServerRemote"];
             _Database = "CHURCHREMOTE";
             _User = "churchuser01";
             _Pwd = "<REMOTE_DB_PASSWORD>";

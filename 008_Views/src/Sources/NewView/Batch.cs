@@ -568,7 +568,7 @@ namespace Views
         #region selectMemberCheckerValue
         void selectMemberCheckerValue(int memberID, int BranchCode)
         {
-            _Server = "203.0.113.11";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["PushServer"];
             _Database = "TELBENOR";
             _User = "remoteuser01";
             _Pwd = "<REMOTE_DB_PASSWORD>";

@@ -6,7 +6,6 @@ using System.IO;
 using System.Data;
 using System.Threading;
 using System.Data.SqlClient;
-using ProgressBarExample;
 
 namespace Views
 {
@@ -506,6 +505,38 @@ namespace Views
 
             btnProcess.Enabled = true;
             btn_Birth_Close.Enabled = true;
+        }
+
+        /// <summary>
+        /// Push worker (runs on its own thread): shows the progress dialog and sends each kind of record
+        /// to the central server in turn.
+        /// </summary>
+        private void OpenDialog(ref ProgressDialog progress, ref bool isProcessRunning)
+        {
+            isProcessRunning = true;
+            ProgressDialog dialog = progress;
+            this.BeginInvoke(new MethodInvoker(delegate { dialog.Show(this); }));
+            try
+            {
+                MethodInvoker[] steps = { PullPushMember, PullPushMemberUpdate, PullPushContribution, PullPushPledge, PullPushAccountSetup,
+                    PullPushIncomeExpenditureData, PullPushIncomeExpenditureDataBalance, PullPushTransition };
+                for (int i = 0; i < steps.Length; i++)
+                {
+                    steps[i]();
+                    int percent = (i + 1) * 100 / steps.Length;
+                    progressPush.Value = percent;
+                    dialog.UpdateProgress(percent);
+                }
+            }
+            catch (Exception exp)
+            {
+                Global.WriteLog("E", exp.Source + "|" + exp.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+            }
+            finally
+            {
+                this.BeginInvoke(new MethodInvoker(delegate { dialog.Close(); }));
+                isProcessRunning = false;
+            }
         }
 
     }
