@@ -165,7 +165,7 @@ namespace Views
 
                         _DateReceipt.DataSource = _Birth1.ReportOnBlankReceiptDate(_Query.DateFrom, _Query.DateTo,
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(),
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _DateReceipt.Document;
                         _DateReceipt.Run();
                         break;
@@ -176,7 +176,7 @@ namespace Views
 
                         _BlankAmount.DataSource = _Birth2.Report_Of_Blank_Amount(_Query.DateFrom, _Query.DateTo,
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(),
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _BlankAmount.Document;
                         _BlankAmount.Run();
                         break;
@@ -198,7 +198,7 @@ namespace Views
 
                         _Analysis_By_Amounts.DataSource = _Birth4.Contribution_Analysis_By_Amounts(_Query.DateFrom, _Query.DateTo,
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(),
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Analysis_By_Amounts.Document;
                         _Analysis_By_Amounts.Run();
                         break;
@@ -209,7 +209,7 @@ namespace Views
 
                         _Analysis_By_Contribution.DataSource = _Birth5.Contribution_Analysis_By_Number_Of_Contributions(_Query.DateFrom, 
                             _Query.DateTo, _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(),
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Analysis_By_Contribution.Document;
                         _Analysis_By_Contribution.Run();
                         break;
@@ -220,7 +220,7 @@ namespace Views
 
                         _Unrec_Opt_Code.DataSource = _Birth6.Report_Of_Unrecognised_Option_Code(_Query.DateFrom, 
                             _Query.DateTo, _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty,
-                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Unrec_Opt_Code.Document;
                         _Unrec_Opt_Code.Run();
                         break;
@@ -231,7 +231,7 @@ namespace Views
 
                         _Area_By_WELTEDEX_Branch.DataSource = _Birth7.Report_Of_Contributions_By_Area_By_WELTEDEX_Branches(_Query.DateFrom, 
                             _Query.DateTo, _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, 
-                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Area_By_WELTEDEX_Branch.Document;
                         _Area_By_WELTEDEX_Branch.Run();
                         break;
@@ -253,7 +253,7 @@ namespace Views
 
                         _Blank_Employer.DataSource = _Birth9.Report_Of_Blank_Employer_Number(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(), 
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Blank_Employer.Document;
                         _Blank_Employer.Run();
                         break;
@@ -264,7 +264,7 @@ namespace Views
 
                         _Blank_Period.DataSource = _Birth10.Report_Of_Blank_Period(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty,
-                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Blank_Period.Document;
                         _Blank_Period.Run();
                         break;
@@ -275,7 +275,7 @@ namespace Views
 
                         _Blank_SSN.DataSource = _Birth11.Report_Of_Blank_Social_Security_Number(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, 
-                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Blank_SSN.Document;
                         _Blank_SSN.Run();
                         break;
@@ -286,7 +286,7 @@ namespace Views
 
                         _Blank_LOC_Code.DataSource = _Birth12.Report_Of_Blank_LOC_Code(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(),
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Blank_LOC_Code.Document;
                         _Blank_LOC_Code.Run();
                         break;
@@ -319,7 +319,7 @@ namespace Views
 
                         _Landscape.DataSource = _Birth15.rptLandscape(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(), 
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Landscape.Document;
                         _Landscape.Run();
                         break;
@@ -330,7 +330,7 @@ namespace Views
 
                         _Rep_Opt_F.DataSource = _Birth16.Report_Of_Option_Code_F(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(), 
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Rep_Opt_F.Document;
                         _Rep_Opt_F.Run();
                         break;
@@ -361,9 +361,9 @@ namespace Views
                         BirthBusinessLogic _Birth19 = new BirthBusinessLogic();
                         rptBirth_Dynamic_Statistical _Bir_Dy_St = new rptBirth_Dynamic_Statistical(_Query);
 
-                        _Bir_Dy_St.DataSource = _Birth19.rptBirth_Dynamic_Statistical(_Query.DateFrom, _Query.DateTo, 
+                        _Bir_Dy_St.DataSource = _Birth19.DynamicBirthRegistrationCountReport(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, 
-                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Gender, _Query.AgeFrom, _Query.AgeTo);
                         rtpViewer.Document = _Bir_Dy_St.Document;
                         _Bir_Dy_St.Run();
                         break;
@@ -383,9 +383,9 @@ namespace Views
                         BirthBusinessLogic _Birth20 = new BirthBusinessLogic();
                         rptBirth_Standard_Statistical _Bir_St_St = new rptBirth_Standard_Statistical(_Query);
 
-                        _Bir_St_St.DataSource = _Birth20.rptBirth_Standard_Statistical(_Query.DateFrom, _Query.DateTo, 
+                        _Bir_St_St.DataSource = _Birth20.Report_Of_Birth_Standard_Statistical(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, string.Empty, _Query.District.ToString(), 
-                            _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _Bir_St_St.Document;
                         _Bir_St_St.Run();
                         break;
@@ -416,9 +416,9 @@ namespace Views
                         BirthBusinessLogic _Birth21 = new BirthBusinessLogic();
                         rptDeath_Count_1_4 _dea_c_1_4 = new rptDeath_Count_1_4(_Query);
 
-                        _dea_c_1_4.DataSource = _Birth21.rptDeath_Count_1_4(_Query.DateFrom, _Query.DateTo, 
+                        _dea_c_1_4.DataSource = _Birth21.Report_Of_Death_Count_1_4(_Query.DateFrom, _Query.DateTo, 
                             _Query.RegistryCode.ToString(), _Query.NormalRegistration, _Query.National, 
-                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString());
+                            _Query.District.ToString(), _Query.Region.ToString(), _Query.Batch_Month.ToString(), _Query.National, _Query.Registrar);
                         rtpViewer.Document = _dea_c_1_4.Document;
                         _dea_c_1_4.Run();
                         break;
