@@ -525,7 +525,6 @@ namespace Views
                     steps[i]();
                     int percent = (i + 1) * 100 / steps.Length;
                     progressPush.Value = percent;
-                    dialog.UpdateProgress(percent);
                 }
             }
             catch (Exception exp)
