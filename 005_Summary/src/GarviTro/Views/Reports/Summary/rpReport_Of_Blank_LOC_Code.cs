@@ -37,6 +37,13 @@ namespace Views.Reports.Others
             InitializeReport();
         }
 
+        public rpReport_Of_Blank_LOC_Code(ReportParameter _params)
+        {
+            //
+            // Required for ActiveReports Designer support
+            //
+            InitializeReport();
+        }
 
         public void InitializeReport()
         {
