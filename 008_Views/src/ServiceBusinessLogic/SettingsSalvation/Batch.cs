@@ -486,8 +486,8 @@ namespace Views
                         checker = Convert.ToString(reader[DataEnumerations.DataQueries.SMSCreditParams.Location_ID.ToString()]);
                     if (checker.ToString() == GlobalLocationCredit.SMSLocationID.ToString())
                     {
-                        if (reader[DataEnumerations.DataQueries.SMSCreditParams.Total_Credits.ToString()] != DBNull.Value)
-                            GlobalLocationCredit.SMSTotalCredit = Convert.ToInt32(reader[DataEnumerations.DataQueries.SMSCreditParams.Total_Credits.ToString()]).ToString();
+                        if (reader[DataEnumerations.DataQueries.SMSCreditParams.AVAILABLE_CREDITS.ToString()] != DBNull.Value)
+                            GlobalLocationCredit.SMSTotalCredit = Convert.ToInt32(reader[DataEnumerations.DataQueries.SMSCreditParams.AVAILABLE_CREDITS.ToString()]).ToString();
                     }
                   }
 
