@@ -1,18 +1,21 @@
 #!/usr/bin/env bash
 # Starts 3C Church Manager on this machine: MariaDB (if it is not running) with database/ loaded where
 # anything is missing, the SQL Server stand-in (stubs/SqlServer), the Server (the BusinessLogic classes
-# behind Linker's endpoints), then Views.exe under Mono, on the current display or under Xvfb.
+# behind Linker's endpoints), the SMS gateway stand-in (stubs/SmsGateway), then Views.exe under Mono, on the current display or under Xvfb.
 #   bash start.sh             everything, then the program; the services stop when it ends
 #   bash start.sh --services  the services only, left running (bash start.sh --stop ends them)
 set -eu
 cd "$(dirname "$0")"
 state=/tmp/church-manager.services
 server_pid=/tmp/church-manager-server.pid
+sms_pid=/tmp/church-manager-sms.pid
 
 wait_port() { for i in $(seq 1 60); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 0.5; done; return 1; }
 
 stop_services() {
-  if [ -f "$server_pid" ]; then kill "$(cat "$server_pid")" 2>/dev/null || true; rm -f "$server_pid"; fi
+  for p in "$server_pid" "$sms_pid"; do
+    if [ -f "$p" ]; then kill "$(cat "$p")" 2>/dev/null || true; rm -f "$p"; fi
+  done
   bash stubs/SqlServer/stop.sh >/dev/null
   if grep -q mariadb "$state" 2>/dev/null; then service mariadb stop >/dev/null; fi
   rm -f "$state"
@@ -29,6 +32,11 @@ start_services() {
     echo $! > "$server_pid"
     wait_port 8085 || { echo "The Server did not start:"; cat /tmp/church-manager-server.log; exit 1; }
     echo "Server started (pid $(cat "$server_pid"))"
+  fi
+  if ! (exec 3<>/dev/tcp/127.0.0.1/8089) 2>/dev/null; then
+    [ -f stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe ] || dotnet build stubs/SmsGateway/SmsGateway.csproj -nologo -v q
+    (cd /tmp && nohup mono "$OLDPWD/stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe" > /tmp/church-manager-sms.log 2>&1 < /dev/null & echo $! > "$sms_pid")
+    wait_port 8089 || { echo "The SMS gateway stand-in did not start:"; cat /tmp/church-manager-sms.log; exit 1; }
   fi
 }
 
