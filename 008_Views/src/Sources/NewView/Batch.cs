@@ -31,14 +31,14 @@ namespace Views
             PullMember();
 
 
-            Connector.DataEnumerations.BDParameters BDList;
+            DataEnumerations.BDParameters BDList;
 
 
             foreach (ListViewItem lstpitem in lstUnP.CheckedItems)
             {
 
 
-                BDList = new Connector.DataEnumerations.BDParameters();
+                BDList = new DataEnumerations.BDParameters();
                 BDList.AddParameter
                         (
                             DataEnumerations.DataQueries.AvailableFundsParams.colCode,
@@ -124,7 +124,7 @@ namespace Views
         {
             PullMemberUpdate();
             selectBranchCode();    //This method Gets the Branch Code of the Branch in the Update Area 
-            Connector.DataEnumerations.BDParameters BDList;
+            DataEnumerations.BDParameters BDList;
             
 
 
@@ -133,7 +133,7 @@ namespace Views
                                 
                 selectMemberCheckerValue(Convert.ToInt32(lstpitem.SubItems[1].Text), Convert.ToInt32(BranchCodeForMemberUpdate.ToString()));   //This method Gets the Cheker Value of the member we want to push at the branches' location
 
-                BDList = new Connector.DataEnumerations.BDParameters();
+                BDList = new DataEnumerations.BDParameters();
                 BDList.AddParameter
                         (
                             DataEnumerations.DataQueries.AvailableFundsParams.colCode,
@@ -223,14 +223,14 @@ namespace Views
             PullContribution();
 
 
-            Connector.DataEnumerations.BDParameters BDList;
+            DataEnumerations.BDParameters BDList;
 
 
             foreach (ListViewItem lstpitem in lstUnP.CheckedItems)
             {
 
 
-                BDList = new Connector.DataEnumerations.BDParameters();
+                BDList = new DataEnumerations.BDParameters();
                 BDList.AddParameter
                         (
                             DataEnumerations.DataQueries.AvailableFundsParams.colCode,
@@ -317,14 +317,14 @@ namespace Views
             PullPledge();
 
 
-            Connector.DataEnumerations.BDParameters BDList;
+            DataEnumerations.BDParameters BDList;
 
 
             foreach (ListViewItem lstpitem in lstUnP.CheckedItems)
             {
 
 
-                BDList = new Connector.DataEnumerations.BDParameters();
+                BDList = new DataEnumerations.BDParameters();
                 BDList.AddParameter
                         (
                             DataEnumerations.DataQueries.AvailableFundsParams.colCode,
@@ -415,14 +415,14 @@ namespace Views
             PullAccountSetup();
 
 
-            Connector.DataEnumerations.BDParameters BDList;
+            DataEnumerations.BDParameters BDList;
 
 
             foreach (ListViewItem lstpitem in lstUnP.CheckedItems)
             {
 
 
-                BDList = new Connector.DataEnumerations.BDParameters();
+                BDList = new DataEnumerations.BDParameters();
                 BDList.AddParameter
                         (
                             DataEnumerations.DataQueries.AvailableFundsParams.colCode,
@@ -619,7 +619,7 @@ namespace Views
         #endregion
         #region createMember
 
-        public bool createMember(Connector.DataEnumerations.BDParameters BDParameterList)
+        public bool createMember(DataEnumerations.BDParameters BDParameterList)
         {
             makeMySaveTable_Member();
             makeMyUpdateTable_Member();
@@ -649,7 +649,7 @@ namespace Views
         #endregion
         #region UpdateMemberByUpdate
 
-        public bool UpdateMemberByUpdate(Connector.DataEnumerations.BDParameters BDParameterList)
+        public bool UpdateMemberByUpdate(DataEnumerations.BDParameters BDParameterList)
         {
             makeMySaveTable_Member();
             makeMyUpdateTable_Member();
