@@ -37,6 +37,12 @@ namespace Views.Reports.Others
             InitializeReport();
         }
 
+        public rpReport_Of_Blank_LOC_Code(ReportParameter _params)
+        {
+            // The layout has no fields for the query; the rows come through DataSource
+            InitializeReport();
+        }
+
 
         public void InitializeReport()
         {
