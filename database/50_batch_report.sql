@@ -244,7 +244,7 @@ BEGIN
      ORDER BY Batch_Month;
 END$$
 
--- rpReport_Of_Contributors (BirthBusinessLogic method still to be added; query name SelectReportOfContributors).
+-- rpReport_Of_Contributors (BirthBusinessLogic.rpReport_Of_Contributors).
 DROP PROCEDURE IF EXISTS SelectReportOfContributors$$
 CREATE PROCEDURE SelectReportOfContributors(
     IN DateofRegistrationRangeFrom DATETIME, IN DateofRegistrationRangeTo DATETIME, IN DistrictCode VARCHAR(50),
@@ -273,7 +273,7 @@ BEGIN
      ORDER BY c.Date_Paid, c.Receipt_No;
 END$$
 
--- rpReport_Of_Attendance (BirthBusinessLogic method still to be added; query name SelectAttendanceStatistics).
+-- rpReport_Of_Attendance (BirthBusinessLogic.rpReport_Of_Attendance).
 DROP PROCEDURE IF EXISTS SelectAttendanceStatistics$$
 CREATE PROCEDURE SelectAttendanceStatistics(
     IN DateofRegistrationRangeFrom DATETIME, IN DateofRegistrationRangeTo DATETIME, IN DistrictCode VARCHAR(50),

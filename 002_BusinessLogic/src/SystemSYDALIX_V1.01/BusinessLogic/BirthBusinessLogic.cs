@@ -950,5 +950,31 @@ namespace BusinessLogic
             dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.BirthRegistrationCountDynReport.ToString(), theParameterList);
             return dt;
         }
+
+        public DataTable rpReport_Of_Contributors(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month)
+        {
+            return ReportRetrieve(DataQueries.Queries.SelectReportOfContributors, DateofRegistrationRangeFrom, DateofRegistrationRangeTo, Registry_Code, NormalRegistration, Town_of_Delivery_location, DistrictCode, RegionalCode, Batch_Month);
+        }
+
+        public DataTable rpReport_Of_Attendance(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month)
+        {
+            return ReportRetrieve(DataQueries.Queries.SelectAttendanceStatistics, DateofRegistrationRangeFrom, DateofRegistrationRangeTo, Registry_Code, NormalRegistration, Town_of_Delivery_location, DistrictCode, RegionalCode, Batch_Month);
+        }
+
+        //the date range and location parameters every report takes, handed to the report's query
+        private DataTable ReportRetrieve(DataQueries.Queries theQuery, DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month)
+        {
+            BDParameters theParameterList = new BDParameters();
+            theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.DateofRegistrationRangeFrom.ToString(), DateofRegistrationRangeFrom);
+            theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.DateofRegistrationRangeTo.ToString(), DateofRegistrationRangeTo);
+            theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.DistrictCode.ToString(), DistrictCode);
+            theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Town_of_Delivery_location.ToString(), Town_of_Delivery_location);
+            theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.NormalRegistration.ToString(), NormalRegistration);
+            theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.RegionalCode.ToString(), RegionalCode);
+            theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.RegistryCode.ToString(), Registry_Code);
+            theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Batch_Month.ToString(), Batch_Month);
+
+            return new DataConnector().Retrieve(theQuery.ToString(), theParameterList);
+        }
     }
 }
