@@ -338,7 +338,7 @@ namespace Views
             string chunk1, chunk2, chunk3, chunk4, chunk5, chunk6, chunk7, chunk8, chunk9, chunk10, chunk11, chunk12, chunk13, chunk14, chunk15, chunk16, chunk17;
 
             string ni = getMACAddress();
-            string nii = Mdd();
+            string nii = Mdd() ?? "12345678912345678"; // no adapter found: the fallback digits below, by position
 
             if (nii.Substring(0, 1).ToString() != "")
             {
