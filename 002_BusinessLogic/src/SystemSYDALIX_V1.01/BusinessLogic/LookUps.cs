@@ -55,7 +55,7 @@ namespace BusinessLogic
         public CauseOfDeathBusinessLogic() : base(Connector.TableName.CauseOfDeath, DataQueries.CauseOfDeathParams.cause_id) { }
     }
 
-    public class CoronerBusinessLogic : LookUpBusinessLogic, ICoroner
+    public class CoronerBusinessLogic : LookUpBusinessLogic, ICoroner, CommonFunctionsInterface
     {
         public CoronerBusinessLogic() : base(Connector.TableName.Coroner, DataQueries.CoronerParams.coron_id) { }
     }
