@@ -303,6 +303,8 @@ END$$
 
 -- The list and the account combos (Global.FillCurrency, FillAccount, FillAsset_Expense, FillBalance):
 -- AccountName picks the account type ("Select_Asset_Expense" = assets and expenses), FundName one account.
+-- The journal forms (Birth) send their menu: Expenditure = expense accounts, CreditPurchases and Payables =
+-- creditors (liabilities), OpeningBalance = every account.
 DROP PROCEDURE IF EXISTS Select_Available_Funds$$
 CREATE PROCEDURE Select_Available_Funds(IN FundName VARCHAR(150), IN AccountName VARCHAR(50), IN Deleted TINYINT)
 BEGIN
@@ -312,6 +314,9 @@ BEGIN
        AND (FundName IS NULL OR a.currencySymbol LIKE CONCAT('%', FundName, '%'))
        AND (AccountName IS NULL
             OR (AccountName = 'Select_Asset_Expense' AND a.CompanyAccount IN ('Asset', 'Expense'))
+            OR (AccountName = 'Expenditure' AND a.CompanyAccount = 'Expense')
+            OR (AccountName IN ('CreditPurchases', 'Payables') AND a.CompanyAccount = 'Liability')
+            OR AccountName = 'OpeningBalance'
             OR a.CompanyAccount = AccountName)
      ORDER BY a.currencySymbol;
 END$$

@@ -435,7 +435,7 @@ namespace Views
             {
                 lbl_ID.Text = lst.Tag.ToString();
 
-                this.dtpTransactionDate.Text = lst.SubItems[2].Text;
+                this.dtpTransactionDate.Value = Convert.ToDateTime(lst.SubItems[2].Text);
 
                 foreach (Object xO in cmbChildAddressDistrict.Items)
                 {
