@@ -297,8 +297,8 @@ BEGIN
     SELECT m.Gender, m.Age_Group, m.Department, COUNT(*) AS Number_Of_Members
       FROM Member m
      WHERE m.Deleted = 0
-       AND (Sex IS NULL OR Sex = '' OR Sex = 'Both' OR m.Gender = Sex)
-       AND TIMESTAMPDIFF(YEAR, m.Date_Of_Birth, CURDATE()) BETWEEN IFNULL(AgeRangeFrom, 0) AND IFNULL(AgeRangeTo, 200)
+       AND (Sex IS NULL OR Sex IN ('', 'Both', 'BothSexes', 'all') OR m.Gender = Sex)
+       AND TIMESTAMPDIFF(YEAR, m.Date_Of_Birth, CURDATE()) BETWEEN IFNULL(AgeRangeFrom, 0) AND IF(IFNULL(AgeRangeTo, 0) > 0, AgeRangeTo, 200)
      GROUP BY m.Gender, m.Age_Group, m.Department
      ORDER BY m.Gender, m.Age_Group, m.Department;
 END$$
