@@ -209,6 +209,7 @@ namespace Views
             this.btn_Close.Tag = "Close";
             this.btn_Close.Text = "Close";
             this.btn_Close.UseVisualStyleBackColor = true;
+            this.btn_Close.Click += new System.EventHandler(this.History_List_Button_Click);
             // 
             // btn_Clear
             // 
