@@ -33,9 +33,8 @@ namespace DDCssLib
 
 namespace DataDynamics.ActiveReports
 {
-    public enum SummaryType { None, GrandTotal, PageTotal, SubTotal }
+    public enum SummaryType { None, GrandTotal, SubTotal }
     public enum SummaryRunning { None, Group, All }
-    public enum SummaryFunc { Sum, Avg, Count, Min, Max }
     public enum BorderLineStyle { None, Solid, Dash, Double }
     public enum LineStyle { Solid, Dash }
 
@@ -90,7 +89,6 @@ namespace DataDynamics.ActiveReports
         public string OutputFormat { get; set; }
         public SummaryType SummaryType { get; set; }
         public SummaryRunning SummaryRunning { get; set; }
-        public SummaryFunc SummaryFunc { get; set; }
         public string SummaryGroup { get; set; }
         public Border Border { get; } = new Border();
     }
@@ -124,9 +122,7 @@ namespace DataDynamics.ActiveReports
         public Color BackColor { get; set; }
         public ControlCollection Controls { get; } = new ControlCollection();
         public event EventHandler Format;
-        public event EventHandler BeforePrint;
         internal void RaiseFormat() => Format?.Invoke(this, EventArgs.Empty);
-        internal void RaiseBeforePrint() => BeforePrint?.Invoke(this, EventArgs.Empty);
     }
 
     public class ReportHeader : Section { }
@@ -157,22 +153,17 @@ namespace DataDynamics.ActiveReports
 
     public class ActiveReport : Component, ISupportInitialize
     {
-        public class FetchEventArgs : EventArgs { public bool EOF { get; set; } }
-        public delegate void FetchEventHandler(object sender, FetchEventArgs eArgs);
 
         public Doc.Document Document { get; } = new Doc.Document();
         public PageSettings PageSettings { get; } = new PageSettings();
         public SectionCollection Sections { get; } = new SectionCollection();
         public DDCssLib.StyleSheet StyleSheet { get; } = new DDCssLib.StyleSheet();
-        public FieldCollection Fields { get; } = new FieldCollection();
+        private FieldCollection Fields { get; } = new FieldCollection();
         public float PrintWidth { get; set; } = 6.5F;
         public bool MasterReport { get; set; } = true;
         public object DataSource { get; set; }
 
         public event EventHandler ReportStart;
-        public event EventHandler DataInitialize;
-        public event FetchEventHandler FetchData;
-        public event EventHandler ReportEnd;
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -244,7 +235,6 @@ namespace DataDynamics.ActiveReports
                     var t = new TextBox { Text = c.GetAttribute("Text"), Style = c.GetAttribute("Style"), DataField = c.GetAttribute("DataField"), OutputFormat = c.GetAttribute("OutputFormat"), SummaryGroup = c.GetAttribute("SummaryGroup") };
                     if (c.HasAttribute("SummaryType")) t.SummaryType = (SummaryType)Enum.Parse(typeof(SummaryType), c.GetAttribute("SummaryType"), true);
                     if (c.HasAttribute("SummaryRunning")) t.SummaryRunning = (SummaryRunning)Enum.Parse(typeof(SummaryRunning), c.GetAttribute("SummaryRunning"), true);
-                    if (c.HasAttribute("SummaryFunc")) t.SummaryFunc = (SummaryFunc)Enum.Parse(typeof(SummaryFunc), c.GetAttribute("SummaryFunc"), true);
                     control = t;
                     break;
                 case "AR.Line":
@@ -275,7 +265,7 @@ namespace DataDynamics.ActiveReports
         private List<Dictionary<string, object>> rows;
         private List<GroupHeader> groups;
         private List<GroupFooter> footers;
-        private int current, pageFirst;
+        private int current;
         private float y, bodyTop, top, bottom, left, paperWidth, paperHeight;
         private Doc.Page page;
 
@@ -286,7 +276,6 @@ namespace DataDynamics.ActiveReports
             var columns = ReadRows(DataSource, out rows);
             Fields.Clear();
             foreach (var name in columns) if (!Fields.Contains(name)) Fields.Add(new Field(name));
-            DataInitialize?.Invoke(this, EventArgs.Empty);
 
             groups = Sections.OfType<GroupHeader>().ToList();
             footers = Sections.OfType<GroupFooter>().ToList();
@@ -315,14 +304,12 @@ namespace DataDynamics.ActiveReports
             if (rows.Count > 0) PrintFooters(0);
             foreach (var f in Sections.OfType<ReportFooter>()) Print(f);
             EndPage();
-            ReportEnd?.Invoke(this, EventArgs.Empty);
         }
 
         private void Fetch(int i)
         {
             current = i;
             foreach (var f in Fields) f.Value = rows[i].TryGetValue(f.Name, out var v) ? v : null;
-            FetchData?.Invoke(this, new FetchEventArgs());
         }
 
         private void PrintFooters(int level)
@@ -346,7 +333,6 @@ namespace DataDynamics.ActiveReports
             if (!first) EndPage();
             page = new Doc.Page(paperWidth, paperHeight);
             Document.Pages.Add(page);
-            pageFirst = Math.Max(current, 0);
             y = top;
             if (first) foreach (var h in Sections.OfType<ReportHeader>()) Print(h, false);
             foreach (var h in Sections.OfType<PageHeader>()) Print(h, false);
@@ -364,7 +350,6 @@ namespace DataDynamics.ActiveReports
             foreach (var t in section.Controls.OfType<TextBox>())
                 if (!string.IsNullOrEmpty(t.DataField)) Bind(t, section);
             section.RaiseFormat();
-            section.RaiseBeforePrint();
             if (mayBreak && y > bodyTop && y + section.Height > bottom) NewPage();
             string normal = StyleSheet.FirstOrDefault(r => r.Name == "Normal")?.CssText;
             foreach (var c in section.Controls.Where(c => c.Visible))
@@ -393,11 +378,10 @@ namespace DataDynamics.ActiveReports
                 int level = groups.FindIndex(g => g.Name == t.SummaryGroup);
                 int s = 0, e = rows.Count;
                 if (level >= 0 && LevelOf(section) >= level) Block(level, current, out s, out e);
-                if (t.SummaryType == SummaryType.PageTotal) { s = pageFirst; e = current + 1; }
                 else if (t.SummaryRunning == SummaryRunning.All) { s = 0; e = current + 1; }
                 else if (t.SummaryRunning == SummaryRunning.Group) e = current + 1;
                 else if (t.SummaryType == SummaryType.GrandTotal) { s = 0; e = rows.Count; }
-                value = Aggregate(t.SummaryFunc, Enumerable.Range(s, e - s).Select(i => rows[i].TryGetValue(t.DataField, out var v) ? v : null));
+                value = Sum(Enumerable.Range(s, e - s).Select(i => rows[i].TryGetValue(t.DataField, out var v) ? v : null));
             }
             t.Text = FormatValue(value, t.OutputFormat);
         }
@@ -426,24 +410,15 @@ namespace DataDynamics.ActiveReports
             while (end < rows.Count && BreakLevel(end, row) > level) end++;
         }
 
-        private static object Aggregate(SummaryFunc func, IEnumerable<object> values)
+        private static object Sum(IEnumerable<object> values)
         {
-            var numbers = new List<decimal>();
+            decimal sum = 0;
             foreach (var v in values)
             {
-                if (v == null || v is DBNull) continue;
-                if (v is string str) { if (decimal.TryParse(str, NumberStyles.Any, CultureInfo.CurrentCulture, out var d)) numbers.Add(d); else if (func == SummaryFunc.Count) numbers.Add(0); }
-                else if (v is IConvertible && !(v is DateTime)) numbers.Add(Convert.ToDecimal(v, CultureInfo.InvariantCulture));
-                else if (func == SummaryFunc.Count) numbers.Add(0);
+                if (v is string str) { if (decimal.TryParse(str, NumberStyles.Any, CultureInfo.CurrentCulture, out var d)) sum += d; }
+                else if (v is IConvertible && !(v is DateTime) && !(v is DBNull)) sum += Convert.ToDecimal(v, CultureInfo.InvariantCulture);
             }
-            switch (func)
-            {
-                case SummaryFunc.Count: return numbers.Count;
-                case SummaryFunc.Avg: return numbers.Count == 0 ? (object)null : numbers.Average();
-                case SummaryFunc.Min: return numbers.Count == 0 ? (object)null : numbers.Min();
-                case SummaryFunc.Max: return numbers.Count == 0 ? (object)null : numbers.Max();
-                default: return numbers.Sum();
-            }
+            return sum;
         }
 
         private static string FormatValue(object value, string format)
