@@ -1,6 +1,7 @@
 -- Batch form (SMS and upload modes) and the reports opened by the Report form.
 --   smscredits      the SMS credit account the Batch form reads and debits (MySql.Data, user smsuser)
 --   CHURCHRECORDS   SMSHistory, one row per SMS sent (Batch.SaveSmsHistory)
+--   MEMBERSHIPDB    the member lists of the SMS modes (Batch.Retrieve)
 --   ELVELIO         the upload save procedures (Batch.Save / SaveUpdateByUpload) and the report data
 --                   procedures called through BirthBusinessLogic (parameter names as BDParameters sends them)
 -- Member, Contribution and Attendance are the tables of the member, contribution and attendance screens;
@@ -19,6 +20,10 @@ CREATE TABLE IF NOT EXISTS sms_client_credit (
     CONTACT_NAME        VARCHAR(150) NULL,
     AVAILABLE_CREDITS   INT          NOT NULL DEFAULT 0
 );
+
+-- MySql.Data 6.9 reads SHOW COLLATION on connecting and fails on the collations MariaDB 10.10+ lists without an id;
+-- this compatibility mode leaves those out. Set again on every load, as a server restart forgets it.
+SET GLOBAL old_mode = CONCAT_WS(',', NULLIF(@@GLOBAL.old_mode, ''), 'NO_NULL_COLLATION_IDS');
 
 -- The account the program logs in with (Batch.RetrieveSMSCredit / UpdateSMSCredit).
 CREATE USER IF NOT EXISTS 'smsuser'@'localhost' IDENTIFIED BY '<SMS_DB_PASSWORD>';
@@ -50,6 +55,129 @@ CREATE TABLE IF NOT EXISTS SMSHistory (
     sent_by         INT           NULL
 );
 
+-- ================================================================ MEMBERSHIPDB (Batch.Retrieve: the SMS lists)
+-- Each list reads the church tables in ELVELIO. The date filters and the assembly ("ALL" or one name) come from
+-- the form; the other parameters the form sends ("test") are declared and not used.
+CREATE DATABASE IF NOT EXISTS MEMBERSHIPDB;
+USE MEMBERSHIPDB;
+
+DELIMITER $$
+
+-- SMS General / Personal: the members matching the field chosen in cmbSearch (text matches anywhere),
+-- optionally of one assembly. Status_Filter (sent with "ALL") 1 lists the deleted members instead.
+DROP PROCEDURE IF EXISTS Search_Member$$
+CREATE PROCEDURE Search_Member(
+    IN Status_Filter TINYINT, IN Title VARCHAR(50), IN First VARCHAR(100), IN Middle VARCHAR(100), IN Last VARCHAR(100),
+    IN Nationality VARCHAR(100), IN Member_Number VARCHAR(50), IN Zone VARCHAR(100), IN Department VARCHAR(100),
+    IN Home_Town VARCHAR(100), IN Marital_Status VARCHAR(50), IN Gender VARCHAR(20), IN Fllowing_Assembly_Class VARCHAR(100),
+    IN Spiritual_Gifts VARCHAR(150), IN Have_Been_Water_Baptised VARCHAR(10), IN Memberr_Status VARCHAR(20),
+    IN Have_Been_Baptism_of_Holy_Spirited VARCHAR(10), IN Occupation VARCHAR(100), IN Date_of_Birth VARCHAR(50),
+    IN Date_Joined VARCHAR(50))
+BEGIN
+    SELECT m.Member_ID, m.Registration_ID, m.Title, m.First_Name, m.Middle_Name, m.Last_Name, m.Phone_No, m.Member,
+           m.Department, m.Marital_Status, m.Assembly_Class
+      FROM ELVELIO.Member m
+     WHERE m.Deleted = IFNULL(Status_Filter, 0)
+       AND (Title IS NULL OR m.Title LIKE CONCAT('%', Title, '%'))
+       AND (First IS NULL OR m.First_Name LIKE CONCAT('%', First, '%'))
+       AND (Middle IS NULL OR m.Middle_Name LIKE CONCAT('%', Middle, '%'))
+       AND (Last IS NULL OR m.Last_Name LIKE CONCAT('%', Last, '%'))
+       AND (Nationality IS NULL OR m.Nationality LIKE CONCAT('%', Nationality, '%'))
+       AND (Member_Number IS NULL OR m.Registration_ID LIKE CONCAT('%', Member_Number, '%'))
+       AND (Zone IS NULL OR m.Zone LIKE CONCAT('%', Zone, '%'))
+       AND (Department IS NULL OR m.Department LIKE CONCAT('%', Department, '%'))
+       AND (Home_Town IS NULL OR m.Home_Town LIKE CONCAT('%', Home_Town, '%'))
+       AND (Marital_Status IS NULL OR m.Marital_Status = Marital_Status)
+       AND (Gender IS NULL OR m.Gender = Gender)
+       AND (Fllowing_Assembly_Class IS NULL OR m.Assembly_Class LIKE CONCAT('%', Fllowing_Assembly_Class, '%'))
+       AND (Spiritual_Gifts IS NULL OR m.Spiritual_Gifts LIKE CONCAT('%', Spiritual_Gifts, '%'))
+       AND (Have_Been_Water_Baptised IS NULL OR m.Water_Baptised = Have_Been_Water_Baptised)
+       AND (Memberr_Status IS NULL OR m.Member_Status = Memberr_Status)
+       AND (Have_Been_Baptism_of_Holy_Spirited IS NULL OR m.Holy_Spirit_Baptised = Have_Been_Baptism_of_Holy_Spirited)
+       AND (Occupation IS NULL OR m.Occupation LIKE CONCAT('%', Occupation, '%'))
+       AND (Date_of_Birth IS NULL OR DATE(m.Date_Of_Birth) = DATE(Date_of_Birth))
+       AND (Date_Joined IS NULL OR DATE(m.Date_Joined) = DATE(Date_Joined))
+     ORDER BY m.Last_Name, m.First_Name;
+END$$
+
+-- SMS Receipts, "Contribution": the contributions paid between the two dates.
+DROP PROCEDURE IF EXISTS Send_SMS_Today_Receipt$$
+CREATE PROCEDURE Send_SMS_Today_Receipt(
+    IN Assembly_Name VARCHAR(150), IN Birthday VARCHAR(50), IN Activites VARCHAR(150), IN Dues VARCHAR(50),
+    IN Rededication_Date VARCHAR(50), IN Visitations VARCHAR(50), IN Date_From DATETIME, IN Date_To DATETIME)
+BEGIN
+    SELECT c.Contribution_ID, c.Date_Paid AS Date_Of_Transaction,
+           CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS MemberName, c.Payment_Type, c.Amount, m.Phone_No
+      FROM ELVELIO.Contribution c JOIN ELVELIO.Member m ON m.Member_ID = c.Member_ID
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(Date_From) AND DATE(Date_To)
+       AND (Assembly_Name IS NULL OR Assembly_Name = 'ALL' OR m.Assembly_Class = Assembly_Name)
+     ORDER BY c.Date_Paid;
+END$$
+
+-- SMS Receipts, "Pledge": the payments made against pledges between the two dates (Pledge rows of Flag I;
+-- the Pledge table, with Flag E for the amount pledged, is the one the pledge screens and reports use).
+DROP PROCEDURE IF EXISTS Send_SMS_Today_Receipt_Pledge$$
+CREATE PROCEDURE Send_SMS_Today_Receipt_Pledge(
+    IN Assembly_Name VARCHAR(150), IN Birthday VARCHAR(50), IN Activites VARCHAR(150), IN Dues VARCHAR(50),
+    IN Rededication_Date VARCHAR(50), IN Visitations VARCHAR(50), IN Date_From DATETIME, IN Date_To DATETIME)
+BEGIN
+    SELECT p.Contribution_ID, p.Date_Paid AS Date_Of_Transaction,
+           CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS MemberName, p.Payment_Type, p.Amount, m.Phone_No
+      FROM ELVELIO.Pledge p JOIN ELVELIO.Member m ON m.Member_ID = p.Member_ID
+     WHERE p.Deleted = 0 AND p.Flag = 'I' AND DATE(p.Date_Paid) BETWEEN DATE(Date_From) AND DATE(Date_To)
+       AND (Assembly_Name IS NULL OR Assembly_Name = 'ALL' OR m.Assembly_Class = Assembly_Name)
+     ORDER BY p.Date_Paid;
+END$$
+
+-- SMS Birthday: the members born on the day and month of the date chosen, with the age they reach.
+DROP PROCEDURE IF EXISTS send_sms_birthday$$
+CREATE PROCEDURE send_sms_birthday(
+    IN Assembly_Name VARCHAR(150), IN Birthday VARCHAR(50), IN Activites VARCHAR(150), IN Dues VARCHAR(50),
+    IN Rededication_Date VARCHAR(50), IN Visitations VARCHAR(50), IN Date_From DATETIME, IN Date_To DATETIME)
+BEGIN
+    SELECT m.Member_ID, m.Date_Of_Birth AS Date_Of_Transaction,
+           CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS MemberName,
+           TIMESTAMPDIFF(YEAR, m.Date_Of_Birth, Date_From) AS AGE, m.Phone_No
+      FROM ELVELIO.Member m
+     WHERE m.Deleted = 0
+       AND MONTH(m.Date_Of_Birth) = MONTH(Date_From) AND DAY(m.Date_Of_Birth) = DAY(Date_From)
+       AND (Assembly_Name IS NULL OR Assembly_Name = 'ALL' OR m.Assembly_Class = Assembly_Name)
+     ORDER BY m.Last_Name, m.First_Name;
+END$$
+
+-- SMS Pledge Reminder (the form calls it by this name): per member and pledge type, the amount pledged (Flag E)
+-- and paid (Flag I) between the two dates, where something is still owed.
+DROP PROCEDURE IF EXISTS send_sms_birthday_all$$
+CREATE PROCEDURE send_sms_birthday_all(
+    IN Assembly_Name VARCHAR(150), IN Birthday VARCHAR(50), IN Activites VARCHAR(150), IN Dues VARCHAR(50),
+    IN Rededication_Date VARCHAR(50), IN Visitations VARCHAR(50), IN Date_From DATETIME, IN Date_To DATETIME)
+BEGIN
+    SELECT CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname, p.Payment_Type AS Item_Label,
+           SUM(IF(p.Flag = 'E', p.Amount, 0)) AS AmountPledged, SUM(IF(p.Flag = 'I', p.Amount, 0)) AS AmountPaid,
+           SUM(IF(p.Flag = 'E', p.Amount, -p.Amount)) AS Balance, m.Phone_No
+      FROM ELVELIO.Pledge p JOIN ELVELIO.Member m ON m.Member_ID = p.Member_ID
+     WHERE p.Deleted = 0 AND DATE(p.Date_Paid) BETWEEN DATE(Date_From) AND DATE(Date_To)
+       AND (Assembly_Name IS NULL OR Assembly_Name = 'ALL' OR m.Assembly_Class = Assembly_Name)
+     GROUP BY m.Member_ID, m.First_Name, m.Middle_Name, m.Last_Name, m.Phone_No, p.Payment_Type
+    HAVING Balance > 0
+     ORDER BY Fullname;
+END$$
+
+-- SMS Absentees: the attendance rows of the date chosen marked not attended; the assembly comes as Activites.
+DROP PROCEDURE IF EXISTS sms_absentee$$
+CREATE PROCEDURE sms_absentee(
+    IN Activites VARCHAR(150), IN Birthday VARCHAR(50), IN Assembly_Name VARCHAR(150), IN Dues VARCHAR(50),
+    IN Rededication_Date VARCHAR(50), IN Visitations VARCHAR(50), IN Date_From DATETIME, IN Date_To DATETIME)
+BEGIN
+    SELECT a.AttendanceDate, a.MinisterName, m.Phone_No AS PhoneNo
+      FROM ELVELIO.Attendance a JOIN ELVELIO.Member m ON m.Member_ID = a.Member_ID
+     WHERE a.Deleted = 0 AND IFNULL(a.Attended, 0) = 0 AND DATE(a.AttendanceDate) = DATE(Date_From)
+       AND (Activites IS NULL OR Activites = 'ALL' OR m.Assembly_Class = Activites)
+     ORDER BY a.MinisterName;
+END$$
+
+DELIMITER ;
+
 -- ================================================================ ELVELIO
 CREATE DATABASE IF NOT EXISTS ELVELIO;
 USE ELVELIO;
@@ -77,7 +205,24 @@ CREATE TABLE IF NOT EXISTS Member (
     Age_Group            VARCHAR(50)  NULL,
     Date_Joined          DATETIME     NULL,
     Spouse_Name          VARCHAR(150) NULL,
+    Spouse_Contact       VARCHAR(50)  NULL,
+    No_Of_Childern       VARCHAR(10)  NULL,
+    Mother_Name          VARCHAR(150) NULL,
+    Father_Name          VARCHAR(150) NULL,
+    Next_Of_Kin          VARCHAR(150) NULL,
+    Next_Of_Kin_Contact  VARCHAR(50)  NULL,
+    Are_You_Working      VARCHAR(10)  NULL,
+    Member_Status        VARCHAR(20)  NULL,
+    Date_Deceased        DATETIME     NULL,
+    Qualifications       VARCHAR(150) NULL,
     Institutions         VARCHAR(150) NULL,
+    Spiritual_Gifts      VARCHAR(150) NULL,
+    Assembly_Class       VARCHAR(100) NULL,
+    Water_Baptised       VARCHAR(10)  NULL,
+    Baptised_By          VARCHAR(150) NULL,
+    Holy_Spirit_Baptised VARCHAR(10)  NULL,
+    Member_Picture       LONGBLOB     NULL,
+    Comments             VARCHAR(255) NULL,
     Entry_date           DATETIME     NULL,
     Entry_User           VARCHAR(100) NULL,
     Deleted              TINYINT(1)   NOT NULL DEFAULT 0
