@@ -105,7 +105,9 @@ namespace Views
         private TextBox birthdays;
         private Button Export_To_Excel;
 
-        System.Data.OleDb.OleDbConnection oCn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Global.Batch_Process_Source);
+        // made when first used, so that the form opens where the OLE DB providers are missing
+        System.Data.OleDb.OleDbConnection _oCn;
+        System.Data.OleDb.OleDbConnection oCn => _oCn ?? (_oCn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Global.Batch_Process_Source));
         DataTable tb = new DataTable();
         string connString = string.Format(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=""Excel 12.0 Xml;HDR=YES;IMEX=1;TypeGuessRows=0;ImportMixedTypes=Text""", Global.Batch_Process_Source);
         string SpreadSheetName = "";

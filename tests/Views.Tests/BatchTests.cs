@@ -1,0 +1,241 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Views.Tests
+{
+    /// <summary>
+    /// The Batch form as the main window's menus open it: the SMS modes (list the members, Send SMS through the
+    /// gateway, debit the SMS credit, keep the history) and the spreadsheet uploads.
+    /// </summary>
+    public class BatchTests : IDisposable
+    {
+        const string Elvelio = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=ELVELIO;user id=localuser;password=secret";
+        const string History = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=CHURCHRECORDS;user id=localuser;password=secret";
+        const string Credits = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=smscredits;user id=localuser;password=secret";
+
+        readonly string _Key = "B" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string _Location = GlobalLocationCredit.SMSLocationID, _ShortCode = GlobalLocationCredit.SMSShortCode;
+        readonly Login _Login;
+        readonly ContainerX _Main;
+        Timer _Timer;
+
+        public BatchTests()
+        {
+            Program.Settings();
+            // What Program reads at start from 3CLocation.sms and ClientShortCode.sms.
+            GlobalLocationCredit.SMSLocationID = _Key;
+            GlobalLocationCredit.SMSShortCode = _Key;
+
+            _Login = new Login(Global._LoginType);
+            Global._Login = _Login;
+            _Login.Show();
+            Program.Field<TextBox>(_Login, "xpUsername").Text = "admin";
+            Program.Field<TextBox>(_Login, "xpPassword").Text = "admin";
+            Program.Field<Button>(_Login, "btnLogin").PerformClick();
+            Application.DoEvents();
+            _Main = Program.OpenForm<ContainerX>();
+        }
+
+        public void Dispose()
+        {
+            _Timer?.Dispose();
+            _Main?.Dispose();
+            _Login.Dispose();
+            GlobalLocationCredit.SMSLocationID = _Location;
+            GlobalLocationCredit.SMSShortCode = _ShortCode;
+            Sql(Elvelio, "DELETE FROM Member WHERE First_Name = '" + _Key + "'");
+            Sql(History, "DELETE FROM SMSHistory WHERE sender = '" + _Key + "'");
+            Sql(Credits, "DELETE FROM sms_client_credit WHERE LOCATION_ID = '" + _Key + "'");
+        }
+
+        static void Sql(string connection, string text)
+        {
+            using (var c = new SqlConnection(connection))
+            {
+                c.Open();
+                new SqlCommand(text, c).ExecuteNonQuery();
+            }
+        }
+
+        static DataTable Rows(string connection, string text)
+        {
+            using (var c = new SqlConnection(connection))
+            {
+                var table = new DataTable();
+                new SqlDataAdapter(new SqlCommand(text, c)).Fill(table);
+                return table;
+            }
+        }
+
+        int Credit()
+        {
+            return Convert.ToInt32(Rows(Credits, "SELECT AVAILABLE_CREDITS FROM sms_client_credit WHERE LOCATION_ID = '" + _Key + "'").Rows[0][0]);
+        }
+
+        /// <summary>A member named by the test's key with this phone number, and the location's credit.</summary>
+        void Seed(string phone, int credit)
+        {
+            Sql(Elvelio, "INSERT INTO Member (First_Name, Last_Name, Phone_No, Member, Department, Marital_Status, Deleted) " +
+                         "VALUES ('" + _Key + "', 'Mensah', '" + phone + "', 'Yes', 'Choir', 'SINGLE', 0)");
+            Sql(Credits, "INSERT INTO sms_client_credit (LOCATION_ID, LOCATION_NAME, AVAILABLE_CREDITS) VALUES ('" + _Key + "', 'Test', " + credit + ")");
+        }
+
+        /// <summary>Clicks the main window's menu item with this tag and returns the window it opens.</summary>
+        Batch OpenMenu(int tag)
+        {
+            LinkLabel link = Descendants(_Main).OfType<LinkLabel>().First(l => l.Tag is int && (int)l.Tag == tag);
+            Program.Call(_Main, "Container_Show_Form", link, null);
+            Application.DoEvents();
+            return (Batch)_Main.ActiveMdiChild;
+        }
+
+        static IEnumerable<Control> Descendants(Control c)
+        {
+            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
+        }
+
+        static T F<T>(Batch form, string name) { return Program.Field<T>(form, name); }
+
+        /// <summary>Answers every message the form shows (its Information dialogs and message boxes) and keeps what they said.</summary>
+        List<string> AnswerDialogs()
+        {
+            var said = new List<string>();
+            var timer = _Timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f is Information)
+                    {
+                        said.Add(Program.Field<Label>(f, "lblMessage").Text);
+                        Program.Field<Button>(f, "btnYes").PerformClick();
+                    }
+                    else if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        said.Add(string.Join(" ", Descendants(f).Select(c => c.Text)) + " " + f.GetType().GetField("msgbox_text",
+                            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(f));
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            return said;
+        }
+
+        /// <summary>SMS General: search the members by first name, tick the one found and press Send SMS.</summary>
+        Batch SendGeneral()
+        {
+            Batch form = OpenMenu(32);
+            Assert.Equal("Send SMS to General Church", form.Text);
+            ComboBox search = F<ComboBox>(form, "cmbSearch");
+            search.SelectedItem = "FIRST_NAME";
+            F<TextBox>(form, "txtPromotion").Text = _Key;
+            F<Button>(form, "btn_LookUp_Search").PerformClick();
+
+            ListView unprocessed = F<ListView>(form, "lstUnP");
+            Assert.Equal(1, unprocessed.Items.Count);
+            Assert.Equal(_Key + " Mensah", unprocessed.Items[0].SubItems[1].Text);
+            unprocessed.Items[0].Checked = true;
+
+            Button send = F<Button>(form, "btnProcess");
+            Assert.Equal("Send SMS", send.Text);
+            send.PerformClick();
+            Application.DoEvents();
+            return form;
+        }
+
+        DataTable HistoryRows()
+        {
+            return Rows(History, "SELECT * FROM SMSHistory WHERE sender = '" + _Key + "'");
+        }
+
+        [Fact]
+        public void SmsGeneralSendsToTheMemberDebitsTheCreditAndKeepsTheHistory()
+        {
+            Seed("0244123456", 10);
+            List<string> said = AnswerDialogs();
+
+            Batch form = SendGeneral();
+
+            Assert.Empty(said);
+            Assert.Equal("1 SMS Sent", F<Label>(form, "lblRecords").Text);
+            Assert.Equal(1, F<ListView>(form, "lstP").Items.Count);
+            Assert.Equal(0, F<ListView>(form, "lstUnP").Items.Count);
+            Assert.Equal(9, Credit());
+            DataRow sent = HistoryRows().Rows.Cast<DataRow>().Single();
+            Assert.Equal("0244123456", sent["destinations"]);
+            Assert.Equal(_Key + " Mensah", sent["fullname"]);
+            Assert.Equal("SMSGeneral", sent["add_type"]);
+            Assert.Equal("0", sent["status"]);                                   // the gateway's reply
+            Assert.NotEqual("", sent["service_id"]);                             // its message id
+        }
+
+        [Fact]
+        public void AnInvalidNumberIsReportedAndNeitherDebitedNorRecorded()
+        {
+            Seed("12-AB", 10);
+            List<string> said = AnswerDialogs();
+
+            Batch form = SendGeneral();
+
+            Assert.Equal(new[] { "Invalid Phone Number: 12-AB" }, said);
+            Assert.Equal("0 SMS Sent", F<Label>(form, "lblRecords").Text);
+            Assert.Equal(1, F<ListView>(form, "lstUnP").Items.Count);
+            Assert.Equal(10, Credit());
+            Assert.Equal(0, HistoryRows().Rows.Count);
+        }
+
+        [Fact]
+        public void WithoutEnoughCreditNothingIsSent()
+        {
+            Seed("0244123456", 0);
+            List<string> said = AnswerDialogs();
+
+            Batch form = SendGeneral();
+
+            Assert.Equal(new[] { "Sorry!!! You do not have enough credit for this transaction" }, said);
+            Assert.Equal("0 SMS Sent", F<Label>(form, "lblRecords").Text);
+            Assert.Equal(1, F<ListView>(form, "lstUnP").Items.Count);
+            Assert.Equal(0, Credit());
+            Assert.Equal(0, HistoryRows().Rows.Count);
+        }
+
+        /// <summary>
+        /// Upload Member / Upload Attendance read the sheet through the ACE OLE DB provider, which Mono does not have:
+        /// Fetch Data answers with the form's own message and lists nothing; the form stays usable.
+        /// </summary>
+        [Theory]
+        [InlineData(44, "Upload Member Details")]
+        [InlineData(45, "Upload Attendance Details")]
+        public void UploadWithoutTheSpreadsheetReaderShowsTheFormsMessage(int menu, string title)
+        {
+            string server = GlobalChurchDetails.ServerName;
+            List<string> said = AnswerDialogs();
+            try
+            {
+                Batch form = OpenMenu(menu);
+                Assert.Equal(title, form.Text);
+                Button fetch = F<Button>(form, "btnFetch");
+                Assert.Equal("Fetch Data", fetch.Text);
+
+                fetch.PerformClick();
+                Application.DoEvents();
+                GC.Collect();                                                    // the failed reader's clean-up
+                GC.WaitForPendingFinalizers();
+
+                Assert.Contains(said, s => s.Contains("Database File May Be Is In Use. Please Close It And Retry"));
+                Assert.Equal(0, F<ListView>(form, "lstUnP").Items.Count);
+                Assert.True(F<Button>(form, "btnProcess").Enabled);
+            }
+            finally
+            {
+                GlobalChurchDetails.ServerName = server;
+            }
+        }
+    }
+}
