@@ -352,13 +352,23 @@ BEGIN
      ORDER BY t.Contribution_Type;
 END$$
 
--- The columns of the contribution-type save table: ContributionName is the type, Location its level.
+-- The columns of the contribution-type save table (what Add_Town/Edit_Town send): the chart-of-account
+-- choice is the type, the codes its level (the edit loader reads them back in that order). An existing
+-- intContributionTypeID updates that row.
 DROP PROCEDURE IF EXISTS saveContributionType$$
-CREATE PROCEDURE saveContributionType(IN Deleted TINYINT, IN CreatedBy VARCHAR(100), IN Location VARCHAR(150),
-                                      IN ContributionName VARCHAR(150))
+CREATE PROCEDURE saveContributionType(IN blisdeleted TINYINT, IN intContributionTypeID INT,
+                                      IN strCharOfAccount VARCHAR(150), IN strContributionCode VARCHAR(150))
 BEGIN
-    INSERT INTO ContributionType (Contribution_Type, Contribution_Level, Entry_User, Entry_date, Deleted)
-    VALUES (ContributionName, Location, CreatedBy, NOW(), IFNULL(Deleted, 0));
+    IF intContributionTypeID IS NOT NULL
+       AND EXISTS (SELECT 1 FROM ContributionType t WHERE t.Contribution_Type_ID = intContributionTypeID) THEN
+        UPDATE ContributionType t
+           SET t.Contribution_Type = strCharOfAccount, t.Contribution_Level = strContributionCode,
+               t.Deleted = IFNULL(blisdeleted, 0)
+         WHERE t.Contribution_Type_ID = intContributionTypeID;
+    ELSE
+        INSERT INTO ContributionType (Contribution_Type, Contribution_Level, Entry_date, Deleted)
+        VALUES (strCharOfAccount, strContributionCode, NOW(), IFNULL(blisdeleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteContributionType$$
@@ -369,16 +379,25 @@ END$$
 
 -- ---------------------------------------------------------------- account setup (Account_Setup mode)
 
--- The columns of the account-setup save table.
+-- The columns of the account-setup save table (what Add_Doctor/Edit_Doctor send). An existing ID updates that row.
 DROP PROCEDURE IF EXISTS saveAccountSetup$$
 CREATE PROCEDURE saveAccountSetup(
-    IN OwnerIDAbbrev VARCHAR(50), IN Deleted TINYINT, IN Edited TINYINT, IN Synced TINYINT, IN AB_Full VARCHAR(150),
-    IN AB_Initial VARCHAR(150), IN AB_Sur VARCHAR(150), IN Uniqueid VARCHAR(50), IN CreatedBy VARCHAR(100),
-    IN Location VARCHAR(150))
+    IN ID INT, IN DELETED TINYINT, IN PAYMENT_TYPE VARCHAR(150), IN PAYMENT_MODE VARCHAR(50),
+    IN ACCOUNT_TO_CREDIT VARCHAR(150), IN ACCOUNT_TO_DEBIT VARCHAR(150), IN RECORDED_BY VARCHAR(100),
+    IN DATE_RECORDED DATETIME, IN REMARKS VARCHAR(255))
 BEGIN
-    INSERT INTO AccountSetup (Payment_Type, Payment_Mode, Account_To_Credit, Account_To_Debit, Remarks,
-                              Entry_User, Entry_date, Deleted)
-    VALUES (AB_Full, AB_Initial, AB_Sur, OwnerIDAbbrev, Location, CreatedBy, NOW(), IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM AccountSetup s WHERE s.Accounts_ID = ID) THEN
+        UPDATE AccountSetup s
+           SET s.Payment_Type = PAYMENT_TYPE, s.Payment_Mode = PAYMENT_MODE, s.Account_To_Credit = ACCOUNT_TO_CREDIT,
+               s.Account_To_Debit = ACCOUNT_TO_DEBIT, s.Remarks = REMARKS, s.Entry_User = RECORDED_BY,
+               s.Deleted = IFNULL(DELETED, 0)
+         WHERE s.Accounts_ID = ID;
+    ELSE
+        INSERT INTO AccountSetup (Payment_Type, Payment_Mode, Account_To_Credit, Account_To_Debit, Remarks,
+                                  Entry_User, Entry_date, Deleted)
+        VALUES (PAYMENT_TYPE, PAYMENT_MODE, ACCOUNT_TO_CREDIT, ACCOUNT_TO_DEBIT, REMARKS, RECORDED_BY,
+                IFNULL(DATE_RECORDED, NOW()), IFNULL(DELETED, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteAccountSetup$$
@@ -389,11 +408,16 @@ END$$
 
 -- ---------------------------------------------------------------- departments, zones, ministries
 
--- The columns of their save tables (Location, Deleted, CreatedBy); Location carries the name.
+-- The columns of their save tables (what Add_/Edit_Department, _Zone, _Assembly send: Name, Deleted, ID).
+-- An existing ID updates that row.
 DROP PROCEDURE IF EXISTS SaveDepartment$$
-CREATE PROCEDURE SaveDepartment(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+CREATE PROCEDURE SaveDepartment(IN Name VARCHAR(150), IN Deleted TINYINT, IN ID INT)
 BEGIN
-    INSERT INTO Department (Department_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM Department x WHERE x.Department_ID = ID) THEN
+        UPDATE Department x SET x.Department_Name = Name, x.Deleted = IFNULL(Deleted, 0) WHERE x.Department_ID = ID;
+    ELSE
+        INSERT INTO Department (Department_Name, Deleted) VALUES (Name, IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteDepartment$$
@@ -403,9 +427,13 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS SaveZone$$
-CREATE PROCEDURE SaveZone(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+CREATE PROCEDURE SaveZone(IN Name VARCHAR(150), IN Deleted TINYINT, IN ID INT)
 BEGIN
-    INSERT INTO Zone (Zone_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM Zone x WHERE x.Zone_ID = ID) THEN
+        UPDATE Zone x SET x.Zone_Name = Name, x.Deleted = IFNULL(Deleted, 0) WHERE x.Zone_ID = ID;
+    ELSE
+        INSERT INTO Zone (Zone_Name, Deleted) VALUES (Name, IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteZone$$
@@ -415,9 +443,13 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS SaveAssembly$$
-CREATE PROCEDURE SaveAssembly(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+CREATE PROCEDURE SaveAssembly(IN Name VARCHAR(150), IN Deleted TINYINT, IN ID INT)
 BEGIN
-    INSERT INTO Assembly (Assembly_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM Assembly x WHERE x.Assembly_ID = ID) THEN
+        UPDATE Assembly x SET x.Assembly_Name = Name, x.Deleted = IFNULL(Deleted, 0) WHERE x.Assembly_ID = ID;
+    ELSE
+        INSERT INTO Assembly (Assembly_Name, Deleted) VALUES (Name, IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteAssembly$$
@@ -517,7 +549,7 @@ BEGIN
      ORDER BY a.Assembly_Name;
 END$$
 
--- The contribution-type list (Contributiontype mode): by id, by chart of account (the level), or all.
+-- The contribution-type list (Contributiontype mode): by id, by name (the chart-of-account choice), or all.
 DROP PROCEDURE IF EXISTS Town_List$$
 CREATE PROCEDURE Town_List(IN intContributionTypeID INT, IN strCharOfAccount VARCHAR(150), IN blisdeleted TINYINT)
 BEGIN
@@ -525,7 +557,7 @@ BEGIN
       FROM ELVELIO.ContributionType t
      WHERE t.Deleted = IFNULL(blisdeleted, 0)
        AND (intContributionTypeID IS NULL OR t.Contribution_Type_ID = intContributionTypeID)
-       AND (strCharOfAccount IS NULL OR t.Contribution_Level LIKE CONCAT('%', strCharOfAccount, '%'))
+       AND (strCharOfAccount IS NULL OR t.Contribution_Type LIKE CONCAT('%', strCharOfAccount, '%'))
      ORDER BY t.Contribution_Type;
 END$$
 

@@ -126,16 +126,15 @@ namespace Views
             {
                 //Insert Church Controls
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.OwnerIDAbbrev.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Deleted.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Edited.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Synced.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.AB_Full.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.AB_Initial.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.AB_Sur.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Uniqueid.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.CreatedBy.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Location.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.ID.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.DELETED.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.PAYMENT_TYPE.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.PAYMENT_MODE.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.ACCOUNT_TO_CREDIT.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.ACCOUNT_TO_DEBIT.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.RECORDED_BY.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.DATE_RECORDED.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.REMARKS.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -150,16 +149,15 @@ namespace Views
             {
                 //Update Church Controls
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.OwnerIDAbbrev.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Deleted.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Edited.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Synced.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.AB_Full.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.AB_Initial.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.AB_Sur.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Uniqueid.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.CreatedBy.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.Location.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.ID.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.DELETED.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.PAYMENT_TYPE.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.PAYMENT_MODE.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.ACCOUNT_TO_CREDIT.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.ACCOUNT_TO_DEBIT.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.RECORDED_BY.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.DATE_RECORDED.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AccountSetupParams.REMARKS.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -214,10 +212,10 @@ namespace Views
             {
                 //Insert Church Controls
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.Deleted.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.CreatedBy.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.Location.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.ContributionName.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.blisdeleted.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.intContributionTypeID.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.strCharOfAccount.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.strContributionCode.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -232,10 +230,10 @@ namespace Views
             {
                 //Update Church Controls
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.Deleted.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.CreatedBy.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.Location.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.ContributionName.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.blisdeleted.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.intContributionTypeID.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.strCharOfAccount.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ContributionTypeParams.strContributionCode.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -290,9 +288,9 @@ namespace Views
             {
                 //Insert Church Controls
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.Location.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.Name.ToString(), typeof(System.Object));
                 localSaveTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.Deleted.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.CreatedBy.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.ID.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -307,9 +305,9 @@ namespace Views
             {
                 //Update Church Controls
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.Location.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.Name.ToString(), typeof(System.Object));
                 localUpdateTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.Deleted.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.CreatedBy.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.DepartmentParams.ID.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -363,9 +361,9 @@ namespace Views
             {
                 //Insert Church Controls
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.Location.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.Name.ToString(), typeof(System.Object));
                 localSaveTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.Deleted.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.CreatedBy.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.ID.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -380,9 +378,9 @@ namespace Views
             {
                 //Update Church Controls
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.Location.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.Name.ToString(), typeof(System.Object));
                 localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.Deleted.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.CreatedBy.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.ZoneParams.ID.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -436,9 +434,9 @@ namespace Views
             {
                 //Insert Church Controls
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.Location.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.Name.ToString(), typeof(System.Object));
                 localSaveTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.Deleted.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.CreatedBy.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.ID.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -453,9 +451,9 @@ namespace Views
             {
                 //Update Church Controls
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.Location.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.Name.ToString(), typeof(System.Object));
                 localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.Deleted.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.CreatedBy.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.AssemblyParams.ID.ToString(), typeof(System.Object));
                 return true;
             }
             catch
