@@ -210,28 +210,50 @@ BEGIN
      ORDER BY m.Last_Name, m.First_Name;
 END$$
 
--- Member save. The look-up form sends the columns of its member save table (MemberID, MemberFirstname, ...);
--- the Batch form's upload sends its own 43 columns (fname, lname, ...). One procedure takes both sets; each
--- caller's missing parameters are NULL. A MemberID of an existing member updates that member.
+-- A date as the look-up form sends it: its short date text (month/day/year) or a date.
+DROP FUNCTION IF EXISTS LookUpDate$$
+CREATE FUNCTION LookUpDate(v VARCHAR(50)) RETURNS DATETIME DETERMINISTIC
+BEGIN
+    IF v IS NULL OR v = '' THEN RETURN NULL; END IF;
+    IF v LIKE '%/%' THEN RETURN STR_TO_DATE(v, '%m/%d/%Y'); END IF;
+    RETURN CAST(v AS DATETIME);
+END$$
+
+-- Member save. The look-up form's member save table carries the names Add_Cemetry sets (Memb_FirstName, ...,
+-- Reg_No, Tithe_No, Photo) and those Edit_Cemetry sets (ID, FIRST_NAME, ...); the Batch form's upload sends its
+-- own 43 columns (fname, lname, ...; its title and nationality are the TITLE and NATIONALITY below). One procedure
+-- takes the three sets; each caller's missing parameters are NULL. An ID of an existing member updates that
+-- member. Dates come as the form's short date text or as dates.
 DROP PROCEDURE IF EXISTS SaveMember$$
 CREATE PROCEDURE SaveMember(
-    IN MemberID INT, IN CongregationID VARCHAR(50), IN MemberLastname VARCHAR(100), IN MemberFirstname VARCHAR(100),
-    IN MemberMiddlename VARCHAR(100), IN MemberSuffixID VARCHAR(50), IN MemberGroupID VARCHAR(100),
-    IN MemberInstrumentID VARCHAR(50), IN RoomID VARCHAR(50), IN MemberTelephoneHome VARCHAR(50),
-    IN MemberTelephoneWork VARCHAR(50), IN MemberTelephoneMain VARCHAR(50), IN MemberEmailHome VARCHAR(150),
-    IN MemberEmailWork VARCHAR(150), IN MemberEmailMain VARCHAR(150), IN MemberAddress VARCHAR(255),
-    IN MemberCity VARCHAR(100), IN StateStateInitials VARCHAR(20), IN MemberZIPCode VARCHAR(20),
-    IN CountryID VARCHAR(100), IN MemberCathyInfo VARCHAR(255), IN MemberComments VARCHAR(255),
-    IN MemberFlag VARCHAR(20), IN CongregationName VARCHAR(150), IN CongregationNick VARCHAR(150),
-    IN CongregationLocation VARCHAR(150), IN CongregationCommunity VARCHAR(150), IN CongregationCity VARCHAR(150),
-    IN CongregationAddress VARCHAR(255), IN CongregationStateID VARCHAR(50), IN CongregationZIPCode VARCHAR(20),
-    IN CongregationDiocese VARCHAR(150), IN CongregationCircuit VARCHAR(150), IN CongregationEmail VARCHAR(150),
-    IN CongregationPhone VARCHAR(50), IN CongregationFax VARCHAR(50), IN CongregationEIN VARCHAR(50),
-    IN CongregationISD VARCHAR(50), IN CongregationWeb VARCHAR(150), IN CongregationPastor VARCHAR(150),
-    IN CongregationTreasurer VARCHAR(150), IN CongregationSexton VARCHAR(150), IN ChurchID VARCHAR(50),
-    IN initiatedDate DATETIME, IN initiatedBy VARCHAR(100), IN title VARCHAR(50), IN fname VARCHAR(100),
+    IN Memb_ID INT, IN Memb_FirstName VARCHAR(100), IN Memb_MiddleName VARCHAR(100), IN Memb_LastName VARCHAR(100),
+    IN Memb_DOB VARCHAR(50), IN Memb_Phone VARCHAR(50), IN Memb_Hometown VARCHAR(100), IN Memb_Nationality VARCHAR(100),
+    IN Memb_Member VARCHAR(50), IN Memb_Zone VARCHAR(100), IN Memb_Grouplist VARCHAR(100),
+    IN Memb_HomeAddress VARCHAR(255), IN Memb_EmailAddress VARCHAR(150), IN Memb_Occupation VARCHAR(100),
+    IN Memb_MaritalStatus VARCHAR(50), IN Memb_AgeGroup VARCHAR(50), IN Memb_DateGainedCit VARCHAR(50),
+    IN Reg_No VARCHAR(50), IN Tithe_No VARCHAR(50), IN Memb_Spouse_Name VARCHAR(150), IN Memb_Spouse_Contact VARCHAR(50),
+    IN Memb_Children VARCHAR(10), IN Memb_Mother_Name VARCHAR(150), IN Memb_Father_Name VARCHAR(150),
+    IN Memb_NextOfKin VARCHAR(150), IN Memb_NextOfKin_Phone VARCHAR(50), IN Membr_WaterBapt VARCHAR(10),
+    IN Memb_Status VARCHAR(20), IN Memb_DateDeceased VARCHAR(50), IN Memb_Qualification VARCHAR(150),
+    IN Memb_Institution VARCHAR(150), IN Memb_Spritual_Gifts VARCHAR(150), IN Memb_Assembly_Class VARCHAR(100),
+    IN Memb_SpritBapt VARCHAR(10), IN Memb_Water_Bapt_Leader VARCHAR(150), IN Memb_Spirit_Bapt VARCHAR(10),
+    IN Photo LONGBLOB, IN Memb_Comments VARCHAR(255), IN Memb_Usr_Id VARCHAR(100), IN Memb_CreationDate VARCHAR(50),
+    IN Memb_Deleted TINYINT, IN memb_Title VARCHAR(50),
+    IN ID INT, IN FIRST_NAME VARCHAR(100), IN MIDDLE_NAME VARCHAR(100), IN LAST_NAME VARCHAR(100),
+    IN DATE_OF_BIRTH VARCHAR(50), IN PHONE_NO VARCHAR(50), IN HOME_TOWN VARCHAR(100), IN NATIONALITY VARCHAR(100),
+    IN MEMBER VARCHAR(50), IN ZONE VARCHAR(100), IN DEPARTMENT VARCHAR(100), IN HOME_ADDRESS VARCHAR(255),
+    IN EMAIL_ADDRESS VARCHAR(150), IN OCCUPATION VARCHAR(100), IN MARITAL_STATUS VARCHAR(50), IN GENDER VARCHAR(50),
+    IN DATE_JOINED VARCHAR(50), IN SPOUSE_NAME VARCHAR(150), IN SPOUSE_CONTACT VARCHAR(50), IN NO_OF_CHILDREN VARCHAR(10),
+    IN MOTHER_NAME VARCHAR(150), IN FATHER_NAME VARCHAR(150), IN NEXT_OF_KIN VARCHAR(150),
+    IN NEXT_OF_KIN_PHONE VARCHAR(50), IN WATER_BAPTISED VARCHAR(10), IN MEMBER_STATUS VARCHAR(20),
+    IN DATE_DECEASED VARCHAR(50), IN QUALIFICATION VARCHAR(150), IN INSTITUTIONS VARCHAR(150),
+    IN SPIRITUAL_GIFTS VARCHAR(150), IN ASSEMBLY_CLASS VARCHAR(100), IN SPIRIT_BAPTISED VARCHAR(10),
+    IN WATER_BAPTISED_BY VARCHAR(150), IN HSPIRIT_BAPTISED VARCHAR(10), IN MEMBER_PICTURE LONGBLOB,
+    IN COMMENTS VARCHAR(255), IN REGISTRATION_NO VARCHAR(50), IN RECORDED_BY VARCHAR(100),
+    IN DATE_RECORDED VARCHAR(50), IN DELETED TINYINT, IN TITLE VARCHAR(50),
+    IN initiatedDate DATETIME, IN initiatedBy VARCHAR(100), IN fname VARCHAR(100),
     IN mname VARCHAR(100), IN lname VARCHAR(100), IN sex VARCHAR(20), IN dob DATETIME, IN maritalStatus VARCHAR(50),
-    IN nameofSpouse VARCHAR(150), IN nationality VARCHAR(100), IN gpsAddress VARCHAR(255), IN nearestLandmark VARCHAR(255),
+    IN nameofSpouse VARCHAR(150), IN gpsAddress VARCHAR(255), IN nearestLandmark VARCHAR(255),
     IN homeTown VARCHAR(100), IN region VARCHAR(100), IN mobilePhone1 VARCHAR(50), IN mobilePhone2 VARCHAR(50),
     IN dateofMarriage DATETIME, IN email VARCHAR(150), IN isMember VARCHAR(50), IN memberRecord VARCHAR(50),
     IN unemployed VARCHAR(10), IN firstofficeHeld VARCHAR(100), IN minister VARCHAR(10), IN hosting VARCHAR(10),
@@ -241,26 +263,53 @@ CREATE PROCEDURE SaveMember(
     IN automobiledriving VARCHAR(10), IN eandocomputation VARCHAR(10), IN hairdressing VARCHAR(10),
     IN selfemployed VARCHAR(10), IN tailoring VARCHAR(10), IN telemarketing VARCHAR(10), IN designation VARCHAR(100))
 BEGIN
-    IF MemberID IS NOT NULL AND EXISTS (SELECT 1 FROM Member m WHERE m.Member_ID = MemberID) THEN
+    DECLARE vBorn, vJoined, vDeceased VARCHAR(50);
+    DECLARE vMemberID INT;
+    SET vBorn = COALESCE(Memb_DOB, DATE_OF_BIRTH), vJoined = COALESCE(Memb_DateGainedCit, DATE_JOINED),
+        vDeceased = COALESCE(Memb_DateDeceased, DATE_DECEASED);
+    SET vMemberID = COALESCE(ID, Memb_ID);
+    IF vMemberID IS NOT NULL AND EXISTS (SELECT 1 FROM Member m WHERE m.Member_ID = vMemberID) THEN
         UPDATE Member m
-           SET m.First_Name = MemberFirstname, m.Middle_Name = MemberMiddlename, m.Last_Name = MemberLastname,
-               m.Phone_No = COALESCE(MemberTelephoneMain, MemberTelephoneHome, MemberTelephoneWork),
-               m.Email_Address = COALESCE(MemberEmailMain, MemberEmailHome, MemberEmailWork),
-               m.Home_Address = MemberAddress, m.Home_Town = MemberCity, m.Nationality = CountryID,
-               m.Department = MemberGroupID, m.Comments = MemberComments
-         WHERE m.Member_ID = MemberID;
+           SET m.Registration_ID = REGISTRATION_NO, m.Tithe_No = Tithe_No, m.Title = TITLE,
+               m.First_Name = FIRST_NAME, m.Middle_Name = MIDDLE_NAME, m.Last_Name = LAST_NAME,
+               m.Gender = GENDER, m.Age_Group = GENDER, m.Date_Of_Birth = LookUpDate(vBorn), m.Phone_No = PHONE_NO,
+               m.Home_Town = HOME_TOWN, m.Nationality = NATIONALITY, m.Member = MEMBER, m.Zone = ZONE,
+               m.Department = DEPARTMENT, m.Home_Address = HOME_ADDRESS, m.Email_Address = EMAIL_ADDRESS,
+               m.Occupation = OCCUPATION, m.Marital_Status = MARITAL_STATUS, m.Date_Joined = LookUpDate(vJoined),
+               m.Spouse_Name = SPOUSE_NAME, m.Spouse_Contact = SPOUSE_CONTACT, m.No_Of_Childern = NO_OF_CHILDREN,
+               m.Mother_Name = MOTHER_NAME, m.Father_Name = FATHER_NAME, m.Next_Of_Kin = NEXT_OF_KIN,
+               m.Next_Of_Kin_Contact = NEXT_OF_KIN_PHONE, m.Member_Status = MEMBER_STATUS, m.Date_Deceased = LookUpDate(vDeceased),
+               m.Qualifications = QUALIFICATION, m.Institutions = INSTITUTIONS, m.Spiritual_Gifts = SPIRITUAL_GIFTS,
+               m.Assembly_Class = ASSEMBLY_CLASS, m.Water_Baptised = WATER_BAPTISED, m.Baptised_By = WATER_BAPTISED_BY,
+               m.Holy_Spirit_Baptised = COALESCE(HSPIRIT_BAPTISED, SPIRIT_BAPTISED), m.Member_Picture = MEMBER_PICTURE,
+               m.Comments = COMMENTS, m.Entry_User = RECORDED_BY, m.Deleted = IFNULL(DELETED, 0)
+         WHERE m.Member_ID = vMemberID;
     ELSE
-        INSERT INTO Member (Registration_ID, Title, First_Name, Middle_Name, Last_Name, Gender, Date_Of_Birth,
-                            Phone_No, Home_Town, Nationality, Member, Department, Home_Address, Email_Address,
-                            Occupation, Marital_Status, Date_Joined, Spouse_Name, Institutions, Comments,
-                            Entry_date, Entry_User, Deleted)
-        VALUES (memberRecord, title, COALESCE(MemberFirstname, fname), COALESCE(MemberMiddlename, mname),
-                COALESCE(MemberLastname, lname), sex, dob,
-                COALESCE(MemberTelephoneMain, MemberTelephoneHome, MemberTelephoneWork, mobilePhone1),
-                COALESCE(MemberCity, homeTown), COALESCE(CountryID, nationality), isMember,
-                COALESCE(MemberGroupID, designation), COALESCE(MemberAddress, gpsAddress),
-                COALESCE(MemberEmailMain, MemberEmailHome, MemberEmailWork, email), jobtitle, maritalStatus,
-                initiatedDate, nameofSpouse, nameofInstitution, MemberComments, NOW(), initiatedBy, 0);
+        INSERT INTO Member (Registration_ID, Tithe_No, Title, First_Name, Middle_Name, Last_Name, Gender, Age_Group,
+                            Date_Of_Birth, Phone_No, Home_Town, Nationality, Member, Zone, Department, Home_Address,
+                            Email_Address, Occupation, Marital_Status, Date_Joined, Spouse_Name, Spouse_Contact,
+                            No_Of_Childern, Mother_Name, Father_Name, Next_Of_Kin, Next_Of_Kin_Contact, Member_Status,
+                            Date_Deceased, Qualifications, Institutions, Spiritual_Gifts, Assembly_Class, Water_Baptised,
+                            Baptised_By, Holy_Spirit_Baptised, Member_Picture, Comments, Entry_date, Entry_User, Deleted)
+        VALUES (COALESCE(Reg_No, REGISTRATION_NO, memberRecord), Tithe_No, COALESCE(memb_Title, TITLE),
+                COALESCE(Memb_FirstName, FIRST_NAME, fname), COALESCE(Memb_MiddleName, MIDDLE_NAME, mname),
+                COALESCE(Memb_LastName, LAST_NAME, lname), COALESCE(Memb_AgeGroup, GENDER, sex),
+                COALESCE(Memb_AgeGroup, GENDER, sex), COALESCE(LookUpDate(vBorn), dob), COALESCE(Memb_Phone, PHONE_NO, mobilePhone1),
+                COALESCE(Memb_Hometown, HOME_TOWN, homeTown), COALESCE(Memb_Nationality, NATIONALITY),
+                COALESCE(Memb_Member, MEMBER, isMember), COALESCE(Memb_Zone, ZONE),
+                COALESCE(Memb_Grouplist, DEPARTMENT, designation), COALESCE(Memb_HomeAddress, HOME_ADDRESS, gpsAddress),
+                COALESCE(Memb_EmailAddress, EMAIL_ADDRESS, email), COALESCE(Memb_Occupation, OCCUPATION, jobtitle),
+                COALESCE(Memb_MaritalStatus, MARITAL_STATUS, maritalStatus), COALESCE(LookUpDate(vJoined), initiatedDate),
+                COALESCE(Memb_Spouse_Name, SPOUSE_NAME, nameofSpouse), COALESCE(Memb_Spouse_Contact, SPOUSE_CONTACT),
+                COALESCE(Memb_Children, NO_OF_CHILDREN), COALESCE(Memb_Mother_Name, MOTHER_NAME),
+                COALESCE(Memb_Father_Name, FATHER_NAME), COALESCE(Memb_NextOfKin, NEXT_OF_KIN),
+                COALESCE(Memb_NextOfKin_Phone, NEXT_OF_KIN_PHONE), COALESCE(Memb_Status, MEMBER_STATUS), LookUpDate(vDeceased),
+                COALESCE(Memb_Qualification, QUALIFICATION), COALESCE(Memb_Institution, INSTITUTIONS, nameofInstitution),
+                COALESCE(Memb_Spritual_Gifts, SPIRITUAL_GIFTS), COALESCE(Memb_Assembly_Class, ASSEMBLY_CLASS),
+                COALESCE(Membr_WaterBapt, WATER_BAPTISED), COALESCE(Memb_Water_Bapt_Leader, WATER_BAPTISED_BY),
+                COALESCE(Memb_Spirit_Bapt, Memb_SpritBapt, HSPIRIT_BAPTISED, SPIRIT_BAPTISED),
+                COALESCE(Photo, MEMBER_PICTURE), COALESCE(Memb_Comments, COMMENTS), NOW(),
+                COALESCE(Memb_Usr_Id, RECORDED_BY, initiatedBy), IFNULL(COALESCE(Memb_Deleted, DELETED), 0));
     END IF;
 END$$
 
@@ -547,6 +596,13 @@ BEGIN
        AND (ID IS NULL OR a.Assembly_ID = ID)
        AND (Name IS NULL OR a.Assembly_Name LIKE CONCAT('%', Name, '%'))
      ORDER BY a.Assembly_Name;
+END$$
+
+-- One member (Select_One_Student, when a member is loaded for editing).
+DROP PROCEDURE IF EXISTS Cls_Student$$
+CREATE PROCEDURE Cls_Student(IN Mbr_ID INT)
+BEGIN
+    SELECT m.* FROM ELVELIO.Member m WHERE m.Member_ID = Mbr_ID;
 END$$
 
 -- The contribution-type list (Contributiontype mode): by id, by name (the chart-of-account choice), or all.

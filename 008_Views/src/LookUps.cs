@@ -85,7 +85,7 @@ namespace Views
             }
             setVal.AddParameter(MemberParams.COMMENTS, txt_Comments.Text);
             setVal.AddParameter(MemberParams.REGISTRATION_NO, txt_RegNo.Text);
-            setVal.AddParameter(MemberParams.TITHE_NO, txt_Tithe_No.Text);
+            setVal.AddParameter(MemberParams.Tithe_No, txt_Tithe_No.Text);
             setVal.AddParameter(MemberParams.RECORDED_BY, Global._Current_User.Username.ToString());
             setVal.AddParameter(MemberParams.DATE_RECORDED, DBNull.Value);
             setVal.AddParameter(MemberParams.DELETED, false);

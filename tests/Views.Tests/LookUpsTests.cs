@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -48,6 +49,25 @@ namespace Views.Tests
             Program.Field<ToolStripMenuItem>(form, menuItem).PerformClick();
         }
 
+        /// <summary>Runs action, answering Yes/OK to each Information box it shows; returns their messages.</summary>
+        private static List<string> Answering(Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Information box in Application.OpenForms.OfType<Information>().Where(f => f.Visible).ToList())
+                {
+                    messages.Add(Program.Field<Label>(box, "lblMessage").Text);
+                    Program.Field<Button>(box, "btnYes").PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
         [Fact]
         public void DepartmentIsAddedListedRenamedAndDeleted()
         {
@@ -66,6 +86,94 @@ namespace Views.Tests
                 Choose(form, row, "mnuEdit");
                 Assert.Equal(name, Program.Field<TextBox>(form, "txtDepartment").Text);
                 Program.Field<TextBox>(form, "txtDepartment").Text = name + " B";
+                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
+
+                Assert.Null(Find(form, name));
+                row = Find(form, name + " B");
+                Assert.NotNull(row);
+                Assert.Equal(id, row.Tag.ToString());
+
+                Choose(form, row, "mnuDelete");
+                Assert.Null(Find(form, name + " B"));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+        [Fact]
+        public void MemberRegistrationRefusesMissingFieldsThenSavesEditsAndDeletesTheMember()
+        {
+            string first = "Kofi" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LookUps form = Open(LookUp_Form.Member);
+            try
+            {
+                Button save = Program.Field<Button>(form, "btn_LookUp_New");
+                Link(form, "lnk_Manage_Add");
+                Assert.Equal(new[] { "Please Enter Firstname of Member" }, Answering(save.PerformClick));
+
+                Program.Field<TextBox>(form, "txt_FirstName").Text = first;
+                Program.Field<TextBox>(form, "txt_LastName").Text = "Mensah";
+                Program.Field<ComboBox>(form, "cmb_Member").SelectedItem = "Member";
+                Program.Field<ComboBox>(form, "cmb_AgeGroup").SelectedItem = "Male";
+                Program.Field<TextBox>(form, "txt_RegNo").Text = "R-" + first;
+                Assert.Equal(new[] { "Please Enter Unique Tithe Number" }, Answering(save.PerformClick));
+                Assert.Null(Find(form, first));
+
+                Program.Field<TextBox>(form, "txt_Tithe_No").Text = "T-" + first;
+                Program.Field<TextBox>(form, "txt_HomeTown").Text = "Kumasi";
+                Program.Field<DateTimePicker>(form, "dateOfBirth").Value = new DateTime(1980, 3, 14);
+                Program.Field<ComboBox>(form, "cmb_Member_Status").SelectedItem = "Alive";
+                Assert.Equal(new[] { "Saved Successfully" }, Answering(save.PerformClick));
+
+                ListViewItem row = Find(form, first);
+                Assert.NotNull(row);
+                Assert.Equal(new[] { first + " Mensah", "T-" + first, "R-" + first, first, "", "Mensah" },
+                    row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(6).Select(x => x.Text));
+                Assert.Equal("Kumasi", row.SubItems[9].Text);
+                Assert.Equal("Member", row.SubItems[11].Text);
+                Assert.Equal("Male", row.SubItems[18].Text);
+                Assert.Equal(new DateTime(1980, 3, 14), Convert.ToDateTime(row.SubItems[7].Text).Date);
+                string id = row.Tag.ToString();
+
+                Choose(form, row, "mnuEdit");
+                Assert.Equal(first, Program.Field<TextBox>(form, "txt_FirstName").Text);
+                Program.Field<TextBox>(form, "txt_LastName").Text = "Boateng";
+                Answering(save.PerformClick);
+
+                row = Find(form, first);
+                Assert.Equal(id, row.Tag.ToString());
+                Assert.Equal("Boateng", row.SubItems[6].Text);
+                Assert.Equal("T-" + first, row.SubItems[2].Text);
+                Assert.Equal("Kumasi", row.SubItems[9].Text);
+
+                Choose(form, row, "mnuDelete");
+                Assert.Null(Find(form, first));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CauseOfDeathIsAddedRenamedAndDeletedThroughTheServer()
+        {
+            string name = "Cause " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LookUps form = Open(LookUp_Form.Cause_Of_Death);
+            try
+            {
+                Link(form, "lnk_Manage_Add");
+                Program.Field<TextBox>(form, "txt_OneName").Text = name;
+                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
+
+                ListViewItem row = Find(form, name);
+                Assert.NotNull(row);
+                string id = row.Tag.ToString();
+
+                Choose(form, row, "mnuEdit");
+                Assert.Equal(name, Program.Field<TextBox>(form, "txt_OneName").Text);
+                Program.Field<TextBox>(form, "txt_OneName").Text = name + " B";
                 Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
 
                 Assert.Null(Find(form, name));
