@@ -333,13 +333,17 @@ BEGIN
      ORDER BY c.currencySymbol;
 END$$
 
--- The columns of the cash/bank save table (the account number is the account shown in the lists).
+-- The columns of the cash/bank save table (what Add_Region/Edit_Region send: the account, its amount). An existing
+-- ID updates that account; the update comes through CONGREGATIONDB's procedure of the same name.
 DROP PROCEDURE IF EXISTS SaveCompanyAccount$$
-CREATE PROCEDURE SaveCompanyAccount(
-    IN CompanyAccountNumber VARCHAR(150), IN CompanyAbbr VARCHAR(50), IN PrimaryBankAccount VARCHAR(50),
-    IN GSTBankAccount VARCHAR(50), IN PayPalBankAccount VARCHAR(50))
+CREATE PROCEDURE SaveCompanyAccount(IN ID INT, IN Name VARCHAR(150), IN Funds DECIMAL(18,2), IN Deleted TINYINT)
 BEGIN
-    INSERT INTO CompanyAccount (currencySymbol, Amount, Deleted) VALUES (CompanyAccountNumber, 0, 0);
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.CompanyAccount c WHERE c.ID = ID) THEN
+        UPDATE ELVELIO.CompanyAccount c SET c.currencySymbol = Name, c.Amount = IFNULL(Funds, 0),
+               c.Deleted = IFNULL(Deleted, 0) WHERE c.ID = ID;
+    ELSE
+        INSERT INTO ELVELIO.CompanyAccount (currencySymbol, Amount, Deleted) VALUES (Name, IFNULL(Funds, 0), IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteCompanyAccount$$
@@ -374,13 +378,20 @@ BEGIN
      WHERE a.Deleted = IFNULL(Deleted, 0) AND (FundName IS NULL OR a.currencySymbol = FundName);
 END$$
 
--- The columns of the chart-of-accounts save table.
+-- The columns of the chart-of-accounts save table (what Add_District/Edit_District send: account name, type, code).
+-- An existing AfId updates that account; the update comes through CONGREGATIONDB's procedure of the same name.
 DROP PROCEDURE IF EXISTS SaveAvailableFunds$$
 CREATE PROCEDURE SaveAvailableFunds(
-    IN Get_Deleted TINYINT, IN ID INT, IN UserId VARCHAR(100), IN Name VARCHAR(150), IN Amount DECIMAL(18,2),
-    IN Active TINYINT, IN Deleted TINYINT)
+    IN AfId INT, IN FundName VARCHAR(150), IN AccountName VARCHAR(50), IN AssetCode VARCHAR(50), IN Balance DECIMAL(18,2),
+    IN Deleted TINYINT)
 BEGIN
-    INSERT INTO AvailableFunds (currencySymbol, Amount, Deleted) VALUES (Name, IFNULL(Amount, 0), IFNULL(Deleted, 0));
+    IF AfId IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.AvailableFunds a WHERE a.ID = AfId) THEN
+        UPDATE ELVELIO.AvailableFunds a SET a.currencySymbol = FundName, a.CompanyAccount = AccountName,
+               a.AssetCode = AssetCode, a.Deleted = IFNULL(Deleted, 0) WHERE a.ID = AfId;
+    ELSE
+        INSERT INTO ELVELIO.AvailableFunds (currencySymbol, CompanyAccount, AssetCode, Amount, Deleted)
+        VALUES (FundName, AccountName, AssetCode, IFNULL(Balance, 0), IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteAvailableFunds$$
@@ -598,11 +609,26 @@ BEGIN
      ORDER BY a.Assembly_Name;
 END$$
 
--- One member (Select_One_Student, when a member is loaded for editing).
+-- The cash/bank and chart-of-accounts updates (CompanyAccountUpdate, AvailableFundsUpdate) call these here.
+DROP PROCEDURE IF EXISTS SaveCompanyAccount$$
+CREATE PROCEDURE SaveCompanyAccount(IN ID INT, IN Name VARCHAR(150), IN Funds DECIMAL(18,2), IN Deleted TINYINT)
+BEGIN
+    CALL ELVELIO.SaveCompanyAccount(ID, Name, Funds, Deleted);
+END$$
+
+DROP PROCEDURE IF EXISTS SaveAvailableFunds$$
+CREATE PROCEDURE SaveAvailableFunds(
+    IN AfId INT, IN FundName VARCHAR(150), IN AccountName VARCHAR(50), IN AssetCode VARCHAR(50), IN Balance DECIMAL(18,2),
+    IN Deleted TINYINT)
+BEGIN
+    CALL ELVELIO.SaveAvailableFunds(AfId, FundName, AccountName, AssetCode, Balance, Deleted);
+END$$
+
+-- One member's deleted flag and picture (Select_One_Student, when a member is loaded for editing).
 DROP PROCEDURE IF EXISTS Cls_Student$$
 CREATE PROCEDURE Cls_Student(IN Mbr_ID INT)
 BEGIN
-    SELECT m.* FROM ELVELIO.Member m WHERE m.Member_ID = Mbr_ID;
+    SELECT m.Member_ID, m.Deleted AS Member_Deleted, m.Member_Picture FROM ELVELIO.Member m WHERE m.Member_ID = Mbr_ID;
 END$$
 
 -- The contribution-type list (Contributiontype mode): by id, by name (the chart-of-account choice), or all.

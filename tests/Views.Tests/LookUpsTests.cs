@@ -189,5 +189,41 @@ namespace Views.Tests
                 form.Dispose();
             }
         }
+        [Fact]
+        public void ChartOfAccountIsAddedThenRenamedThroughTheCongregationDatabaseAndDeleted()
+        {
+            string name = "Acct " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LookUps form = Open(LookUp_Form.District);
+            try
+            {
+                Link(form, "lnk_Manage_Add");
+                Program.Field<TextBox>(form, "currencySymbol").Text = name;
+                Program.Field<ComboBox>(form, "cmbAccountType").SelectedItem = "Asset";
+                Program.Field<TextBox>(form, "txtAccountCode").Text = "A-100";
+                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
+
+                ListViewItem row = Find(form, name);
+                Assert.NotNull(row);
+                Assert.Equal("Asset", row.SubItems[2].Text);
+                string id = row.Tag.ToString();
+
+                Choose(form, row, "mnuEdit");
+                Assert.Equal(name, Program.Field<TextBox>(form, "currencySymbol").Text);
+                Program.Field<TextBox>(form, "currencySymbol").Text = name + " B";
+                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
+
+                Assert.Null(Find(form, name));
+                row = Find(form, name + " B");
+                Assert.NotNull(row);
+                Assert.Equal(id, row.Tag.ToString());
+
+                Choose(form, row, "mnuDelete");
+                Assert.Null(Find(form, name + " B"));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }

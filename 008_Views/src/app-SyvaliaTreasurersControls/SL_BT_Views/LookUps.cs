@@ -267,11 +267,10 @@ namespace Views
             {
                 // Save Table
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.CompanyAccountNumber.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.CompanyAbbr.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.PrimaryBankAccount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.GSTBankAccount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.PayPalBankAccount.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.ID.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.Name.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.Funds.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.Deleted.ToString(), typeof(object));
             }
             catch
             {
@@ -286,11 +285,10 @@ namespace Views
             {
                 // Update Table
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.CompanyAccountNumber.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.CompanyAbbr.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.PrimaryBankAccount.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.GSTBankAccount.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.PayPalBankAccount.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.ID.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.Name.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.Funds.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.Deleted.ToString(), typeof(object));
             }
             catch
             {

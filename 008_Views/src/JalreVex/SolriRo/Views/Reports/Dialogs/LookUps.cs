@@ -806,12 +806,11 @@ namespace Views
             try
             {
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.Get_Deleted.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.ID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.UserId.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.Name.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.Amount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.Active.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.AfId.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.FundName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.AccountName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.AssetCode.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.Balance.ToString(), typeof(object));
                 localSaveTable.Columns.Add(DataQueries.AvailableFundsParams.Deleted.ToString(), typeof(object));
             }
             catch
@@ -827,12 +826,11 @@ namespace Views
             try
             {
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.Get_Deleted.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.ID.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.UserId.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.Name.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.Amount.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.Active.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.AfId.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.FundName.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.AccountName.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.AssetCode.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.Balance.ToString(), typeof(object));
                 localUpdateTable.Columns.Add(DataQueries.AvailableFundsParams.Deleted.ToString(), typeof(object));
             }
 
