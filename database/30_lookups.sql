@@ -143,6 +143,17 @@ CREATE TABLE IF NOT EXISTS Attendance (
     Deleted        TINYINT(1)   NOT NULL DEFAULT 0
 );
 
+-- General (SMS) messages (GeneralText mode, Global.FillSMS): short code, title, body, cost and category.
+CREATE TABLE IF NOT EXISTS GeneralText (
+    General_Id    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    School_Code   VARCHAR(50)   NULL,
+    General_Title VARCHAR(150)  NULL,
+    General_Body  VARCHAR(1000) NULL,
+    Policy        VARCHAR(50)   NULL,
+    Other         VARCHAR(100)  NULL,
+    Deleted       TINYINT(1)    NOT NULL DEFAULT 0
+);
+
 -- The organisation (licence) record that Global.FillCredit reads through DisplayOrgan. No row is shipped:
 -- the activation form writes it.
 CREATE TABLE IF NOT EXISTS Organ (
@@ -558,6 +569,38 @@ BEGIN
     DELETE FROM Attendance WHERE AttendanceID = att_id;
 END$$
 
+-- ---------------------------------------------------------------- general messages (GeneralText mode)
+
+-- The columns of the general-text save table (what Add_/Edit_General_Text send). An existing gmtxt_id updates
+-- that message; the update comes through CONGREGATIONDB's procedure of the same name.
+DROP PROCEDURE IF EXISTS SaveGeneralText$$
+CREATE PROCEDURE SaveGeneralText(
+    IN gmtxt_id INT, IN gmtxt_short_code VARCHAR(50), IN gmtxt_title VARCHAR(150), IN gmtxt_message VARCHAR(1000),
+    IN gmtxt_sms_cost VARCHAR(50), IN gmtxt_category VARCHAR(100), IN gmtxt_deleted TINYINT)
+BEGIN
+    IF gmtxt_id IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.GeneralText g WHERE g.General_Id = gmtxt_id) THEN
+        UPDATE ELVELIO.GeneralText g
+           SET g.School_Code = gmtxt_short_code, g.General_Title = gmtxt_title, g.General_Body = gmtxt_message,
+               g.Policy = gmtxt_sms_cost, g.Other = gmtxt_category, g.Deleted = IFNULL(gmtxt_deleted, 0)
+         WHERE g.General_Id = gmtxt_id;
+    ELSE
+        INSERT INTO ELVELIO.GeneralText (School_Code, General_Title, General_Body, Policy, Other, Deleted)
+        VALUES (gmtxt_short_code, gmtxt_title, gmtxt_message, gmtxt_sms_cost, gmtxt_category, IFNULL(gmtxt_deleted, 0));
+    END IF;
+END$$
+
+-- The message list (by id, by title, or all) and the SMS combos of Global.FillSMS.
+DROP PROCEDURE IF EXISTS gmtxt_retrieve$$
+CREATE PROCEDURE gmtxt_retrieve(IN gmtxt_id INT, IN gmtxt_title VARCHAR(150), IN gmtxt_deleted TINYINT)
+BEGIN
+    SELECT g.General_Id, g.School_Code, g.General_Title, g.General_Body, g.Policy, g.Other, g.Deleted
+      FROM GeneralText g
+     WHERE g.Deleted = IFNULL(gmtxt_deleted, 0)
+       AND (gmtxt_id IS NULL OR g.General_Id = gmtxt_id)
+       AND (gmtxt_title IS NULL OR g.General_Title LIKE CONCAT('%', gmtxt_title, '%'))
+     ORDER BY g.General_Title;
+END$$
+
 -- ---------------------------------------------------------------- organisation record (Global.FillCredit)
 
 DROP PROCEDURE IF EXISTS DisplayOrgan$$
@@ -609,7 +652,8 @@ BEGIN
      ORDER BY a.Assembly_Name;
 END$$
 
--- The cash/bank and chart-of-accounts updates (CompanyAccountUpdate, AvailableFundsUpdate) call these here.
+-- The cash/bank, chart-of-accounts and general-text updates (CompanyAccountUpdate, AvailableFundsUpdate,
+-- GeneralTextUpdate) call these here.
 DROP PROCEDURE IF EXISTS SaveCompanyAccount$$
 CREATE PROCEDURE SaveCompanyAccount(IN ID INT, IN Name VARCHAR(150), IN Funds DECIMAL(18,2), IN Deleted TINYINT)
 BEGIN
@@ -622,6 +666,15 @@ CREATE PROCEDURE SaveAvailableFunds(
     IN Deleted TINYINT)
 BEGIN
     CALL ELVELIO.SaveAvailableFunds(AfId, FundName, AccountName, AssetCode, Balance, Deleted);
+END$$
+
+DROP PROCEDURE IF EXISTS SaveGeneralText$$
+CREATE PROCEDURE SaveGeneralText(
+    IN gmtxt_id INT, IN gmtxt_short_code VARCHAR(50), IN gmtxt_title VARCHAR(150), IN gmtxt_message VARCHAR(1000),
+    IN gmtxt_sms_cost VARCHAR(50), IN gmtxt_category VARCHAR(100), IN gmtxt_deleted TINYINT)
+BEGIN
+    CALL ELVELIO.SaveGeneralText(gmtxt_id, gmtxt_short_code, gmtxt_title, gmtxt_message, gmtxt_sms_cost,
+                                 gmtxt_category, gmtxt_deleted);
 END$$
 
 -- One member's deleted flag and picture (Select_One_Student, when a member is loaded for editing).

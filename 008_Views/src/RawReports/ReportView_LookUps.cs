@@ -543,13 +543,13 @@ namespace Views
             {
                 //Insert Church Controls
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.TextValue.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.Deleted.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.CreatedBy.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.Edited.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.Synced.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.Active.ToString(), typeof(System.Object));
-                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.MessageType.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_id.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_short_code.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_title.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_message.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_sms_cost.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_category.ToString(), typeof(System.Object));
+                localSaveTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_deleted.ToString(), typeof(System.Object));
                 return true;
             }
             catch
@@ -564,13 +564,13 @@ namespace Views
             {
                 //Update Church Controls
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.TextValue.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.Deleted.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.CreatedBy.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.Edited.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.Synced.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.Active.ToString(), typeof(System.Object));
-                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.MessageType.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_id.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_short_code.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_title.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_message.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_sms_cost.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_category.ToString(), typeof(System.Object));
+                localUpdateTable.Columns.Add(DataEnumerations.DataQueries.GeneralTextParams.gmtxt_deleted.ToString(), typeof(System.Object));
                 return true;
             }
             catch
