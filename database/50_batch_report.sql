@@ -182,52 +182,7 @@ DELIMITER ;
 CREATE DATABASE IF NOT EXISTS ELVELIO;
 USE ELVELIO;
 
-CREATE TABLE IF NOT EXISTS Member (
-    Member_ID            INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    Registration_ID      VARCHAR(50)  NULL,
-    Tithe_No             VARCHAR(50)  NULL,
-    Title                VARCHAR(50)  NULL,
-    First_Name           VARCHAR(100) NULL,
-    Middle_Name          VARCHAR(100) NULL,
-    Last_Name            VARCHAR(100) NULL,
-    Gender               VARCHAR(20)  NULL,
-    Date_Of_Birth        DATETIME     NULL,
-    Phone_No             VARCHAR(50)  NULL,
-    Home_Town            VARCHAR(100) NULL,
-    Nationality          VARCHAR(100) NULL,
-    Member               VARCHAR(50)  NULL,
-    Zone                 VARCHAR(100) NULL,
-    Department           VARCHAR(100) NULL,
-    Home_Address         VARCHAR(255) NULL,
-    Email_Address        VARCHAR(150) NULL,
-    Occupation           VARCHAR(100) NULL,
-    Marital_Status       VARCHAR(50)  NULL,
-    Age_Group            VARCHAR(50)  NULL,
-    Date_Joined          DATETIME     NULL,
-    Spouse_Name          VARCHAR(150) NULL,
-    Spouse_Contact       VARCHAR(50)  NULL,
-    No_Of_Childern       VARCHAR(10)  NULL,
-    Mother_Name          VARCHAR(150) NULL,
-    Father_Name          VARCHAR(150) NULL,
-    Next_Of_Kin          VARCHAR(150) NULL,
-    Next_Of_Kin_Contact  VARCHAR(50)  NULL,
-    Are_You_Working      VARCHAR(10)  NULL,
-    Member_Status        VARCHAR(20)  NULL,
-    Date_Deceased        DATETIME     NULL,
-    Qualifications       VARCHAR(150) NULL,
-    Institutions         VARCHAR(150) NULL,
-    Spiritual_Gifts      VARCHAR(150) NULL,
-    Assembly_Class       VARCHAR(100) NULL,
-    Water_Baptised       VARCHAR(10)  NULL,
-    Baptised_By          VARCHAR(150) NULL,
-    Holy_Spirit_Baptised VARCHAR(10)  NULL,
-    Member_Picture       LONGBLOB     NULL,
-    Comments             VARCHAR(255) NULL,
-    Entry_date           DATETIME     NULL,
-    Entry_User           VARCHAR(100) NULL,
-    Deleted              TINYINT(1)   NOT NULL DEFAULT 0
-);
-
+-- Member and Attendance are in 30_lookups.sql.
 CREATE TABLE IF NOT EXISTS Contribution (
     Contribution_ID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     Member_ID         INT           NULL,
@@ -247,22 +202,6 @@ CREATE TABLE IF NOT EXISTS Contribution (
     Deleted           TINYINT(1)    NOT NULL DEFAULT 0
 );
 
-CREATE TABLE IF NOT EXISTS Attendance (
-    AttendanceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    AttendanceDate DATETIME     NULL,
-    Attended       TINYINT(1)   NULL,
-    EndedTime      VARCHAR(20)  NULL,
-    ReportingTime  VARCHAR(20)  NULL,
-    Remarks        VARCHAR(255) NULL,
-    MinisterName   VARCHAR(150) NULL,
-    Member_ID      INT          NULL,
-    ServiceType    VARCHAR(100) NULL,
-    SourceMachine  VARCHAR(100) NULL,
-    IPAddress      VARCHAR(50)  NULL,
-    Entry_User     VARCHAR(100) NULL,
-    Entry_date     DATETIME     NULL,
-    Deleted        TINYINT(1)   NOT NULL DEFAULT 0
-);
 
 DELIMITER $$
 
