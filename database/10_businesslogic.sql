@@ -509,9 +509,16 @@ END
 //
 
 DROP PROCEDURE IF EXISTS SavePlace_of_Delivery //
-CREATE PROCEDURE SavePlace_of_Delivery(IN Name VARCHAR(255), IN Deleted TINYINT)
+-- The look-up form's item save table (income items) also sends ID, and the expenditure-item names aName, aID,
+-- aTag (NULL here). An existing ID updates that item.
+CREATE PROCEDURE SavePlace_of_Delivery(IN Name VARCHAR(255), IN Deleted TINYINT, IN ID INT,
+                                       IN aName VARCHAR(255), IN aID INT, IN aTag TINYINT)
 BEGIN
-    INSERT INTO Place_of_Delivery (`Text`, Deleted) VALUES (Name, IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.Place_of_Delivery p WHERE p.ID = ID) THEN
+        UPDATE ELVELIO.Place_of_Delivery p SET p.`Text` = Name, p.Deleted = IFNULL(Deleted, 0) WHERE p.ID = ID;
+    ELSE
+        INSERT INTO ELVELIO.Place_of_Delivery (`Text`, Deleted) VALUES (Name, IFNULL(Deleted, 0));
+    END IF;
 END
 //
 

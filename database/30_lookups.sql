@@ -617,6 +617,176 @@ BEGIN
      WHERE o.Deleted = IFNULL(Deleted, 0);
 END$$
 
+-- ---------------------------------------------------------------- member contributions (Contribution mode)
+
+-- The columns of the contribution save table (what Add_Registry and Edit_Registry send). The member is the
+-- member id of the chosen name; the credit and debit accounts are those the account setup gives the contribution
+-- type and payment mode. An existing Con_ID updates that contribution. A new contribution dated before today is
+-- back posting: nothing is written, so the call reports no rows and the form says "Back posting is not allowed".
+DROP PROCEDURE IF EXISTS saveContribution$$
+CREATE PROCEDURE saveContribution(
+    IN Con_ID INT, IN Con_RegNo INT, IN Con_Type VARCHAR(100), IN Con_Mode VARCHAR(50), IN Con_Amount DECIMAL(18,2),
+    IN Con_ReceiptNo VARCHAR(50), IN Con_ChequeNo VARCHAR(50), IN Con_BankName VARCHAR(100),
+    IN Con_TransactionDate VARCHAR(50), IN Con_RelatedAccount VARCHAR(100), IN Con_AccSource VARCHAR(100),
+    IN Con_Service VARCHAR(100), IN Con_Remarks VARCHAR(255), IN Con_UsrId VARCHAR(100),
+    IN Con_CreationDate VARCHAR(50), IN Con_Deleted TINYINT)
+BEGIN
+    IF Con_ID IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.Contribution c WHERE c.Contribution_ID = Con_ID) THEN
+        UPDATE ELVELIO.Contribution c
+           SET c.Member_ID = Con_RegNo, c.Payment_Type = Con_Type, c.Payment_Mode = Con_Mode, c.Amount = Con_Amount,
+               c.Receipt_No = Con_ReceiptNo, c.Cheque_No = Con_ChequeNo, c.Bank_Name = Con_BankName,
+               c.Date_Paid = ELVELIO.LookUpDate(Con_TransactionDate), c.Account_To_Credit = Con_RelatedAccount,
+               c.Account_To_Debit = Con_AccSource, c.ServiceAttended = IFNULL(Con_Service, c.ServiceAttended),
+               c.Remarks = Con_Remarks, c.Entry_User = Con_UsrId, c.Deleted = IFNULL(Con_Deleted, 0)
+         WHERE c.Contribution_ID = Con_ID;
+    ELSEIF DATE(ELVELIO.LookUpDate(Con_TransactionDate)) >= CURDATE() THEN
+        INSERT INTO ELVELIO.Contribution (Member_ID, ServiceAttended, Payment_Type, Payment_Mode, Amount, Receipt_No,
+                                          Cheque_No, Bank_Name, Date_Paid, Remarks, Account_To_Credit,
+                                          Account_To_Debit, Entry_date, Entry_User, Deleted)
+        VALUES (Con_RegNo, Con_Service, Con_Type, Con_Mode, Con_Amount, Con_ReceiptNo, Con_ChequeNo, Con_BankName,
+                ELVELIO.LookUpDate(Con_TransactionDate), Con_Remarks, Con_RelatedAccount, Con_AccSource,
+                IFNULL(ELVELIO.LookUpDate(Con_CreationDate), NOW()), Con_UsrId, IFNULL(Con_Deleted, 0));
+    END IF;
+END$$
+
+-- The contribution list (by id or all), the columns Lookup_Search reads.
+DROP PROCEDURE IF EXISTS Contribution$$
+CREATE PROCEDURE Contribution(IN Con_ID INT, IN Con_Deleted TINYINT)
+BEGIN
+    SELECT c.Contribution_ID, c.Date_Paid, c.Payment_Type, c.Payment_Mode, c.Amount, c.Receipt_No, c.Cheque_No,
+           c.Bank_Name, c.Member_ID, c.Remarks, c.Entry_date, c.Entry_User, c.Deleted, c.ServiceAttended,
+           c.Account_To_Credit, c.Account_To_Debit
+      FROM Contribution c
+     WHERE c.Deleted = IFNULL(Con_Deleted, 0)
+       AND (Con_ID IS NULL OR c.Contribution_ID = Con_ID)
+     ORDER BY c.Date_Paid DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteContribution$$
+CREATE PROCEDURE DeleteContribution(IN Con_ID INT)
+BEGIN
+    DELETE FROM Contribution WHERE Contribution_ID = Con_ID;
+END$$
+
+-- ---------------------------------------------------------------- pledges (MakePledge and PayPledge modes)
+
+-- The columns of the pledge save table (what Add_Pledge sends). Pledge_mode is the row's Flag: E for the amount
+-- pledged (mode "Pledge"), I for a payment against it. A new pledge or payment dated before today is back
+-- posting and is not written, as for contributions.
+DROP PROCEDURE IF EXISTS savePledge$$
+CREATE PROCEDURE savePledge(
+    IN PledgeID INT, IN PledgeRegNo INT, IN PledgeType VARCHAR(100), IN PledgeAmount DECIMAL(18,2),
+    IN PledgeMode VARCHAR(50), IN PledgeReceiptNo VARCHAR(50), IN PledgeChequeNo VARCHAR(50),
+    IN PledgeBankName VARCHAR(100), IN PledgeAccSource VARCHAR(100), IN PledgeAccName VARCHAR(100),
+    IN Pledge_mode VARCHAR(5), IN PledgeDate VARCHAR(50), IN PledgeNarration VARCHAR(255), IN PledgeUsrId VARCHAR(100),
+    IN PledgeCreatnDate VARCHAR(50), IN PledgeDeleted TINYINT)
+BEGIN
+    IF PledgeID IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.Pledge p WHERE p.Contribution_ID = PledgeID) THEN
+        UPDATE ELVELIO.Pledge p
+           SET p.Member_ID = PledgeRegNo, p.Payment_Type = PledgeType, p.Amount = PledgeAmount,
+               p.Payment_Mode = PledgeMode, p.Receipt_No = PledgeReceiptNo, p.Cheque_No = PledgeChequeNo,
+               p.Bank_Name = PledgeBankName, p.Account_To_Credit = PledgeAccSource, p.Account_To_Debit = PledgeAccName,
+               p.Date_Paid = ELVELIO.LookUpDate(PledgeDate), p.Remarks = PledgeNarration, p.Entry_User = PledgeUsrId,
+               p.Deleted = IFNULL(PledgeDeleted, 0)
+         WHERE p.Contribution_ID = PledgeID;
+    ELSEIF DATE(ELVELIO.LookUpDate(PledgeDate)) >= CURDATE() THEN
+        INSERT INTO ELVELIO.Pledge (Member_ID, Payment_Type, Payment_Mode, Amount, Receipt_No, Cheque_No, Bank_Name,
+                                    Date_Paid, Entry_date, Entry_User, Deleted, Remarks, Account_To_Credit,
+                                    Account_To_Debit, Flag)
+        VALUES (PledgeRegNo, PledgeType, PledgeMode, PledgeAmount, PledgeReceiptNo, PledgeChequeNo, PledgeBankName,
+                ELVELIO.LookUpDate(PledgeDate), IFNULL(ELVELIO.LookUpDate(PledgeCreatnDate), NOW()), PledgeUsrId,
+                IFNULL(PledgeDeleted, 0), PledgeNarration, PledgeAccSource, PledgeAccName, Pledge_mode);
+    END IF;
+END$$
+
+-- The pledges (E) or the payments (I) of the form's mode, by id or all. Checker (the list's "Sent") and
+-- BranchCode belong to pushed rows; a local row has not been sent.
+DROP PROCEDURE IF EXISTS Pledge$$
+CREATE PROCEDURE Pledge(IN PledgeID INT, IN PledgeDeleted TINYINT, IN Pledge_mode VARCHAR(5))
+BEGIN
+    SELECT p.Contribution_ID, p.Date_Paid, p.Payment_Type, p.Amount, 0 AS Checker, p.Payment_Mode, p.Receipt_No,
+           p.Cheque_No, p.Bank_Name, p.Remarks, p.Entry_date, p.Entry_User, p.Deleted, NULL AS BranchCode, p.Flag,
+           p.Member_ID
+      FROM Pledge p
+     WHERE p.Deleted = IFNULL(PledgeDeleted, 0)
+       AND (PledgeID IS NULL OR p.Contribution_ID = PledgeID)
+       AND (Pledge_mode IS NULL OR p.Flag = Pledge_mode)
+     ORDER BY p.Date_Paid DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS DeletePledge$$
+CREATE PROCEDURE DeletePledge(IN PledgeID INT, IN Pledge_mode VARCHAR(5))
+BEGIN
+    DELETE FROM Pledge WHERE Contribution_ID = PledgeID AND (Pledge_mode IS NULL OR Flag = Pledge_mode);
+END$$
+
+-- One member's pledge of one type (Global.FillPledgeBalance): amount pledged, amount paid, what is left, and
+-- whether the member is in advance or in arrears.
+DROP PROCEDURE IF EXISTS RetrieveTotalCoutMemberPledge$$
+CREATE PROCEDURE RetrieveTotalCoutMemberPledge(IN MEMBER_ID INT, IN PLEDGE_TYPE VARCHAR(100), IN DELETED TINYINT)
+BEGIN
+    SELECT p.Payment_Type AS Item_Label, SUM(IF(p.Flag = 'E', p.Amount, 0)) AS Amount,
+           SUM(IF(p.Flag = 'I', p.Amount, 0)) AS SumAmount, SUM(IF(p.Flag = 'E', p.Amount, -p.Amount)) AS Total,
+           IF(SUM(IF(p.Flag = 'E', p.Amount, -p.Amount)) < 0, 'Advance', 'Arrears') AS Advance_Arrears
+      FROM Pledge p
+     WHERE p.Deleted = IFNULL(DELETED, 0) AND p.Member_ID = MEMBER_ID AND p.Payment_Type = PLEDGE_TYPE
+     GROUP BY p.Payment_Type;
+END$$
+
+-- ---------------------------------------------------------------- income and expenditure items
+
+-- Income items are the Place_of_Delivery rows, expenditure items the Place_of_Death rows (Place_Of_Delivery and
+-- Place_Of_Death modes; Global.FillIncome and FillExpenditure). Their shared save table carries the income names
+-- (Name, ID, Deleted) and the expenditure names (aName, aID, aTag); an existing id updates that item.
+DROP PROCEDURE IF EXISTS SaveExpenditureItem$$
+CREATE PROCEDURE SaveExpenditureItem(IN Name VARCHAR(255), IN ID INT, IN Deleted TINYINT,
+                                     IN aName VARCHAR(255), IN aID INT, IN aTag TINYINT)
+BEGIN
+    IF IFNULL(aID, ID) IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.Place_of_Death p WHERE p.ID = IFNULL(aID, ID)) THEN
+        UPDATE ELVELIO.Place_of_Death p SET p.`Text` = IFNULL(aName, Name), p.Deleted = IFNULL(IFNULL(aTag, Deleted), 0)
+         WHERE p.ID = IFNULL(aID, ID);
+    ELSE
+        INSERT INTO ELVELIO.Place_of_Death (`Text`, Deleted) VALUES (IFNULL(aName, Name), IFNULL(IFNULL(aTag, Deleted), 0));
+    END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS DeleteExpenditureItem$$
+CREATE PROCEDURE DeleteExpenditureItem(IN aID INT)
+BEGIN
+    DELETE FROM Place_of_Death WHERE ID = aID;
+END$$
+
+DROP PROCEDURE IF EXISTS DeletePlace_of_Delivery$$
+CREATE PROCEDURE DeletePlace_of_Delivery(IN ID INT)
+BEGIN
+    DELETE FROM Place_of_Delivery WHERE Place_of_Delivery.ID = ID;
+END$$
+
+-- The expenditure-item list: by id, by name (starting with it), or all. Deleted comes as the True/False text the
+-- list reads (the item tables keep a plain TINYINT).
+DROP PROCEDURE IF EXISTS RetrievePlace_of_Death$$
+CREATE PROCEDURE RetrievePlace_of_Death(IN aID INT, IN aName VARCHAR(255), IN aStartsWith TINYINT, IN aTag TINYINT)
+BEGIN
+    SELECT p.ID, p.`Text`, IF(p.Deleted = 1, 'True', 'False') AS Deleted
+      FROM Place_of_Death p
+     WHERE p.Deleted = IFNULL(aTag, 0)
+       AND (aID IS NULL OR p.ID = aID)
+       AND (aName IS NULL OR p.`Text` LIKE CONCAT(aName, '%'))
+     ORDER BY p.`Text`;
+END$$
+
+-- The income-item list: by id, by name (starting with it), or all.
+DROP PROCEDURE IF EXISTS RetrieveValuedPlace_of_Delivery$$
+CREATE PROCEDURE RetrieveValuedPlace_of_Delivery(IN ID INT, IN Name VARCHAR(255), IN Get_Deleted TINYINT, IN Deleted TINYINT)
+BEGIN
+    SELECT p.ID, p.`Text`, IF(p.Deleted = 1, 'True', 'False') AS Deleted
+      FROM Place_of_Delivery p
+     WHERE p.Deleted = IFNULL(Deleted, 0)
+       AND (ID IS NULL OR p.ID = ID)
+       AND (Name IS NULL OR p.`Text` LIKE CONCAT(Name, '%'))
+     ORDER BY p.`Text`;
+END$$
+
 DELIMITER ;
 
 -- ================================================================ CONGREGATIONDB: the lists read there
@@ -712,6 +882,21 @@ BEGIN
        AND (PAYMENT_TYPE IS NULL OR s.Payment_Type = PAYMENT_TYPE)
        AND (PAYMENT_MODE IS NULL OR s.Payment_Mode = PAYMENT_MODE)
      ORDER BY s.Payment_Type, s.Payment_Mode;
+END$$
+
+-- The income- and expenditure-item updates (IncomeExpenditureItemUpdate) call these here.
+DROP PROCEDURE IF EXISTS SavePlace_of_Delivery$$
+CREATE PROCEDURE SavePlace_of_Delivery(IN Name VARCHAR(255), IN Deleted TINYINT, IN ID INT,
+                                       IN aName VARCHAR(255), IN aID INT, IN aTag TINYINT)
+BEGIN
+    CALL ELVELIO.SavePlace_of_Delivery(Name, Deleted, ID, aName, aID, aTag);
+END$$
+
+DROP PROCEDURE IF EXISTS SaveExpenditureItem$$
+CREATE PROCEDURE SaveExpenditureItem(IN Name VARCHAR(255), IN ID INT, IN Deleted TINYINT,
+                                     IN aName VARCHAR(255), IN aID INT, IN aTag TINYINT)
+BEGIN
+    CALL ELVELIO.SaveExpenditureItem(Name, ID, Deleted, aName, aID, aTag);
 END$$
 
 DELIMITER ;

@@ -375,23 +375,22 @@ namespace Views
             {
                 // Save Table
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionCheque.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionAmount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionDate.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionCategory.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionMethod.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionFund.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionRoom.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionComments.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionReference.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionGroup.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionCheckingAccount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.MemberID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ChurchID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionImportFilename.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionImportStatus.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionImportDate.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.ContributionParams.ContributionID.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_ID.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_RegNo.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_Type.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_Mode.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_Amount.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_ReceiptNo.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_ChequeNo.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_BankName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_TransactionDate.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_RelatedAccount.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_AccSource.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_Service.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_Remarks.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_UsrId.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_CreationDate.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.ContributionParams.Con_Deleted.ToString(), typeof(object));
             }
             catch
             {
@@ -461,23 +460,22 @@ namespace Views
             {
                 // Save Table
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeCheque.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeAmount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeDate.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeCategory.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeMethod.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeFund.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeRoom.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeComments.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeReference.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeGroup.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeCheckingAccount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.MemberID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.ChurchID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeFrequency.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeVariance.ToString(), typeof(object));
                 localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeEndDate.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeRegNo.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeType.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeAmount.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeMode.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeReceiptNo.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeChequeNo.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeBankName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeAccSource.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeAccName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.Pledge_mode.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeDate.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeNarration.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeUsrId.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeCreatnDate.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.PledgeParams.PledgeDeleted.ToString(), typeof(object));
             }
             catch
             {

@@ -627,6 +627,9 @@ namespace Views
                 localSaveTable.Columns.Add(DataQueries.Place_of_DeliveryParams.Deleted.ToString(), typeof(object));
                 localSaveTable.Columns.Add(DataQueries.Place_of_DeliveryParams.ID.ToString(), typeof(object));
                 localSaveTable.Columns.Add(DataQueries.Place_of_DeliveryParams.Name.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.Place_of_DeathParams.aName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.Place_of_DeathParams.aID.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.Place_of_DeathParams.aTag.ToString(), typeof(object));
             }
             catch
             {
@@ -644,6 +647,9 @@ namespace Views
                 localUpdateTable.Columns.Add(DataQueries.Place_of_DeliveryParams.Deleted.ToString(), typeof(object));
                 localUpdateTable.Columns.Add(DataQueries.Place_of_DeliveryParams.ID.ToString(), typeof(object));
                 localUpdateTable.Columns.Add(DataQueries.Place_of_DeliveryParams.Name.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.Place_of_DeathParams.aName.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.Place_of_DeathParams.aID.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.Place_of_DeathParams.aTag.ToString(), typeof(object));
             }
 
             catch

@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using DataDynamics.ActiveReports.Viewer;
+using Xunit;
+
+namespace Views.Tests
+{
+    /// <summary>
+    /// The look-up form's transaction modes as ContainerX's menu opens them (new LookUps(LookUp_Form.X)): member
+    /// contributions (menu 4) with their receipt, pledges made (11) and paid (12), and expenditure items (14).
+    /// Each test has a member, a contribution type and its cash account setup of its own, removed at the end.
+    /// </summary>
+    public class ContributionTests : IDisposable
+    {
+        const string Elvelio = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=ELVELIO;user id=localuser;password=secret";
+
+        readonly string _Key = "C" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string _MemberId;
+
+        public ContributionTests()
+        {
+            Program.Settings();
+            Global._Current_User = new CurrentUser { Username = "admin" };
+            Sql("INSERT INTO Member (Registration_ID, Tithe_No, First_Name, Last_Name, Assembly_Class, Deleted) " +
+                "VALUES ('" + _Key + "', 'T-" + _Key + "', 'Esi', '" + _Key + "', 'Choir', 0);" +
+                "INSERT INTO ContributionType (Contribution_Type, Contribution_Level, Deleted) VALUES ('" + _Key + "', 'CT', 0);" +
+                "INSERT INTO AccountSetup (Payment_Type, Payment_Mode, Account_To_Credit, Account_To_Debit, Deleted) " +
+                "VALUES ('" + _Key + "', 'Cash', 'Tithe Income', 'Cash Box', 0)");
+            _MemberId = Sql("SELECT Member_ID FROM Member WHERE Registration_ID = '" + _Key + "'").ToString();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.OfType<Report>().ToList()) f.Dispose();
+            Sql("DELETE FROM Contribution WHERE Member_ID = " + _MemberId + ";" +
+                "DELETE FROM Pledge WHERE Member_ID = " + _MemberId + ";" +
+                "DELETE FROM Place_of_Death WHERE `Text` LIKE '" + _Key + "%';" +
+                "DELETE FROM AccountSetup WHERE Payment_Type = '" + _Key + "';" +
+                "DELETE FROM ContributionType WHERE Contribution_Type = '" + _Key + "';" +
+                "DELETE FROM Member WHERE Registration_ID = '" + _Key + "'");
+        }
+
+        static object Sql(string text)
+        {
+            using (var c = new SqlConnection(Elvelio))
+            {
+                c.Open();
+                return new SqlCommand(text, c).ExecuteScalar();
+            }
+        }
+
+        private static LookUps Open(LookUp_Form mode)
+        {
+            LookUps form = new LookUps(mode);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void NewRecord(LookUps form)
+        {
+            LinkLabel link = Program.Field<LinkLabel>(form, "lnk_Manage_Add");
+            Program.Call(form, "LookUp_Link_Clicked", link, new LinkLabelLinkClickedEventArgs(link.Links[0]));
+        }
+
+        /// <summary>Lists every record of the mode (Search By ALL) and returns the row whose sub-items hold text.</summary>
+        private static ListViewItem Find(LookUps form, string text)
+        {
+            Program.Field<ComboBox>(form, "cmbSearch").SelectedItem = "ALL";
+            Program.Field<Button>(form, "btn_LookUp_Search").PerformClick();
+            return Program.Field<ListView>(form, "lstVw").Items.Cast<ListViewItem>()
+                .FirstOrDefault(i => i.Text == text || i.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == text));
+        }
+
+        private static void Choose(LookUps form, ListViewItem row, string menuItem)
+        {
+            row.Selected = true;
+            Program.Field<ToolStripMenuItem>(form, menuItem).PerformClick();
+        }
+
+        private static string[] Cells(ListViewItem row, params int[] index) => index.Select(i => row.SubItems[i].Text).ToArray();
+
+        /// <summary>Runs action, answering each Information box it shows; returns their messages.</summary>
+        private static List<string> Answering(Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Information box in Application.OpenForms.OfType<Information>().Where(f => f.Visible).ToList())
+                {
+                    messages.Add(Program.Field<Label>(box, "lblMessage").Text);
+                    Program.Field<Button>(box, "btnYes").PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        /// <summary>Fills the contribution panel as a user does: type, mode (which brings the members and the
+        /// accounts of the account setup), member, amount, receipt, service; then presses Save.</summary>
+        private List<string> Contribute(LookUps form, DateTime date, decimal amount, string receipt)
+        {
+            NewRecord(form);
+            Program.Field<DateTimePicker>(form, "dtpTransactionDate").Value = date;
+            Program.Field<ComboBox>(form, "cmb_Payment_Type").SelectedItem = _Key;
+            Program.Field<ComboBox>(form, "cmb_Payment_Mode").SelectedItem = "Cash";
+            Program.Field<ComboBox>(form, "cmb_Fullname").SelectedItem = "Esi " + _Key;
+            Program.Field<NumericUpDown>(form, "AmountPaid").Value = amount;
+            Program.Field<TextBox>(form, "txt_Receipt").Text = receipt;
+            Program.Field<ComboBox>(form, "cmbService").SelectedItem = "Sunday Service";
+            Program.Field<TextBox>(form, "txt_Remarks").Text = "For " + _Key;
+            return Answering(Program.Field<Button>(form, "btn_LookUp_New").PerformClick);
+        }
+
+        [Fact]
+        public void MemberContributionIsSavedWithItsAccountsListedWithItsReceiptAndDeleted()
+        {
+            LookUps form = Open(LookUp_Form.Contribution);
+            try
+            {
+                Assert.Empty(Contribute(form, DateTime.Today, 125.50m, "R-" + _Key));
+
+                Report receipt = Application.OpenForms.OfType<Report>().Single();
+                Assert.True(receipt.Visible);
+                Assert.NotEmpty(Program.Field<Viewer>(receipt, "rtpViewer").Document.Pages);
+
+                ListViewItem row = Find(form, "R-" + _Key);
+                Assert.NotNull(row);
+                Assert.Equal(new[] { _Key, "Cash", "125.50", "R-" + _Key, _MemberId, "For " + _Key, "admin" },
+                    Cells(row, 3, 4, 5, 6, 9, 10, 12));
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(row.SubItems[2].Text).Date);
+                Assert.Equal(new object[] { "Sunday Service", "Tithe Income", "Cash Box" }, new[] {
+                    Sql("SELECT ServiceAttended FROM Contribution WHERE Member_ID = " + _MemberId),
+                    Sql("SELECT Account_To_Credit FROM Contribution WHERE Member_ID = " + _MemberId),
+                    Sql("SELECT Account_To_Debit FROM Contribution WHERE Member_ID = " + _MemberId) });
+
+                Choose(form, row, "mnuDelete");
+                Assert.Null(Find(form, "R-" + _Key));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ContributionDatedBeforeTodayIsBackPostingAndNotSaved()
+        {
+            LookUps form = Open(LookUp_Form.Contribution);
+            try
+            {
+                Contribute(form, DateTime.Today.AddDays(-1), 40m, "B-" + _Key);
+                Assert.Null(Find(form, "B-" + _Key));
+                Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM Contribution WHERE Member_ID = " + _MemberId)));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PledgeIsMadeThenPaidEachListedUnderItsOwnMenuAndDeleted()
+        {
+            LookUps make = Open(LookUp_Form.MakePledge);
+            LookUps pay = null;
+            try
+            {
+                // The pledge panel has no member list of its own: the member is the one chosen in the form's
+                // member id list, which the form fills with Global.FillMember.
+                ComboBox names = Program.Field<ComboBox>(make, "cmb_Fullname"), tithes = Program.Field<ComboBox>(make, "cmb_TitheID"),
+                    ids = Program.Field<ComboBox>(make, "cmb_MemberID"), regs = Program.Field<ComboBox>(make, "cmb_RegID"),
+                    classes = Program.Field<ComboBox>(make, "cmb_AssemblyClass");
+                NewRecord(make);
+                Global.FillMember(ref names, ref tithes, ref ids, ref regs, ref classes);
+                ids.SelectedItem = _MemberId;
+                Program.Field<ComboBox>(make, "cmbPledgeType").SelectedItem = _Key;
+                Program.Field<NumericUpDown>(make, "pledgeAmt").Value = 500m;
+                Program.Field<TextBox>(make, "pledgeNarration").Text = "Pledge " + _Key;
+                Assert.Empty(Answering(Program.Field<Button>(make, "btn_LookUp_New").PerformClick));
+                Assert.Empty(Application.OpenForms.OfType<Report>());
+
+                ListViewItem pledge = Find(make, "Pledge " + _Key);
+                Assert.NotNull(pledge);
+                Assert.Equal(new[] { _Key, "500.00", "Pledge", "E", _MemberId }, Cells(pledge, 3, 4, 6, 15, 16));
+
+                pay = Open(LookUp_Form.PayPledge);
+                names = Program.Field<ComboBox>(pay, "cmb_Fullname"); tithes = Program.Field<ComboBox>(pay, "cmb_TitheID");
+                ids = Program.Field<ComboBox>(pay, "cmb_MemberID"); regs = Program.Field<ComboBox>(pay, "cmb_RegID");
+                classes = Program.Field<ComboBox>(pay, "cmb_AssemblyClass");
+                NewRecord(pay);
+                Global.FillMember(ref names, ref tithes, ref ids, ref regs, ref classes);
+                ids.SelectedItem = _MemberId;
+                Program.Field<ComboBox>(pay, "cmbPledgeType").SelectedItem = _Key;
+                Program.Field<ComboBox>(pay, "cmbPledgeMode").SelectedItem = "Cash";
+                Program.Field<NumericUpDown>(pay, "pledgeAmt").Value = 200m;
+                Program.Field<TextBox>(pay, "pledgeReceiptNo").Text = "P-" + _Key;
+                Program.Field<TextBox>(pay, "pledgeNarration").Text = "Paid " + _Key;
+                Assert.Empty(Answering(Program.Field<Button>(pay, "btn_LookUp_New").PerformClick));
+                Assert.Single(Application.OpenForms.OfType<Report>());
+
+                ListViewItem payment = Find(pay, "Paid " + _Key);
+                Assert.NotNull(payment);
+                Assert.Equal(new[] { _Key, "200.00", "Cash", "P-" + _Key, "I", _MemberId }, Cells(payment, 3, 4, 6, 7, 15, 16));
+                Assert.Null(Find(pay, "Pledge " + _Key));
+                Assert.Null(Find(make, "Paid " + _Key));
+
+                Choose(pay, Find(pay, "Paid " + _Key), "mnuDelete");
+                Assert.Null(Find(pay, "Paid " + _Key));
+                Choose(make, Find(make, "Pledge " + _Key), "mnuDelete");
+                Assert.Null(Find(make, "Pledge " + _Key));
+            }
+            finally
+            {
+                make.Dispose();
+                pay?.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ExpenditureItemIsAddedRenamedThroughTheCongregationDatabaseAndDeleted()
+        {
+            string name = _Key + " Fuel";
+            LookUps form = Open(LookUp_Form.Place_Of_Death);
+            try
+            {
+                NewRecord(form);
+                Program.Field<TextBox>(form, "txt_OneName").Text = name;
+                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
+
+                ListViewItem row = Find(form, name);
+                Assert.NotNull(row);
+                string id = row.Tag.ToString();
+
+                Choose(form, row, "mnuEdit");
+                Assert.Equal(name, Program.Field<TextBox>(form, "txt_OneName").Text);
+                Program.Field<TextBox>(form, "txt_OneName").Text = name + " B";
+                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
+
+                Assert.Null(Find(form, name));
+                row = Find(form, name + " B");
+                Assert.NotNull(row);
+                Assert.Equal(id, row.Tag.ToString());
+
+                Choose(form, row, "mnuDelete");
+                Assert.Null(Find(form, name + " B"));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
