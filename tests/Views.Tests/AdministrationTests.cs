@@ -159,7 +159,50 @@ namespace Views.Tests
             }
         }
 
+        [Fact]
+        public void TheDeleteConfirmationDeletesOnYesOnly()
+        {
+            Sql("INSERT INTO Department (Department_Name, Entry_User, Deleted) VALUES ('" + _Name + "', 'admin', 0)");
+            ContainerX main = LogIn("admin", "admin");
+            try
+            {
+                LookUps departments = (LookUps)OpenMenu(main, 19);
+                foreach (string answer in new[] { "btnNo", "btnYes" })
+                {
+                    ListViewItem row = Find(departments, _Name);
+                    Assert.NotNull(row);
+                    row.Selected = true;
+                    Link(departments, "lnk_Manage_Edit");
+                    List<string> unexpected = Answer(() => Link(departments, "lnk_Manage_Delete"),
+                        confirm => Program.Field<Button>(confirm, answer).PerformClick());
+                    Assert.Empty(unexpected);
+                }
+                Assert.Null(Find(departments, _Name));
+            }
+            finally
+            {
+                main.Dispose();
+                DisposeLogins();
+                Sql("DELETE FROM Department WHERE Department_Name = '" + _Name + "'");
+            }
+        }
+
         #region Helpers
+        // Lists every record (Search By ALL) and returns the row showing text.
+        private static ListViewItem Find(LookUps form, string text)
+        {
+            Program.Field<ComboBox>(form, "cmbSearch").SelectedItem = "ALL";
+            Program.Field<Button>(form, "btn_LookUp_Search").PerformClick();
+            return Program.Field<ListView>(form, "lstVw").Items.Cast<ListViewItem>()
+                .FirstOrDefault(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == text));
+        }
+
+        private static void Link(LookUps form, string name)
+        {
+            LinkLabel link = Program.Field<LinkLabel>(form, name);
+            Program.Call(form, "LookUp_Link_Clicked", link, new LinkLabelLinkClickedEventArgs(link.Links[0]));
+        }
+
         private static ContainerX LogIn(string username, string password)
         {
             Login login = new Login(Global._LoginType);
@@ -202,8 +245,8 @@ namespace Views.Tests
             return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
         }
 
-        // Runs open, answering each modal dialog it shows with the next answer; a dialog beyond the answers
-        // is closed and its title returned.
+        // Runs open, answering each modal dialog it shows with the next answer; returns the titles of the dialogs
+        // beyond the answers (which are closed) and a line for each answer no dialog came for.
         private static List<string> Answer(Action open, params Action<Form>[] answers)
         {
             List<string> unexpected = new List<string>();
@@ -232,6 +275,8 @@ namespace Views.Tests
                 timer.Dispose();
                 shown.ForEach(f => f.Dispose());
             }
+            for (; next < answers.Length; next++)
+                unexpected.Add("(no dialog for answer " + (next + 1) + ")");
             return unexpected;
         }
 
