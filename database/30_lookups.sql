@@ -143,6 +143,17 @@ CREATE TABLE IF NOT EXISTS Attendance (
     Deleted        TINYINT(1)   NOT NULL DEFAULT 0
 );
 
+-- General (SMS) messages (GeneralText mode, Global.FillSMS): short code, title, body, cost and category.
+CREATE TABLE IF NOT EXISTS GeneralText (
+    General_Id    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    School_Code   VARCHAR(50)   NULL,
+    General_Title VARCHAR(150)  NULL,
+    General_Body  VARCHAR(1000) NULL,
+    Policy        VARCHAR(50)   NULL,
+    Other         VARCHAR(100)  NULL,
+    Deleted       TINYINT(1)    NOT NULL DEFAULT 0
+);
+
 -- The organisation (licence) record that Global.FillCredit reads through DisplayOrgan. No row is shipped:
 -- the activation form writes it.
 CREATE TABLE IF NOT EXISTS Organ (
@@ -210,28 +221,50 @@ BEGIN
      ORDER BY m.Last_Name, m.First_Name;
 END$$
 
--- Member save. The look-up form sends the columns of its member save table (MemberID, MemberFirstname, ...);
--- the Batch form's upload sends its own 43 columns (fname, lname, ...). One procedure takes both sets; each
--- caller's missing parameters are NULL. A MemberID of an existing member updates that member.
+-- A date as the look-up form sends it: its short date text (month/day/year) or a date.
+DROP FUNCTION IF EXISTS LookUpDate$$
+CREATE FUNCTION LookUpDate(v VARCHAR(50)) RETURNS DATETIME DETERMINISTIC
+BEGIN
+    IF v IS NULL OR v = '' THEN RETURN NULL; END IF;
+    IF v LIKE '%/%' THEN RETURN STR_TO_DATE(v, '%m/%d/%Y'); END IF;
+    RETURN CAST(v AS DATETIME);
+END$$
+
+-- Member save. The look-up form's member save table carries the names Add_Cemetry sets (Memb_FirstName, ...,
+-- Reg_No, Tithe_No, Photo) and those Edit_Cemetry sets (ID, FIRST_NAME, ...); the Batch form's upload sends its
+-- own 43 columns (fname, lname, ...; its title and nationality are the TITLE and NATIONALITY below). One procedure
+-- takes the three sets; each caller's missing parameters are NULL. An ID of an existing member updates that
+-- member. Dates come as the form's short date text or as dates.
 DROP PROCEDURE IF EXISTS SaveMember$$
 CREATE PROCEDURE SaveMember(
-    IN MemberID INT, IN CongregationID VARCHAR(50), IN MemberLastname VARCHAR(100), IN MemberFirstname VARCHAR(100),
-    IN MemberMiddlename VARCHAR(100), IN MemberSuffixID VARCHAR(50), IN MemberGroupID VARCHAR(100),
-    IN MemberInstrumentID VARCHAR(50), IN RoomID VARCHAR(50), IN MemberTelephoneHome VARCHAR(50),
-    IN MemberTelephoneWork VARCHAR(50), IN MemberTelephoneMain VARCHAR(50), IN MemberEmailHome VARCHAR(150),
-    IN MemberEmailWork VARCHAR(150), IN MemberEmailMain VARCHAR(150), IN MemberAddress VARCHAR(255),
-    IN MemberCity VARCHAR(100), IN StateStateInitials VARCHAR(20), IN MemberZIPCode VARCHAR(20),
-    IN CountryID VARCHAR(100), IN MemberCathyInfo VARCHAR(255), IN MemberComments VARCHAR(255),
-    IN MemberFlag VARCHAR(20), IN CongregationName VARCHAR(150), IN CongregationNick VARCHAR(150),
-    IN CongregationLocation VARCHAR(150), IN CongregationCommunity VARCHAR(150), IN CongregationCity VARCHAR(150),
-    IN CongregationAddress VARCHAR(255), IN CongregationStateID VARCHAR(50), IN CongregationZIPCode VARCHAR(20),
-    IN CongregationDiocese VARCHAR(150), IN CongregationCircuit VARCHAR(150), IN CongregationEmail VARCHAR(150),
-    IN CongregationPhone VARCHAR(50), IN CongregationFax VARCHAR(50), IN CongregationEIN VARCHAR(50),
-    IN CongregationISD VARCHAR(50), IN CongregationWeb VARCHAR(150), IN CongregationPastor VARCHAR(150),
-    IN CongregationTreasurer VARCHAR(150), IN CongregationSexton VARCHAR(150), IN ChurchID VARCHAR(50),
-    IN initiatedDate DATETIME, IN initiatedBy VARCHAR(100), IN title VARCHAR(50), IN fname VARCHAR(100),
+    IN Memb_ID INT, IN Memb_FirstName VARCHAR(100), IN Memb_MiddleName VARCHAR(100), IN Memb_LastName VARCHAR(100),
+    IN Memb_DOB VARCHAR(50), IN Memb_Phone VARCHAR(50), IN Memb_Hometown VARCHAR(100), IN Memb_Nationality VARCHAR(100),
+    IN Memb_Member VARCHAR(50), IN Memb_Zone VARCHAR(100), IN Memb_Grouplist VARCHAR(100),
+    IN Memb_HomeAddress VARCHAR(255), IN Memb_EmailAddress VARCHAR(150), IN Memb_Occupation VARCHAR(100),
+    IN Memb_MaritalStatus VARCHAR(50), IN Memb_AgeGroup VARCHAR(50), IN Memb_DateGainedCit VARCHAR(50),
+    IN Reg_No VARCHAR(50), IN Tithe_No VARCHAR(50), IN Memb_Spouse_Name VARCHAR(150), IN Memb_Spouse_Contact VARCHAR(50),
+    IN Memb_Children VARCHAR(10), IN Memb_Mother_Name VARCHAR(150), IN Memb_Father_Name VARCHAR(150),
+    IN Memb_NextOfKin VARCHAR(150), IN Memb_NextOfKin_Phone VARCHAR(50), IN Membr_WaterBapt VARCHAR(10),
+    IN Memb_Status VARCHAR(20), IN Memb_DateDeceased VARCHAR(50), IN Memb_Qualification VARCHAR(150),
+    IN Memb_Institution VARCHAR(150), IN Memb_Spritual_Gifts VARCHAR(150), IN Memb_Assembly_Class VARCHAR(100),
+    IN Memb_SpritBapt VARCHAR(10), IN Memb_Water_Bapt_Leader VARCHAR(150), IN Memb_Spirit_Bapt VARCHAR(10),
+    IN Photo LONGBLOB, IN Memb_Comments VARCHAR(255), IN Memb_Usr_Id VARCHAR(100), IN Memb_CreationDate VARCHAR(50),
+    IN Memb_Deleted TINYINT, IN memb_Title VARCHAR(50),
+    IN ID INT, IN FIRST_NAME VARCHAR(100), IN MIDDLE_NAME VARCHAR(100), IN LAST_NAME VARCHAR(100),
+    IN DATE_OF_BIRTH VARCHAR(50), IN PHONE_NO VARCHAR(50), IN HOME_TOWN VARCHAR(100), IN NATIONALITY VARCHAR(100),
+    IN MEMBER VARCHAR(50), IN ZONE VARCHAR(100), IN DEPARTMENT VARCHAR(100), IN HOME_ADDRESS VARCHAR(255),
+    IN EMAIL_ADDRESS VARCHAR(150), IN OCCUPATION VARCHAR(100), IN MARITAL_STATUS VARCHAR(50), IN GENDER VARCHAR(50),
+    IN DATE_JOINED VARCHAR(50), IN SPOUSE_NAME VARCHAR(150), IN SPOUSE_CONTACT VARCHAR(50), IN NO_OF_CHILDREN VARCHAR(10),
+    IN MOTHER_NAME VARCHAR(150), IN FATHER_NAME VARCHAR(150), IN NEXT_OF_KIN VARCHAR(150),
+    IN NEXT_OF_KIN_PHONE VARCHAR(50), IN WATER_BAPTISED VARCHAR(10), IN MEMBER_STATUS VARCHAR(20),
+    IN DATE_DECEASED VARCHAR(50), IN QUALIFICATION VARCHAR(150), IN INSTITUTIONS VARCHAR(150),
+    IN SPIRITUAL_GIFTS VARCHAR(150), IN ASSEMBLY_CLASS VARCHAR(100), IN SPIRIT_BAPTISED VARCHAR(10),
+    IN WATER_BAPTISED_BY VARCHAR(150), IN HSPIRIT_BAPTISED VARCHAR(10), IN MEMBER_PICTURE LONGBLOB,
+    IN COMMENTS VARCHAR(255), IN REGISTRATION_NO VARCHAR(50), IN RECORDED_BY VARCHAR(100),
+    IN DATE_RECORDED VARCHAR(50), IN DELETED TINYINT, IN TITLE VARCHAR(50),
+    IN initiatedDate DATETIME, IN initiatedBy VARCHAR(100), IN fname VARCHAR(100),
     IN mname VARCHAR(100), IN lname VARCHAR(100), IN sex VARCHAR(20), IN dob DATETIME, IN maritalStatus VARCHAR(50),
-    IN nameofSpouse VARCHAR(150), IN nationality VARCHAR(100), IN gpsAddress VARCHAR(255), IN nearestLandmark VARCHAR(255),
+    IN nameofSpouse VARCHAR(150), IN gpsAddress VARCHAR(255), IN nearestLandmark VARCHAR(255),
     IN homeTown VARCHAR(100), IN region VARCHAR(100), IN mobilePhone1 VARCHAR(50), IN mobilePhone2 VARCHAR(50),
     IN dateofMarriage DATETIME, IN email VARCHAR(150), IN isMember VARCHAR(50), IN memberRecord VARCHAR(50),
     IN unemployed VARCHAR(10), IN firstofficeHeld VARCHAR(100), IN minister VARCHAR(10), IN hosting VARCHAR(10),
@@ -241,26 +274,53 @@ CREATE PROCEDURE SaveMember(
     IN automobiledriving VARCHAR(10), IN eandocomputation VARCHAR(10), IN hairdressing VARCHAR(10),
     IN selfemployed VARCHAR(10), IN tailoring VARCHAR(10), IN telemarketing VARCHAR(10), IN designation VARCHAR(100))
 BEGIN
-    IF MemberID IS NOT NULL AND EXISTS (SELECT 1 FROM Member m WHERE m.Member_ID = MemberID) THEN
+    DECLARE vBorn, vJoined, vDeceased VARCHAR(50);
+    DECLARE vMemberID INT;
+    SET vBorn = COALESCE(Memb_DOB, DATE_OF_BIRTH), vJoined = COALESCE(Memb_DateGainedCit, DATE_JOINED),
+        vDeceased = COALESCE(Memb_DateDeceased, DATE_DECEASED);
+    SET vMemberID = COALESCE(ID, Memb_ID);
+    IF vMemberID IS NOT NULL AND EXISTS (SELECT 1 FROM Member m WHERE m.Member_ID = vMemberID) THEN
         UPDATE Member m
-           SET m.First_Name = MemberFirstname, m.Middle_Name = MemberMiddlename, m.Last_Name = MemberLastname,
-               m.Phone_No = COALESCE(MemberTelephoneMain, MemberTelephoneHome, MemberTelephoneWork),
-               m.Email_Address = COALESCE(MemberEmailMain, MemberEmailHome, MemberEmailWork),
-               m.Home_Address = MemberAddress, m.Home_Town = MemberCity, m.Nationality = CountryID,
-               m.Department = MemberGroupID, m.Comments = MemberComments
-         WHERE m.Member_ID = MemberID;
+           SET m.Registration_ID = REGISTRATION_NO, m.Tithe_No = Tithe_No, m.Title = TITLE,
+               m.First_Name = FIRST_NAME, m.Middle_Name = MIDDLE_NAME, m.Last_Name = LAST_NAME,
+               m.Gender = GENDER, m.Age_Group = GENDER, m.Date_Of_Birth = LookUpDate(vBorn), m.Phone_No = PHONE_NO,
+               m.Home_Town = HOME_TOWN, m.Nationality = NATIONALITY, m.Member = MEMBER, m.Zone = ZONE,
+               m.Department = DEPARTMENT, m.Home_Address = HOME_ADDRESS, m.Email_Address = EMAIL_ADDRESS,
+               m.Occupation = OCCUPATION, m.Marital_Status = MARITAL_STATUS, m.Date_Joined = LookUpDate(vJoined),
+               m.Spouse_Name = SPOUSE_NAME, m.Spouse_Contact = SPOUSE_CONTACT, m.No_Of_Childern = NO_OF_CHILDREN,
+               m.Mother_Name = MOTHER_NAME, m.Father_Name = FATHER_NAME, m.Next_Of_Kin = NEXT_OF_KIN,
+               m.Next_Of_Kin_Contact = NEXT_OF_KIN_PHONE, m.Member_Status = MEMBER_STATUS, m.Date_Deceased = LookUpDate(vDeceased),
+               m.Qualifications = QUALIFICATION, m.Institutions = INSTITUTIONS, m.Spiritual_Gifts = SPIRITUAL_GIFTS,
+               m.Assembly_Class = ASSEMBLY_CLASS, m.Water_Baptised = WATER_BAPTISED, m.Baptised_By = WATER_BAPTISED_BY,
+               m.Holy_Spirit_Baptised = COALESCE(HSPIRIT_BAPTISED, SPIRIT_BAPTISED), m.Member_Picture = MEMBER_PICTURE,
+               m.Comments = COMMENTS, m.Entry_User = RECORDED_BY, m.Deleted = IFNULL(DELETED, 0)
+         WHERE m.Member_ID = vMemberID;
     ELSE
-        INSERT INTO Member (Registration_ID, Title, First_Name, Middle_Name, Last_Name, Gender, Date_Of_Birth,
-                            Phone_No, Home_Town, Nationality, Member, Department, Home_Address, Email_Address,
-                            Occupation, Marital_Status, Date_Joined, Spouse_Name, Institutions, Comments,
-                            Entry_date, Entry_User, Deleted)
-        VALUES (memberRecord, title, COALESCE(MemberFirstname, fname), COALESCE(MemberMiddlename, mname),
-                COALESCE(MemberLastname, lname), sex, dob,
-                COALESCE(MemberTelephoneMain, MemberTelephoneHome, MemberTelephoneWork, mobilePhone1),
-                COALESCE(MemberCity, homeTown), COALESCE(CountryID, nationality), isMember,
-                COALESCE(MemberGroupID, designation), COALESCE(MemberAddress, gpsAddress),
-                COALESCE(MemberEmailMain, MemberEmailHome, MemberEmailWork, email), jobtitle, maritalStatus,
-                initiatedDate, nameofSpouse, nameofInstitution, MemberComments, NOW(), initiatedBy, 0);
+        INSERT INTO Member (Registration_ID, Tithe_No, Title, First_Name, Middle_Name, Last_Name, Gender, Age_Group,
+                            Date_Of_Birth, Phone_No, Home_Town, Nationality, Member, Zone, Department, Home_Address,
+                            Email_Address, Occupation, Marital_Status, Date_Joined, Spouse_Name, Spouse_Contact,
+                            No_Of_Childern, Mother_Name, Father_Name, Next_Of_Kin, Next_Of_Kin_Contact, Member_Status,
+                            Date_Deceased, Qualifications, Institutions, Spiritual_Gifts, Assembly_Class, Water_Baptised,
+                            Baptised_By, Holy_Spirit_Baptised, Member_Picture, Comments, Entry_date, Entry_User, Deleted)
+        VALUES (COALESCE(Reg_No, REGISTRATION_NO, memberRecord), Tithe_No, COALESCE(memb_Title, TITLE),
+                COALESCE(Memb_FirstName, FIRST_NAME, fname), COALESCE(Memb_MiddleName, MIDDLE_NAME, mname),
+                COALESCE(Memb_LastName, LAST_NAME, lname), COALESCE(Memb_AgeGroup, GENDER, sex),
+                COALESCE(Memb_AgeGroup, GENDER, sex), COALESCE(LookUpDate(vBorn), dob), COALESCE(Memb_Phone, PHONE_NO, mobilePhone1),
+                COALESCE(Memb_Hometown, HOME_TOWN, homeTown), COALESCE(Memb_Nationality, NATIONALITY),
+                COALESCE(Memb_Member, MEMBER, isMember), COALESCE(Memb_Zone, ZONE),
+                COALESCE(Memb_Grouplist, DEPARTMENT, designation), COALESCE(Memb_HomeAddress, HOME_ADDRESS, gpsAddress),
+                COALESCE(Memb_EmailAddress, EMAIL_ADDRESS, email), COALESCE(Memb_Occupation, OCCUPATION, jobtitle),
+                COALESCE(Memb_MaritalStatus, MARITAL_STATUS, maritalStatus), COALESCE(LookUpDate(vJoined), initiatedDate),
+                COALESCE(Memb_Spouse_Name, SPOUSE_NAME, nameofSpouse), COALESCE(Memb_Spouse_Contact, SPOUSE_CONTACT),
+                COALESCE(Memb_Children, NO_OF_CHILDREN), COALESCE(Memb_Mother_Name, MOTHER_NAME),
+                COALESCE(Memb_Father_Name, FATHER_NAME), COALESCE(Memb_NextOfKin, NEXT_OF_KIN),
+                COALESCE(Memb_NextOfKin_Phone, NEXT_OF_KIN_PHONE), COALESCE(Memb_Status, MEMBER_STATUS), LookUpDate(vDeceased),
+                COALESCE(Memb_Qualification, QUALIFICATION), COALESCE(Memb_Institution, INSTITUTIONS, nameofInstitution),
+                COALESCE(Memb_Spritual_Gifts, SPIRITUAL_GIFTS), COALESCE(Memb_Assembly_Class, ASSEMBLY_CLASS),
+                COALESCE(Membr_WaterBapt, WATER_BAPTISED), COALESCE(Memb_Water_Bapt_Leader, WATER_BAPTISED_BY),
+                COALESCE(Memb_Spirit_Bapt, Memb_SpritBapt, HSPIRIT_BAPTISED, SPIRIT_BAPTISED),
+                COALESCE(Photo, MEMBER_PICTURE), COALESCE(Memb_Comments, COMMENTS), NOW(),
+                COALESCE(Memb_Usr_Id, RECORDED_BY, initiatedBy), IFNULL(COALESCE(Memb_Deleted, DELETED), 0));
     END IF;
 END$$
 
@@ -284,13 +344,17 @@ BEGIN
      ORDER BY c.currencySymbol;
 END$$
 
--- The columns of the cash/bank save table (the account number is the account shown in the lists).
+-- The columns of the cash/bank save table (what Add_Region/Edit_Region send: the account, its amount). An existing
+-- ID updates that account; the update comes through CONGREGATIONDB's procedure of the same name.
 DROP PROCEDURE IF EXISTS SaveCompanyAccount$$
-CREATE PROCEDURE SaveCompanyAccount(
-    IN CompanyAccountNumber VARCHAR(150), IN CompanyAbbr VARCHAR(50), IN PrimaryBankAccount VARCHAR(50),
-    IN GSTBankAccount VARCHAR(50), IN PayPalBankAccount VARCHAR(50))
+CREATE PROCEDURE SaveCompanyAccount(IN ID INT, IN Name VARCHAR(150), IN Funds DECIMAL(18,2), IN Deleted TINYINT)
 BEGIN
-    INSERT INTO CompanyAccount (currencySymbol, Amount, Deleted) VALUES (CompanyAccountNumber, 0, 0);
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.CompanyAccount c WHERE c.ID = ID) THEN
+        UPDATE ELVELIO.CompanyAccount c SET c.currencySymbol = Name, c.Amount = IFNULL(Funds, 0),
+               c.Deleted = IFNULL(Deleted, 0) WHERE c.ID = ID;
+    ELSE
+        INSERT INTO ELVELIO.CompanyAccount (currencySymbol, Amount, Deleted) VALUES (Name, IFNULL(Funds, 0), IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteCompanyAccount$$
@@ -330,13 +394,20 @@ BEGIN
      WHERE a.Deleted = IFNULL(Deleted, 0) AND (FundName IS NULL OR a.currencySymbol = FundName);
 END$$
 
--- The columns of the chart-of-accounts save table.
+-- The columns of the chart-of-accounts save table (what Add_District/Edit_District send: account name, type, code).
+-- An existing AfId updates that account; the update comes through CONGREGATIONDB's procedure of the same name.
 DROP PROCEDURE IF EXISTS SaveAvailableFunds$$
 CREATE PROCEDURE SaveAvailableFunds(
-    IN Get_Deleted TINYINT, IN ID INT, IN UserId VARCHAR(100), IN Name VARCHAR(150), IN Amount DECIMAL(18,2),
-    IN Active TINYINT, IN Deleted TINYINT)
+    IN AfId INT, IN FundName VARCHAR(150), IN AccountName VARCHAR(50), IN AssetCode VARCHAR(50), IN Balance DECIMAL(18,2),
+    IN Deleted TINYINT)
 BEGIN
-    INSERT INTO AvailableFunds (currencySymbol, Amount, Deleted) VALUES (Name, IFNULL(Amount, 0), IFNULL(Deleted, 0));
+    IF AfId IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.AvailableFunds a WHERE a.ID = AfId) THEN
+        UPDATE ELVELIO.AvailableFunds a SET a.currencySymbol = FundName, a.CompanyAccount = AccountName,
+               a.AssetCode = AssetCode, a.Deleted = IFNULL(Deleted, 0) WHERE a.ID = AfId;
+    ELSE
+        INSERT INTO ELVELIO.AvailableFunds (currencySymbol, CompanyAccount, AssetCode, Amount, Deleted)
+        VALUES (FundName, AccountName, AssetCode, IFNULL(Balance, 0), IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteAvailableFunds$$
@@ -357,13 +428,23 @@ BEGIN
      ORDER BY t.Contribution_Type;
 END$$
 
--- The columns of the contribution-type save table: ContributionName is the type, Location its level.
+-- The columns of the contribution-type save table (what Add_Town/Edit_Town send): the chart-of-account
+-- choice is the type, the codes its level (the edit loader reads them back in that order). An existing
+-- intContributionTypeID updates that row.
 DROP PROCEDURE IF EXISTS saveContributionType$$
-CREATE PROCEDURE saveContributionType(IN Deleted TINYINT, IN CreatedBy VARCHAR(100), IN Location VARCHAR(150),
-                                      IN ContributionName VARCHAR(150))
+CREATE PROCEDURE saveContributionType(IN blisdeleted TINYINT, IN intContributionTypeID INT,
+                                      IN strCharOfAccount VARCHAR(150), IN strContributionCode VARCHAR(150))
 BEGIN
-    INSERT INTO ContributionType (Contribution_Type, Contribution_Level, Entry_User, Entry_date, Deleted)
-    VALUES (ContributionName, Location, CreatedBy, NOW(), IFNULL(Deleted, 0));
+    IF intContributionTypeID IS NOT NULL
+       AND EXISTS (SELECT 1 FROM ContributionType t WHERE t.Contribution_Type_ID = intContributionTypeID) THEN
+        UPDATE ContributionType t
+           SET t.Contribution_Type = strCharOfAccount, t.Contribution_Level = strContributionCode,
+               t.Deleted = IFNULL(blisdeleted, 0)
+         WHERE t.Contribution_Type_ID = intContributionTypeID;
+    ELSE
+        INSERT INTO ContributionType (Contribution_Type, Contribution_Level, Entry_date, Deleted)
+        VALUES (strCharOfAccount, strContributionCode, NOW(), IFNULL(blisdeleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteContributionType$$
@@ -374,16 +455,25 @@ END$$
 
 -- ---------------------------------------------------------------- account setup (Account_Setup mode)
 
--- The columns of the account-setup save table.
+-- The columns of the account-setup save table (what Add_Doctor/Edit_Doctor send). An existing ID updates that row.
 DROP PROCEDURE IF EXISTS saveAccountSetup$$
 CREATE PROCEDURE saveAccountSetup(
-    IN OwnerIDAbbrev VARCHAR(50), IN Deleted TINYINT, IN Edited TINYINT, IN Synced TINYINT, IN AB_Full VARCHAR(150),
-    IN AB_Initial VARCHAR(150), IN AB_Sur VARCHAR(150), IN Uniqueid VARCHAR(50), IN CreatedBy VARCHAR(100),
-    IN Location VARCHAR(150))
+    IN ID INT, IN DELETED TINYINT, IN PAYMENT_TYPE VARCHAR(150), IN PAYMENT_MODE VARCHAR(50),
+    IN ACCOUNT_TO_CREDIT VARCHAR(150), IN ACCOUNT_TO_DEBIT VARCHAR(150), IN RECORDED_BY VARCHAR(100),
+    IN DATE_RECORDED DATETIME, IN REMARKS VARCHAR(255))
 BEGIN
-    INSERT INTO AccountSetup (Payment_Type, Payment_Mode, Account_To_Credit, Account_To_Debit, Remarks,
-                              Entry_User, Entry_date, Deleted)
-    VALUES (AB_Full, AB_Initial, AB_Sur, OwnerIDAbbrev, Location, CreatedBy, NOW(), IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM AccountSetup s WHERE s.Accounts_ID = ID) THEN
+        UPDATE AccountSetup s
+           SET s.Payment_Type = PAYMENT_TYPE, s.Payment_Mode = PAYMENT_MODE, s.Account_To_Credit = ACCOUNT_TO_CREDIT,
+               s.Account_To_Debit = ACCOUNT_TO_DEBIT, s.Remarks = REMARKS, s.Entry_User = RECORDED_BY,
+               s.Deleted = IFNULL(DELETED, 0)
+         WHERE s.Accounts_ID = ID;
+    ELSE
+        INSERT INTO AccountSetup (Payment_Type, Payment_Mode, Account_To_Credit, Account_To_Debit, Remarks,
+                                  Entry_User, Entry_date, Deleted)
+        VALUES (PAYMENT_TYPE, PAYMENT_MODE, ACCOUNT_TO_CREDIT, ACCOUNT_TO_DEBIT, REMARKS, RECORDED_BY,
+                IFNULL(DATE_RECORDED, NOW()), IFNULL(DELETED, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteAccountSetup$$
@@ -394,11 +484,16 @@ END$$
 
 -- ---------------------------------------------------------------- departments, zones, ministries
 
--- The columns of their save tables (Location, Deleted, CreatedBy); Location carries the name.
+-- The columns of their save tables (what Add_/Edit_Department, _Zone, _Assembly send: Name, Deleted, ID).
+-- An existing ID updates that row.
 DROP PROCEDURE IF EXISTS SaveDepartment$$
-CREATE PROCEDURE SaveDepartment(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+CREATE PROCEDURE SaveDepartment(IN Name VARCHAR(150), IN Deleted TINYINT, IN ID INT)
 BEGIN
-    INSERT INTO Department (Department_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM Department x WHERE x.Department_ID = ID) THEN
+        UPDATE Department x SET x.Department_Name = Name, x.Deleted = IFNULL(Deleted, 0) WHERE x.Department_ID = ID;
+    ELSE
+        INSERT INTO Department (Department_Name, Deleted) VALUES (Name, IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteDepartment$$
@@ -408,9 +503,13 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS SaveZone$$
-CREATE PROCEDURE SaveZone(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+CREATE PROCEDURE SaveZone(IN Name VARCHAR(150), IN Deleted TINYINT, IN ID INT)
 BEGIN
-    INSERT INTO Zone (Zone_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM Zone x WHERE x.Zone_ID = ID) THEN
+        UPDATE Zone x SET x.Zone_Name = Name, x.Deleted = IFNULL(Deleted, 0) WHERE x.Zone_ID = ID;
+    ELSE
+        INSERT INTO Zone (Zone_Name, Deleted) VALUES (Name, IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteZone$$
@@ -420,9 +519,13 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS SaveAssembly$$
-CREATE PROCEDURE SaveAssembly(IN Location VARCHAR(150), IN Deleted TINYINT, IN CreatedBy VARCHAR(100))
+CREATE PROCEDURE SaveAssembly(IN Name VARCHAR(150), IN Deleted TINYINT, IN ID INT)
 BEGIN
-    INSERT INTO Assembly (Assembly_Name, Entry_User, Deleted) VALUES (Location, CreatedBy, IFNULL(Deleted, 0));
+    IF ID IS NOT NULL AND EXISTS (SELECT 1 FROM Assembly x WHERE x.Assembly_ID = ID) THEN
+        UPDATE Assembly x SET x.Assembly_Name = Name, x.Deleted = IFNULL(Deleted, 0) WHERE x.Assembly_ID = ID;
+    ELSE
+        INSERT INTO Assembly (Assembly_Name, Deleted) VALUES (Name, IFNULL(Deleted, 0));
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS DeleteAssembly$$
@@ -469,6 +572,38 @@ DROP PROCEDURE IF EXISTS DeleteAttendance$$
 CREATE PROCEDURE DeleteAttendance(IN att_id INT)
 BEGIN
     DELETE FROM Attendance WHERE AttendanceID = att_id;
+END$$
+
+-- ---------------------------------------------------------------- general messages (GeneralText mode)
+
+-- The columns of the general-text save table (what Add_/Edit_General_Text send). An existing gmtxt_id updates
+-- that message; the update comes through CONGREGATIONDB's procedure of the same name.
+DROP PROCEDURE IF EXISTS SaveGeneralText$$
+CREATE PROCEDURE SaveGeneralText(
+    IN gmtxt_id INT, IN gmtxt_short_code VARCHAR(50), IN gmtxt_title VARCHAR(150), IN gmtxt_message VARCHAR(1000),
+    IN gmtxt_sms_cost VARCHAR(50), IN gmtxt_category VARCHAR(100), IN gmtxt_deleted TINYINT)
+BEGIN
+    IF gmtxt_id IS NOT NULL AND EXISTS (SELECT 1 FROM ELVELIO.GeneralText g WHERE g.General_Id = gmtxt_id) THEN
+        UPDATE ELVELIO.GeneralText g
+           SET g.School_Code = gmtxt_short_code, g.General_Title = gmtxt_title, g.General_Body = gmtxt_message,
+               g.Policy = gmtxt_sms_cost, g.Other = gmtxt_category, g.Deleted = IFNULL(gmtxt_deleted, 0)
+         WHERE g.General_Id = gmtxt_id;
+    ELSE
+        INSERT INTO ELVELIO.GeneralText (School_Code, General_Title, General_Body, Policy, Other, Deleted)
+        VALUES (gmtxt_short_code, gmtxt_title, gmtxt_message, gmtxt_sms_cost, gmtxt_category, IFNULL(gmtxt_deleted, 0));
+    END IF;
+END$$
+
+-- The message list (by id, by title, or all) and the SMS combos of Global.FillSMS.
+DROP PROCEDURE IF EXISTS gmtxt_retrieve$$
+CREATE PROCEDURE gmtxt_retrieve(IN gmtxt_id INT, IN gmtxt_title VARCHAR(150), IN gmtxt_deleted TINYINT)
+BEGIN
+    SELECT g.General_Id, g.School_Code, g.General_Title, g.General_Body, g.Policy, g.Other, g.Deleted
+      FROM GeneralText g
+     WHERE g.Deleted = IFNULL(gmtxt_deleted, 0)
+       AND (gmtxt_id IS NULL OR g.General_Id = gmtxt_id)
+       AND (gmtxt_title IS NULL OR g.General_Title LIKE CONCAT('%', gmtxt_title, '%'))
+     ORDER BY g.General_Title;
 END$$
 
 -- ---------------------------------------------------------------- organisation record (Global.FillCredit)
@@ -522,7 +657,39 @@ BEGIN
      ORDER BY a.Assembly_Name;
 END$$
 
--- The contribution-type list (Contributiontype mode): by id, by chart of account (the level), or all.
+-- The cash/bank, chart-of-accounts and general-text updates (CompanyAccountUpdate, AvailableFundsUpdate,
+-- GeneralTextUpdate) call these here.
+DROP PROCEDURE IF EXISTS SaveCompanyAccount$$
+CREATE PROCEDURE SaveCompanyAccount(IN ID INT, IN Name VARCHAR(150), IN Funds DECIMAL(18,2), IN Deleted TINYINT)
+BEGIN
+    CALL ELVELIO.SaveCompanyAccount(ID, Name, Funds, Deleted);
+END$$
+
+DROP PROCEDURE IF EXISTS SaveAvailableFunds$$
+CREATE PROCEDURE SaveAvailableFunds(
+    IN AfId INT, IN FundName VARCHAR(150), IN AccountName VARCHAR(50), IN AssetCode VARCHAR(50), IN Balance DECIMAL(18,2),
+    IN Deleted TINYINT)
+BEGIN
+    CALL ELVELIO.SaveAvailableFunds(AfId, FundName, AccountName, AssetCode, Balance, Deleted);
+END$$
+
+DROP PROCEDURE IF EXISTS SaveGeneralText$$
+CREATE PROCEDURE SaveGeneralText(
+    IN gmtxt_id INT, IN gmtxt_short_code VARCHAR(50), IN gmtxt_title VARCHAR(150), IN gmtxt_message VARCHAR(1000),
+    IN gmtxt_sms_cost VARCHAR(50), IN gmtxt_category VARCHAR(100), IN gmtxt_deleted TINYINT)
+BEGIN
+    CALL ELVELIO.SaveGeneralText(gmtxt_id, gmtxt_short_code, gmtxt_title, gmtxt_message, gmtxt_sms_cost,
+                                 gmtxt_category, gmtxt_deleted);
+END$$
+
+-- One member's deleted flag and picture (Select_One_Student, when a member is loaded for editing).
+DROP PROCEDURE IF EXISTS Cls_Student$$
+CREATE PROCEDURE Cls_Student(IN Mbr_ID INT)
+BEGIN
+    SELECT m.Member_ID, m.Deleted AS Member_Deleted, m.Member_Picture FROM ELVELIO.Member m WHERE m.Member_ID = Mbr_ID;
+END$$
+
+-- The contribution-type list (Contributiontype mode): by id, by name (the chart-of-account choice), or all.
 DROP PROCEDURE IF EXISTS Town_List$$
 CREATE PROCEDURE Town_List(IN intContributionTypeID INT, IN strCharOfAccount VARCHAR(150), IN blisdeleted TINYINT)
 BEGIN
@@ -530,7 +697,7 @@ BEGIN
       FROM ELVELIO.ContributionType t
      WHERE t.Deleted = IFNULL(blisdeleted, 0)
        AND (intContributionTypeID IS NULL OR t.Contribution_Type_ID = intContributionTypeID)
-       AND (strCharOfAccount IS NULL OR t.Contribution_Level LIKE CONCAT('%', strCharOfAccount, '%'))
+       AND (strCharOfAccount IS NULL OR t.Contribution_Type LIKE CONCAT('%', strCharOfAccount, '%'))
      ORDER BY t.Contribution_Type;
 END$$
 

@@ -74,49 +74,89 @@ namespace Views
             {
                 // Save Table
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberLastname.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberFirstname.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberMiddlename.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberSuffixID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberGroupID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberInstrumentID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.RoomID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberTelephoneHome.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberTelephoneWork.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberTelephoneMain.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberEmailHome.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberEmailWork.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberEmailMain.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberAddress.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberCity.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.StateStateInitials.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberZIPCode.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CountryID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberCathyInfo.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberComments.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.MemberFlag.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationName.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationNick.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationLocation.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationCommunity.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationCity.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationAddress.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationStateID.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationZIPCode.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationDiocese.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationCircuit.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationEmail.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationPhone.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationFax.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationEIN.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationISD.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationWeb.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationPastor.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationTreasurer.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.CongregationSexton.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.MemberParams.ChurchID.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_ID.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_FirstName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_MiddleName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_LastName.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_DOB.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Phone.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Hometown.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Nationality.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Member.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Zone.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Grouplist.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_HomeAddress.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_EmailAddress.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Occupation.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_MaritalStatus.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_AgeGroup.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_DateGainedCit.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Reg_No.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Tithe_No.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Spouse_Name.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Spouse_Contact.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Children.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Mother_Name.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Father_Name.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_NextOfKin.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_NextOfKin_Phone.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Membr_WaterBapt.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Status.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_DateDeceased.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Qualification.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Institution.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Spritual_Gifts.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Assembly_Class.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_SpritBapt.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Water_Bapt_Leader.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Spirit_Bapt.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Photo.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Comments.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Usr_Id.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_CreationDate.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.Memb_Deleted.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.memb_Title.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.ID.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.FIRST_NAME.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.MIDDLE_NAME.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.LAST_NAME.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.DATE_OF_BIRTH.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.PHONE_NO.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.HOME_TOWN.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.NATIONALITY.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.MEMBER.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.ZONE.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.DEPARTMENT.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.HOME_ADDRESS.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.EMAIL_ADDRESS.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.OCCUPATION.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.MARITAL_STATUS.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.GENDER.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.DATE_JOINED.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.SPOUSE_NAME.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.SPOUSE_CONTACT.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.NO_OF_CHILDREN.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.MOTHER_NAME.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.FATHER_NAME.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.NEXT_OF_KIN.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.NEXT_OF_KIN_PHONE.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.WATER_BAPTISED.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.MEMBER_STATUS.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.DATE_DECEASED.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.QUALIFICATION.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.INSTITUTIONS.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.SPIRITUAL_GIFTS.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.ASSEMBLY_CLASS.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.SPIRIT_BAPTISED.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.WATER_BAPTISED_BY.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.HSPIRIT_BAPTISED.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.MEMBER_PICTURE.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.COMMENTS.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.REGISTRATION_NO.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.RECORDED_BY.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.DATE_RECORDED.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.DELETED.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.MemberParams.TITLE.ToString(), typeof(object));
             }
             catch
             {
@@ -227,11 +267,10 @@ namespace Views
             {
                 // Save Table
                 localSaveTable.Columns.Clear();
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.CompanyAccountNumber.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.CompanyAbbr.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.PrimaryBankAccount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.GSTBankAccount.ToString(), typeof(object));
-                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.PayPalBankAccount.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.ID.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.Name.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.Funds.ToString(), typeof(object));
+                localSaveTable.Columns.Add(DataQueries.CompanyAccountParams.Deleted.ToString(), typeof(object));
             }
             catch
             {
@@ -246,11 +285,10 @@ namespace Views
             {
                 // Update Table
                 localUpdateTable.Columns.Clear();
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.CompanyAccountNumber.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.CompanyAbbr.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.PrimaryBankAccount.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.GSTBankAccount.ToString(), typeof(object));
-                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.PayPalBankAccount.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.ID.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.Name.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.Funds.ToString(), typeof(object));
+                localUpdateTable.Columns.Add(DataQueries.CompanyAccountParams.Deleted.ToString(), typeof(object));
             }
             catch
             {
