@@ -10,7 +10,8 @@ namespace Views.Tests
 {
     /// <summary>
     /// The administrator's jobs from the main window: user groups and users with their menu rights, changing a
-    /// password, logging off, backing up a database and saving the server settings.
+    /// password, logging off, backing up a database, saving the server settings, and the Information box's Yes/No
+    /// as a delete confirmation reads it.
     /// </summary>
     public class AdministrationTests
     {
@@ -137,15 +138,17 @@ namespace Views.Tests
             ContainerX main = LogIn("admin", "admin");
             try
             {
+                string loaded = null;
                 List<string> unexpected = Answer(() => OpenMenu(main, 41),
                     configure =>
                     {
-                        Assert.Equal("127.0.0.1", Program.Field<TextBox>(configure, "txtServerName").Text);
+                        loaded = Program.Field<TextBox>(configure, "txtServerName").Text;
                         Program.Field<TextBox>(configure, "txtServerName").Text = "localhost";
                         Program.Field<Button>(configure, "btnSave").PerformClick();
                     },
                     saved => saved.Close());
                 Assert.Empty(unexpected);
+                Assert.Equal("127.0.0.1", loaded);
                 Assert.Equal(new[] { "localhost", "127.0.0.1", "8085" }, File.ReadAllLines(settings));
                 Assert.Equal("localhost", GlobalChurchDetails.ServerName);
             }
