@@ -319,7 +319,9 @@ namespace SqlServerStandIn
                 affected = reader.RecordsAffected;
             }
             if (!rpc) { WriteDone(w, Done, affected >= 0 ? DoneCount : (ushort)0, 0xC3, Math.Max(affected, 0)); return; }
-            if (affected >= 0) WriteDone(w, DoneInProc, DoneMore | DoneCount, 0xC3, affected);
+            // A procedure that changed no rows sends no count, as SQL Server does for one that ran no insert, update
+            // or delete: its caller reads -1 (MariaDB does not tell the two apart).
+            if (affected > 0) WriteDone(w, DoneInProc, DoneMore | DoneCount, 0xC3, affected);
             w.U8(0x79); w.U32(0); // return status
             WriteDone(w, DoneProc, 0, 0xE0, 0);
         }

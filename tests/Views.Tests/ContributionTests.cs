@@ -155,7 +155,8 @@ namespace Views.Tests
             LookUps form = Open(LookUp_Form.Contribution);
             try
             {
-                Contribute(form, DateTime.Today.AddDays(-1), 40m, "B-" + _Key);
+                Assert.Equal(new[] { "Please Back posting is not allowed. Data was not saved, Sorry. Click 'OK' to re-post" },
+                    Contribute(form, DateTime.Today.AddDays(-1), 40m, "B-" + _Key));
                 Assert.Null(Find(form, "B-" + _Key));
                 Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM Contribution WHERE Member_ID = " + _MemberId)));
             }
