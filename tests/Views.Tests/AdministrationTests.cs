@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Views.Tests.LookUpsTests;
 
 namespace Views.Tests
 {
@@ -25,7 +25,7 @@ namespace Views.Tests
         [Fact]
         public void AGroupsMenuRightsGivenInTheUserFormAreTheMenuItemsItsUserSeesAfterLoggingOff()
         {
-            ContainerX admin = LogIn("admin", "admin");
+            ContainerX admin = Program.LogIn("admin", "admin");
             ContainerX main = null;
             try
             {
@@ -48,16 +48,16 @@ namespace Views.Tests
 
                 Program.Field<ToolStripMenuItem>(admin, "logOffToolStripMenuItem").PerformClick();
                 Assert.False(admin.Visible);
-                main = LogIn(Program.OpenForm<Login>(), _Name, "first");
+                main = Program.LogIn(Program.OpenForm<Login>(), _Name, "first");
                 Assert.Equal(_Name, Global._Current_User.Username);
-                Assert.Equal(new[] { 1, 38, 42 }, MenuTags(main));
+                Assert.Equal(new[] { 1, 38, 42 }, Program.MenuTags(main));
             }
             finally
             {
                 main?.Dispose();
                 admin.Dispose();
                 DisposeLogins();
-                Sql("DELETE FROM `User` WHERE Username = '" + _Name + "';" +
+                Program.Sql("DELETE FROM `User` WHERE Username = '" + _Name + "';" +
                     "DELETE r FROM Group_UserRights r JOIN UserGroup g ON g.UserGroup_ID = r.Group_ID WHERE g.NameOfGroup = '" + _Name + "';" +
                     "DELETE FROM UserGroup WHERE NameOfGroup = '" + _Name + "'");
             }
@@ -66,9 +66,9 @@ namespace Views.Tests
         [Fact]
         public void AccessRefusesAWrongCurrentPasswordAndChangesItWithTheRightOne()
         {
-            Sql("INSERT INTO `User` (Group_ID, First_Name, Middle_Name, Last_Name, Username, password, Entry_User, Active, Deleted)" +
+            Program.Sql("INSERT INTO `User` (Group_ID, First_Name, Middle_Name, Last_Name, Username, password, Entry_User, Active, Deleted)" +
                 " VALUES (1, 'Test', '', 'User', '" + _Name + "', 'first', 'admin', 1, 0)");
-            ContainerX main = LogIn(_Name, "first");
+            ContainerX main = Program.LogIn(_Name, "first");
             ContainerX again = null;
             try
             {
@@ -91,9 +91,9 @@ namespace Views.Tests
 
                 Program.Field<ToolStripMenuItem>(main, "logOffToolStripMenuItem").PerformClick();
                 Login login = Program.OpenForm<Login>();
-                LogIn(login, _Name, "first");
+                Program.LogIn(login, _Name, "first");
                 Assert.True(login.Visible);
-                again = LogIn(login, _Name, "second");
+                again = Program.LogIn(login, _Name, "second");
                 Assert.NotNull(again);
                 Assert.Equal(_Name, Global._Current_User.Username);
             }
@@ -102,7 +102,7 @@ namespace Views.Tests
                 again?.Dispose();
                 main.Dispose();
                 DisposeLogins();
-                Sql("DELETE FROM `User` WHERE Username = '" + _Name + "'");
+                Program.Sql("DELETE FROM `User` WHERE Username = '" + _Name + "'");
             }
         }
 
@@ -110,7 +110,7 @@ namespace Views.Tests
         public void BackupWritesADumpOfTheChosenDatabaseToTheChosenFile()
         {
             string file = Path.Combine(Path.GetTempPath(), _Name + ".bak");
-            ContainerX main = LogIn("admin", "admin");
+            ContainerX main = Program.LogIn("admin", "admin");
             try
             {
                 BackupMain backup = (BackupMain)OpenMenu(main, 42);
@@ -135,7 +135,7 @@ namespace Views.Tests
         {
             string settings = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\3C_School_ServerName.jem";
             byte[] before = File.Exists(settings) ? File.ReadAllBytes(settings) : null;
-            ContainerX main = LogIn("admin", "admin");
+            ContainerX main = Program.LogIn("admin", "admin");
             try
             {
                 string loaded = null;
@@ -165,8 +165,8 @@ namespace Views.Tests
         [Fact]
         public void TheDeleteConfirmationDeletesOnYesOnly()
         {
-            Sql("INSERT INTO Department (Department_Name, Entry_User, Deleted) VALUES ('" + _Name + "', 'admin', 0)");
-            ContainerX main = LogIn("admin", "admin");
+            Program.Sql("INSERT INTO Department (Department_Name, Entry_User, Deleted) VALUES ('" + _Name + "', 'admin', 0)");
+            ContainerX main = Program.LogIn("admin", "admin");
             try
             {
                 LookUps departments = (LookUps)OpenMenu(main, 19);
@@ -186,43 +186,11 @@ namespace Views.Tests
             {
                 main.Dispose();
                 DisposeLogins();
-                Sql("DELETE FROM Department WHERE Department_Name = '" + _Name + "'");
+                Program.Sql("DELETE FROM Department WHERE Department_Name = '" + _Name + "'");
             }
         }
 
         #region Helpers
-        // Lists every record (Search By ALL) and returns the row showing text.
-        private static ListViewItem Find(LookUps form, string text)
-        {
-            Program.Field<ComboBox>(form, "cmbSearch").SelectedItem = "ALL";
-            Program.Field<Button>(form, "btn_LookUp_Search").PerformClick();
-            return Program.Field<ListView>(form, "lstVw").Items.Cast<ListViewItem>()
-                .FirstOrDefault(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == text));
-        }
-
-        private static void Link(LookUps form, string name)
-        {
-            LinkLabel link = Program.Field<LinkLabel>(form, name);
-            Program.Call(form, "LookUp_Link_Clicked", link, new LinkLabelLinkClickedEventArgs(link.Links[0]));
-        }
-
-        private static ContainerX LogIn(string username, string password)
-        {
-            Login login = new Login(Global._LoginType);
-            Global._Login = login;
-            login.Show();
-            return LogIn(login, username, password);
-        }
-
-        private static ContainerX LogIn(Login login, string username, string password)
-        {
-            Program.Field<TextBox>(login, "xpUsername").Text = username;
-            Program.Field<TextBox>(login, "xpPassword").Text = password;
-            Program.Field<Button>(login, "btnLogin").PerformClick();
-            Application.DoEvents();
-            return Program.OpenForm<ContainerX>();
-        }
-
         private static void DisposeLogins()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is Login).ToArray())
@@ -232,20 +200,10 @@ namespace Views.Tests
         // Clicks the main window's menu item with this tag, as the user does, and returns the form it opened.
         private static Form OpenMenu(ContainerX main, int tag)
         {
-            LinkLabel item = Descendants(main).OfType<LinkLabel>().First(l => l.Tag is int && (int)l.Tag == tag);
+            LinkLabel item = Program.MenuItem(main, tag);
             Program.Call(item, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(item.Links[0]));
             Application.DoEvents();
             return main.ActiveMdiChild;
-        }
-
-        private static int[] MenuTags(ContainerX main)
-        {
-            return Descendants(main).OfType<LinkLabel>().Where(l => l.Tag is int).Select(l => (int)l.Tag).OrderBy(t => t).ToArray();
-        }
-
-        private static IEnumerable<Control> Descendants(Control c)
-        {
-            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
         }
 
         // Runs open, answering each modal dialog it shows with the next answer; returns the titles of the dialogs
@@ -281,15 +239,6 @@ namespace Views.Tests
             for (; next < answers.Length; next++)
                 unexpected.Add("(no dialog for answer " + (next + 1) + ")");
             return unexpected;
-        }
-
-        private static void Sql(string batch)
-        {
-            using (SqlConnection cn = new SqlConnection(@"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=ELVELIO;user id=zalvono;password=x"))
-            {
-                cn.Open();
-                new SqlCommand(batch, cn).ExecuteNonQuery();
-            }
         }
         #endregion
     }

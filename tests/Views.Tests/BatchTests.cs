@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -14,9 +13,8 @@ namespace Views.Tests
     /// </summary>
     public class BatchTests : IDisposable
     {
-        const string Elvelio = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=ELVELIO;user id=localuser;password=secret";
-        const string History = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=CHURCHRECORDS;user id=localuser;password=secret";
-        const string Credits = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=smscredits;user id=localuser;password=secret";
+        // The catalogs of the SMS history and of the SMS credits.
+        const string History = "CHURCHRECORDS", Credits = "smscredits";
 
         readonly string _Key = "B" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string _Location = GlobalLocationCredit.SMSLocationID, _ShortCode = GlobalLocationCredit.SMSShortCode;
@@ -31,14 +29,8 @@ namespace Views.Tests
             GlobalLocationCredit.SMSLocationID = _Key;
             GlobalLocationCredit.SMSShortCode = _Key;
 
-            _Login = new Login(Global._LoginType);
-            Global._Login = _Login;
-            _Login.Show();
-            Program.Field<TextBox>(_Login, "xpUsername").Text = "admin";
-            Program.Field<TextBox>(_Login, "xpPassword").Text = "admin";
-            Program.Field<Button>(_Login, "btnLogin").PerformClick();
-            Application.DoEvents();
-            _Main = Program.OpenForm<ContainerX>();
+            _Login = Program.ShowLogin();
+            _Main = Program.LogIn(_Login, "admin", "admin");
         }
 
         public void Dispose()
@@ -48,56 +40,25 @@ namespace Views.Tests
             _Login.Dispose();
             GlobalLocationCredit.SMSLocationID = _Location;
             GlobalLocationCredit.SMSShortCode = _ShortCode;
-            Sql(Elvelio, "DELETE FROM Member WHERE First_Name = '" + _Key + "'");
-            Sql(History, "DELETE FROM SMSHistory WHERE sender = '" + _Key + "'");
-            Sql(Credits, "DELETE FROM sms_client_credit WHERE LOCATION_ID = '" + _Key + "'");
-        }
-
-        static void Sql(string connection, string text)
-        {
-            using (var c = new SqlConnection(connection))
-            {
-                c.Open();
-                new SqlCommand(text, c).ExecuteNonQuery();
-            }
-        }
-
-        static DataTable Rows(string connection, string text)
-        {
-            using (var c = new SqlConnection(connection))
-            {
-                var table = new DataTable();
-                new SqlDataAdapter(new SqlCommand(text, c)).Fill(table);
-                return table;
-            }
+            Program.Sql("DELETE FROM Member WHERE First_Name = '" + _Key + "'");
+            Program.Sql("DELETE FROM SMSHistory WHERE sender = '" + _Key + "'", History);
+            Program.Sql("DELETE FROM sms_client_credit WHERE LOCATION_ID = '" + _Key + "'", Credits);
         }
 
         int Credit()
         {
-            return Convert.ToInt32(Rows(Credits, "SELECT AVAILABLE_CREDITS FROM sms_client_credit WHERE LOCATION_ID = '" + _Key + "'").Rows[0][0]);
+            return Convert.ToInt32(Program.Rows("SELECT AVAILABLE_CREDITS FROM sms_client_credit WHERE LOCATION_ID = '" + _Key + "'", Credits).Rows[0][0]);
         }
 
         /// <summary>A member named by the test's key with this phone number, and the location's credit.</summary>
         void Seed(string phone, int credit)
         {
-            Sql(Elvelio, "INSERT INTO Member (First_Name, Last_Name, Phone_No, Member, Department, Marital_Status, Deleted) " +
-                         "VALUES ('" + _Key + "', 'Mensah', '" + phone + "', 'Yes', 'Choir', 'SINGLE', 0)");
-            Sql(Credits, "INSERT INTO sms_client_credit (LOCATION_ID, LOCATION_NAME, AVAILABLE_CREDITS) VALUES ('" + _Key + "', 'Test', " + credit + ")");
+            Program.Sql("INSERT INTO Member (First_Name, Last_Name, Phone_No, Member, Department, Marital_Status, Deleted) " +
+                        "VALUES ('" + _Key + "', 'Mensah', '" + phone + "', 'Yes', 'Choir', 'SINGLE', 0)");
+            Program.Sql("INSERT INTO sms_client_credit (LOCATION_ID, LOCATION_NAME, AVAILABLE_CREDITS) VALUES ('" + _Key + "', 'Test', " + credit + ")", Credits);
         }
 
-        /// <summary>Clicks the main window's menu item with this tag and returns the window it opens.</summary>
-        Batch OpenMenu(int tag)
-        {
-            LinkLabel link = Descendants(_Main).OfType<LinkLabel>().First(l => l.Tag is int && (int)l.Tag == tag);
-            Program.Call(_Main, "Container_Show_Form", link, null);
-            Application.DoEvents();
-            return (Batch)_Main.ActiveMdiChild;
-        }
-
-        static IEnumerable<Control> Descendants(Control c)
-        {
-            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
-        }
+        Batch OpenMenu(int tag) { return (Batch)Program.OpenMenu(_Main, tag); }
 
         static T F<T>(Batch form, string name) { return Program.Field<T>(form, name); }
 
@@ -105,25 +66,7 @@ namespace Views.Tests
         List<string> AnswerDialogs()
         {
             var said = new List<string>();
-            var timer = _Timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (f is Information)
-                    {
-                        said.Add(Program.Field<Label>(f, "lblMessage").Text);
-                        Program.Field<Button>(f, "btnYes").PerformClick();
-                    }
-                    else if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        said.Add(string.Join(" ", Descendants(f).Select(c => c.Text)) + " " + f.GetType().GetField("msgbox_text",
-                            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(f));
-                        f.Close();
-                    }
-                }
-            };
-            timer.Start();
+            _Timer = Program.AnswerDialogs(said);
             return said;
         }
 
@@ -151,7 +94,7 @@ namespace Views.Tests
 
         DataTable HistoryRows()
         {
-            return Rows(History, "SELECT * FROM SMSHistory WHERE sender = '" + _Key + "'");
+            return Program.Rows("SELECT * FROM SMSHistory WHERE sender = '" + _Key + "'", History);
         }
 
         [Fact]

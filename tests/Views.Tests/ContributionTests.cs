@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Viewer;
 using Xunit;
+using static Views.Tests.LookUpsTests;
 
 namespace Views.Tests
 {
@@ -15,8 +15,6 @@ namespace Views.Tests
     /// </summary>
     public class ContributionTests : IDisposable
     {
-        const string Elvelio = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=ELVELIO;user id=localuser;password=secret";
-
         readonly string _Key = "C" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string _MemberId;
 
@@ -24,18 +22,18 @@ namespace Views.Tests
         {
             Program.Settings();
             Global._Current_User = new CurrentUser { Username = "admin" };
-            Sql("INSERT INTO Member (Registration_ID, Tithe_No, First_Name, Last_Name, Assembly_Class, Deleted) " +
+            Program.Sql("INSERT INTO Member (Registration_ID, Tithe_No, First_Name, Last_Name, Assembly_Class, Deleted) " +
                 "VALUES ('" + _Key + "', 'T-" + _Key + "', 'Esi', '" + _Key + "', 'Choir', 0);" +
                 "INSERT INTO ContributionType (Contribution_Type, Contribution_Level, Deleted) VALUES ('" + _Key + "', 'CT', 0);" +
                 "INSERT INTO AccountSetup (Payment_Type, Payment_Mode, Account_To_Credit, Account_To_Debit, Deleted) " +
                 "VALUES ('" + _Key + "', 'Cash', 'Tithe Income', 'Cash Box', 0)");
-            _MemberId = Sql("SELECT Member_ID FROM Member WHERE Registration_ID = '" + _Key + "'").ToString();
+            _MemberId = Program.Scalar("SELECT Member_ID FROM Member WHERE Registration_ID = '" + _Key + "'").ToString();
         }
 
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.OfType<Report>().ToList()) f.Dispose();
-            Sql("DELETE FROM Contribution WHERE Member_ID = " + _MemberId + ";" +
+            Program.Sql("DELETE FROM Contribution WHERE Member_ID = " + _MemberId + ";" +
                 "DELETE FROM Pledge WHERE Member_ID = " + _MemberId + ";" +
                 "DELETE FROM Place_of_Death WHERE `Text` LIKE '" + _Key + "%';" +
                 "DELETE FROM AccountSetup WHERE Payment_Type = '" + _Key + "';" +
@@ -43,70 +41,13 @@ namespace Views.Tests
                 "DELETE FROM Member WHERE Registration_ID = '" + _Key + "'");
         }
 
-        static object Sql(string text)
-        {
-            using (var c = new SqlConnection(Elvelio))
-            {
-                c.Open();
-                return new SqlCommand(text, c).ExecuteScalar();
-            }
-        }
-
-        private static LookUps Open(LookUp_Form mode)
-        {
-            LookUps form = new LookUps(mode);
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void NewRecord(LookUps form)
-        {
-            LinkLabel link = Program.Field<LinkLabel>(form, "lnk_Manage_Add");
-            Program.Call(form, "LookUp_Link_Clicked", link, new LinkLabelLinkClickedEventArgs(link.Links[0]));
-        }
-
-        /// <summary>Lists every record of the mode (Search By ALL) and returns the row whose sub-items hold text.</summary>
-        private static ListViewItem Find(LookUps form, string text)
-        {
-            Program.Field<ComboBox>(form, "cmbSearch").SelectedItem = "ALL";
-            Program.Field<Button>(form, "btn_LookUp_Search").PerformClick();
-            return Program.Field<ListView>(form, "lstVw").Items.Cast<ListViewItem>()
-                .FirstOrDefault(i => i.Text == text || i.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == text));
-        }
-
-        private static void Choose(LookUps form, ListViewItem row, string menuItem)
-        {
-            row.Selected = true;
-            Program.Field<ToolStripMenuItem>(form, menuItem).PerformClick();
-        }
-
         private static string[] Cells(ListViewItem row, params int[] index) => index.Select(i => row.SubItems[i].Text).ToArray();
-
-        /// <summary>Runs action, answering each Information box it shows; returns their messages.</summary>
-        private static List<string> Answering(Action action)
-        {
-            List<string> messages = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Information box in Application.OpenForms.OfType<Information>().Where(f => f.Visible).ToList())
-                {
-                    messages.Add(Program.Field<Label>(box, "lblMessage").Text);
-                    Program.Field<Button>(box, "btnYes").PerformClick();
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
-        }
 
         /// <summary>Fills the contribution panel as a user does: type, mode (which brings the members and the
         /// accounts of the account setup), member, amount, receipt, service; then presses Save.</summary>
         private List<string> Contribute(LookUps form, DateTime date, decimal amount, string receipt)
         {
-            NewRecord(form);
+            Link(form, "lnk_Manage_Add");
             Program.Field<DateTimePicker>(form, "dtpTransactionDate").Value = date;
             Program.Field<ComboBox>(form, "cmb_Payment_Type").SelectedItem = _Key;
             Program.Field<ComboBox>(form, "cmb_Payment_Mode").SelectedItem = "Cash";
@@ -115,7 +56,20 @@ namespace Views.Tests
             Program.Field<TextBox>(form, "txt_Receipt").Text = receipt;
             Program.Field<ComboBox>(form, "cmbService").SelectedItem = "Sunday Service";
             Program.Field<TextBox>(form, "txt_Remarks").Text = "For " + _Key;
-            return Answering(Program.Field<Button>(form, "btn_LookUp_New").PerformClick);
+            return Program.Answering(Program.Field<Button>(form, "btn_LookUp_New").PerformClick);
+        }
+
+        /// <summary>
+        /// The pledge panel has no member list of its own: the member is the one chosen in the form's member id
+        /// list, which the form fills with Global.FillMember.
+        /// </summary>
+        private void ChooseMember(LookUps form)
+        {
+            ComboBox names = Program.Field<ComboBox>(form, "cmb_Fullname"), tithes = Program.Field<ComboBox>(form, "cmb_TitheID"),
+                ids = Program.Field<ComboBox>(form, "cmb_MemberID"), regs = Program.Field<ComboBox>(form, "cmb_RegID"),
+                classes = Program.Field<ComboBox>(form, "cmb_AssemblyClass");
+            Global.FillMember(ref names, ref tithes, ref ids, ref regs, ref classes);
+            ids.SelectedItem = _MemberId;
         }
 
         [Fact]
@@ -136,9 +90,9 @@ namespace Views.Tests
                     Cells(row, 3, 4, 5, 6, 9, 10, 12));
                 Assert.Equal(DateTime.Today, Convert.ToDateTime(row.SubItems[2].Text).Date);
                 Assert.Equal(new object[] { "Sunday Service", "Tithe Income", "Cash Box" }, new[] {
-                    Sql("SELECT ServiceAttended FROM Contribution WHERE Member_ID = " + _MemberId),
-                    Sql("SELECT Account_To_Credit FROM Contribution WHERE Member_ID = " + _MemberId),
-                    Sql("SELECT Account_To_Debit FROM Contribution WHERE Member_ID = " + _MemberId) });
+                    Program.Scalar("SELECT ServiceAttended FROM Contribution WHERE Member_ID = " + _MemberId),
+                    Program.Scalar("SELECT Account_To_Credit FROM Contribution WHERE Member_ID = " + _MemberId),
+                    Program.Scalar("SELECT Account_To_Debit FROM Contribution WHERE Member_ID = " + _MemberId) });
 
                 Choose(form, row, "mnuDelete");
                 Assert.Null(Find(form, "R-" + _Key));
@@ -158,7 +112,7 @@ namespace Views.Tests
                 Assert.Equal(new[] { "Please Back posting is not allowed. Data was not saved, Sorry. Click 'OK' to re-post" },
                     Contribute(form, DateTime.Today.AddDays(-1), 40m, "B-" + _Key));
                 Assert.Null(Find(form, "B-" + _Key));
-                Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM Contribution WHERE Member_ID = " + _MemberId)));
+                Assert.Equal(0L, Convert.ToInt64(Program.Scalar("SELECT COUNT(*) FROM Contribution WHERE Member_ID = " + _MemberId)));
             }
             finally
             {
@@ -173,18 +127,12 @@ namespace Views.Tests
             LookUps pay = null;
             try
             {
-                // The pledge panel has no member list of its own: the member is the one chosen in the form's
-                // member id list, which the form fills with Global.FillMember.
-                ComboBox names = Program.Field<ComboBox>(make, "cmb_Fullname"), tithes = Program.Field<ComboBox>(make, "cmb_TitheID"),
-                    ids = Program.Field<ComboBox>(make, "cmb_MemberID"), regs = Program.Field<ComboBox>(make, "cmb_RegID"),
-                    classes = Program.Field<ComboBox>(make, "cmb_AssemblyClass");
-                NewRecord(make);
-                Global.FillMember(ref names, ref tithes, ref ids, ref regs, ref classes);
-                ids.SelectedItem = _MemberId;
+                Link(make, "lnk_Manage_Add");
+                ChooseMember(make);
                 Program.Field<ComboBox>(make, "cmbPledgeType").SelectedItem = _Key;
                 Program.Field<NumericUpDown>(make, "pledgeAmt").Value = 500m;
                 Program.Field<TextBox>(make, "pledgeNarration").Text = "Pledge " + _Key;
-                Assert.Empty(Answering(Program.Field<Button>(make, "btn_LookUp_New").PerformClick));
+                Assert.Empty(Program.Answering(Program.Field<Button>(make, "btn_LookUp_New").PerformClick));
                 Assert.Empty(Application.OpenForms.OfType<Report>());
 
                 ListViewItem pledge = Find(make, "Pledge " + _Key);
@@ -192,18 +140,14 @@ namespace Views.Tests
                 Assert.Equal(new[] { _Key, "500.00", "Pledge", "E", _MemberId }, Cells(pledge, 3, 4, 6, 15, 16));
 
                 pay = Open(LookUp_Form.PayPledge);
-                names = Program.Field<ComboBox>(pay, "cmb_Fullname"); tithes = Program.Field<ComboBox>(pay, "cmb_TitheID");
-                ids = Program.Field<ComboBox>(pay, "cmb_MemberID"); regs = Program.Field<ComboBox>(pay, "cmb_RegID");
-                classes = Program.Field<ComboBox>(pay, "cmb_AssemblyClass");
-                NewRecord(pay);
-                Global.FillMember(ref names, ref tithes, ref ids, ref regs, ref classes);
-                ids.SelectedItem = _MemberId;
+                Link(pay, "lnk_Manage_Add");
+                ChooseMember(pay);
                 Program.Field<ComboBox>(pay, "cmbPledgeType").SelectedItem = _Key;
                 Program.Field<ComboBox>(pay, "cmbPledgeMode").SelectedItem = "Cash";
                 Program.Field<NumericUpDown>(pay, "pledgeAmt").Value = 200m;
                 Program.Field<TextBox>(pay, "pledgeReceiptNo").Text = "P-" + _Key;
                 Program.Field<TextBox>(pay, "pledgeNarration").Text = "Paid " + _Key;
-                Assert.Empty(Answering(Program.Field<Button>(pay, "btn_LookUp_New").PerformClick));
+                Assert.Empty(Program.Answering(Program.Field<Button>(pay, "btn_LookUp_New").PerformClick));
                 Assert.Single(Application.OpenForms.OfType<Report>());
 
                 ListViewItem payment = Find(pay, "Paid " + _Key);
@@ -227,35 +171,7 @@ namespace Views.Tests
         [Fact]
         public void ExpenditureItemIsAddedRenamedThroughTheCongregationDatabaseAndDeleted()
         {
-            string name = _Key + " Fuel";
-            LookUps form = Open(LookUp_Form.Place_Of_Death);
-            try
-            {
-                NewRecord(form);
-                Program.Field<TextBox>(form, "txt_OneName").Text = name;
-                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
-
-                ListViewItem row = Find(form, name);
-                Assert.NotNull(row);
-                string id = row.Tag.ToString();
-
-                Choose(form, row, "mnuEdit");
-                Assert.Equal(name, Program.Field<TextBox>(form, "txt_OneName").Text);
-                Program.Field<TextBox>(form, "txt_OneName").Text = name + " B";
-                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
-
-                Assert.Null(Find(form, name));
-                row = Find(form, name + " B");
-                Assert.NotNull(row);
-                Assert.Equal(id, row.Tag.ToString());
-
-                Choose(form, row, "mnuDelete");
-                Assert.Null(Find(form, name + " B"));
-            }
-            finally
-            {
-                form.Dispose();
-            }
+            AddListRenameAndDelete(LookUp_Form.Place_Of_Death, "txt_OneName", _Key + " Fuel");
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -14,33 +12,27 @@ namespace Views.Tests
     /// </summary>
     public class JournalEntryTests : IDisposable
     {
-        const string Elvelio = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=ELVELIO;user id=localuser;password=secret";
-
         readonly string _Key = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly Login _Login;
         readonly ContainerX _Main;
-        Timer _Timer;
+        readonly Timer _Timer;
         readonly List<string> _Said = new List<string>();
 
         public JournalEntryTests()
         {
             Program.Settings();
             // The accounts the combos list: a chart-of-accounts line per account type and a bank account.
-            Sql("INSERT INTO AvailableFunds (currencySymbol, CompanyAccount, Amount, Deleted) VALUES " +
+            Program.Sql("INSERT INTO AvailableFunds (currencySymbol, CompanyAccount, Amount, Deleted) VALUES " +
                 "('" + _Key + " Tithes', 'Income', 0, 0), ('" + _Key + " Rent', 'Expense', 0, 0), " +
                 "('" + _Key + " Furniture', 'Asset', 0, 0), ('" + _Key + " Supplier', 'Liability', 0, 0), " +
                 "('" + _Key + " Capital', 'BalanceSheet', 0, 0);" +
                 "INSERT INTO CompanyAccount (currencySymbol, Amount, Deleted) VALUES ('" + _Key + " Bank', 0, 0)");
 
-            _Login = new Login(Global._LoginType);
-            Global._Login = _Login;
-            _Login.Show();
-            Program.Field<TextBox>(_Login, "xpUsername").Text = "admin";
-            Program.Field<TextBox>(_Login, "xpPassword").Text = "admin";
-            Program.Field<Button>(_Login, "btnLogin").PerformClick();
-            Application.DoEvents();
-            _Main = Program.OpenForm<ContainerX>();
-            AnswerDialogs();
+            _Login = Program.ShowLogin();
+            _Main = Program.LogIn(_Login, "admin", "admin");
+            // Every Information dialog the forms show is answered Yes/OK and any message box (the forms' error
+            // path) closed; what each said is kept in _Said.
+            _Timer = Program.AnswerDialogs(_Said);
         }
 
         public void Dispose()
@@ -48,43 +40,12 @@ namespace Views.Tests
             _Timer?.Dispose();
             _Main?.Dispose();
             _Login.Dispose();
-            Sql("DELETE FROM IncomeExpenditureData WHERE Narration LIKE '" + _Key + "%';" +
+            Program.Sql("DELETE FROM IncomeExpenditureData WHERE Narration LIKE '" + _Key + "%';" +
                 "DELETE FROM AvailableFunds WHERE currencySymbol LIKE '" + _Key + "%';" +
                 "DELETE FROM CompanyAccount WHERE currencySymbol LIKE '" + _Key + "%'");
         }
 
-        static void Sql(string text)
-        {
-            using (var c = new SqlConnection(Elvelio))
-            {
-                c.Open();
-                new SqlCommand(text, c).ExecuteNonQuery();
-            }
-        }
-
-        static DataTable Rows(string text)
-        {
-            using (var c = new SqlConnection(Elvelio))
-            {
-                var table = new DataTable();
-                new SqlDataAdapter(new SqlCommand(text, c)).Fill(table);
-                return table;
-            }
-        }
-
-        /// <summary>Clicks the main window's menu item with this tag and returns the window it opens.</summary>
-        Birth OpenMenu(int tag)
-        {
-            LinkLabel link = Descendants(_Main).OfType<LinkLabel>().First(l => l.Tag is int && (int)l.Tag == tag);
-            Program.Call(_Main, "Container_Show_Form", link, null);
-            Application.DoEvents();
-            return (Birth)_Main.ActiveMdiChild;
-        }
-
-        static IEnumerable<Control> Descendants(Control c)
-        {
-            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
-        }
+        Birth OpenMenu(int tag) { return (Birth)Program.OpenMenu(_Main, tag); }
 
         static T F<T>(Birth form, string name) { return Program.Field<T>(form, name); }
 
@@ -102,32 +63,6 @@ namespace Views.Tests
             Program.Call(form, "Birth_Manage_Link_Clicked", l, new LinkLabelLinkClickedEventArgs(null));
         }
 
-        /// <summary>
-        /// Answers every Information dialog the forms show with Yes/OK, closes any message box (the forms' error
-        /// path), and keeps what each said in _Said.
-        /// </summary>
-        void AnswerDialogs()
-        {
-            _Timer = new Timer { Interval = 50 };
-            _Timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (f is Information)
-                    {
-                        _Said.Add(Program.Field<Label>(f, "lblMessage").Text);
-                        Program.Field<Button>(f, "btnYes").PerformClick();
-                    }
-                    else if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        _Said.Add(Program.Field<string>(f, "msgbox_text"));
-                        f.Close();
-                    }
-                }
-            };
-            _Timer.Start();
-        }
-
         /// <summary>Fills one journal line the way a user does after pressing New, and presses Save.</summary>
         void Enter(Birth form, string account, string bankOrCredit, decimal amount, string receipt, string narration, string source = null)
         {
@@ -141,6 +76,20 @@ namespace Views.Tests
             F<TextBox>(form, "txtChequeNo").Text = "CHQ" + receipt;
             if (source != null) Pick(F<ComboBox>(form, "cmbService"), source);
             F<Button>(form, "btn_Birth_New").PerformClick();
+        }
+
+        /// <summary>Presses New on the opening balance form and adds a debit line and a credit line to its list, as a user does.</summary>
+        void EnterOpeningBalances(Birth form, decimal debit, decimal credit, string narration)
+        {
+            F<Button>(form, "btn_Birth_New").PerformClick();
+            Pick(F<ComboBox>(form, "cmbCurrency"), _Key + " Furniture");
+            F<NumericUpDown>(form, "numAmount").Value = debit;
+            F<TextBox>(form, "txtNarration").Text = _Key + " " + narration + " debit";
+            F<Button>(form, "button2").PerformClick();
+            Pick(F<ComboBox>(form, "cmbChildAddressDistrict"), _Key + " Capital");
+            F<NumericUpDown>(form, "numAmount").Value = credit;
+            F<TextBox>(form, "txtNarration").Text = _Key + " " + narration + " credit";
+            F<Button>(form, "button3").PerformClick();
         }
 
         /// <summary>Lists the lines whose Bank/Cash (item label) holds the text, as the list panel shows them.</summary>
@@ -171,7 +120,7 @@ namespace Views.Tests
             string[] row = Row(list.Items.Cast<ListViewItem>().Single());
             Assert.Equal(new[] { _Key + " Tithes", _Key + " Bank", "150.50", _Key + " first", "I" }, row.Skip(3).Take(5).ToArray());
             Assert.Equal(new[] { "R1", "CHQR1" }, row.Skip(11).ToArray());
-            Assert.Equal("Tithe", Rows("SELECT Spare1 FROM IncomeExpenditureData WHERE Record_ID = " + row[1]).Rows[0][0]);
+            Assert.Equal("Tithe", Program.Rows("SELECT Spare1 FROM IncomeExpenditureData WHERE Record_ID = " + row[1]).Rows[0][0]);
 
             // Edit: the list row back into the entry panel, a new narration and receipt, Update.
             list.Items[0].Selected = true;
@@ -223,15 +172,7 @@ namespace Views.Tests
         {
             Birth form = OpenMenu(5);
             Assert.Equal("Opening Balance Management Form", form.Text);
-            F<Button>(form, "btn_Birth_New").PerformClick();
-            Pick(F<ComboBox>(form, "cmbCurrency"), _Key + " Furniture");
-            F<NumericUpDown>(form, "numAmount").Value = 300m;
-            F<TextBox>(form, "txtNarration").Text = _Key + " opening debit";
-            F<Button>(form, "button2").PerformClick();
-            Pick(F<ComboBox>(form, "cmbChildAddressDistrict"), _Key + " Capital");
-            F<NumericUpDown>(form, "numAmount").Value = 300m;
-            F<TextBox>(form, "txtNarration").Text = _Key + " opening credit";
-            F<Button>(form, "button3").PerformClick();
+            EnterOpeningBalances(form, 300m, 300m, "opening");
             Assert.Equal(2, F<ListView>(form, "lstOpeningBalance").CheckedItems.Count);
 
             Pick(F<ComboBox>(form, "cmbChildAddressDistrict"), _Key + " Capital");
@@ -256,15 +197,7 @@ namespace Views.Tests
         public void SaveRefusesUnbalancedOpeningBalancesAndAnExpenditureWithoutVoucher()
         {
             Birth ob = OpenMenu(5);
-            F<Button>(ob, "btn_Birth_New").PerformClick();
-            Pick(F<ComboBox>(ob, "cmbCurrency"), _Key + " Furniture");
-            F<NumericUpDown>(ob, "numAmount").Value = 300m;
-            F<TextBox>(ob, "txtNarration").Text = _Key + " unbalanced debit";
-            F<Button>(ob, "button2").PerformClick();
-            Pick(F<ComboBox>(ob, "cmbChildAddressDistrict"), _Key + " Capital");
-            F<NumericUpDown>(ob, "numAmount").Value = 200m;
-            F<TextBox>(ob, "txtNarration").Text = _Key + " unbalanced credit";
-            F<Button>(ob, "button3").PerformClick();
+            EnterOpeningBalances(ob, 300m, 200m, "unbalanced");
             F<Button>(ob, "btn_Birth_New").PerformClick();
             Assert.Equal(2, F<ListView>(ob, "lstOpeningBalance").Items.Count);
 
@@ -273,7 +206,7 @@ namespace Views.Tests
             Assert.Equal("Save", F<Button>(exp, "btn_Birth_New").Text);
 
             Assert.Equal(new[] { "Please ensure that the Debit totals and Credit totals agree.", "Please Enter Voucher No" }, _Said);
-            Assert.Equal(0L, Convert.ToInt64(Rows("SELECT COUNT(*) FROM IncomeExpenditureData WHERE Narration LIKE '" + _Key + "%'").Rows[0][0]));
+            Assert.Equal(0L, Convert.ToInt64(Program.Rows("SELECT COUNT(*) FROM IncomeExpenditureData WHERE Narration LIKE '" + _Key + "%'").Rows[0][0]));
         }
     }
 }

@@ -12,31 +12,17 @@ namespace Views.Tests
             Program.Settings();
         }
 
-        private static Login LogIn(string username, string password)
-        {
-            Login login = new Login(Global._LoginType);
-            Global._Login = login;
-            login.Show();
-            Program.Field<TextBox>(login, "xpUsername").Text = username;
-            Program.Field<TextBox>(login, "xpPassword").Text = password;
-            Program.Field<Button>(login, "btnLogin").PerformClick();
-            Application.DoEvents();
-            return login;
-        }
-
         [Fact]
         public void TheSeededAdministratorReachesTheMainWindowWithEveryMenuItem()
         {
-            Login login = LogIn("admin", "admin");
-            ContainerX main = Program.OpenForm<ContainerX>();
+            Login login = Program.ShowLogin();
+            ContainerX main = Program.LogIn(login, "admin", "admin");
             try
             {
                 Assert.NotNull(main);
                 Assert.False(login.Visible);
                 Assert.Equal("admin", Global._Current_User.Username);
-                int[] tags = main.Controls.Cast<Control>().SelectMany(Descendants).OfType<LinkLabel>()
-                    .Where(l => l.Tag is int).Select(l => (int)l.Tag).OrderBy(t => t).ToArray();
-                Assert.Equal(Enumerable.Range(1, 46), tags);
+                Assert.Equal(Enumerable.Range(1, 46), Program.MenuTags(main));
             }
             finally
             {
@@ -48,7 +34,8 @@ namespace Views.Tests
         [Fact]
         public void AWrongPasswordIsRefused()
         {
-            Login login = LogIn("admin", "wrong");
+            Login login = Program.ShowLogin();
+            Program.LogIn(login, "admin", "wrong");
             try
             {
                 Assert.True(login.Visible);
@@ -63,8 +50,8 @@ namespace Views.Tests
         [Fact]
         public void LockingShowsLoginForTheSameUserAndItsPasswordUnlocks()
         {
-            Login login = LogIn("admin", "admin");
-            ContainerX main = Program.OpenForm<ContainerX>();
+            Login login = Program.ShowLogin();
+            ContainerX main = Program.LogIn(login, "admin", "admin");
             try
             {
                 ToolStripMenuItem lockItem = Program.Field<ToolStripMenuItem>(main, "lockToolStripMenuItem");
@@ -87,11 +74,6 @@ namespace Views.Tests
                 main?.Dispose();
                 login.Dispose();
             }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
-        {
-            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -19,7 +18,9 @@ namespace Views.Tests
             Global._Current_User = new CurrentUser { Username = "admin" };
         }
 
-        private static LookUps Open(LookUp_Form mode)
+        #region Helpers
+        // Also used by ContributionTests and AdministrationTests.
+        internal static LookUps Open(LookUp_Form mode)
         {
             LookUps form = new LookUps(mode);
             form.Show();
@@ -27,14 +28,14 @@ namespace Views.Tests
             return form;
         }
 
-        private static void Link(LookUps form, string name)
+        internal static void Link(LookUps form, string name)
         {
             LinkLabel link = Program.Field<LinkLabel>(form, name);
             Program.Call(form, "LookUp_Link_Clicked", link, new LinkLabelLinkClickedEventArgs(link.Links[0]));
         }
 
         /// <summary>Lists every record of the mode (Search By ALL) and returns the row whose sub-items hold text.</summary>
-        private static ListViewItem Find(LookUps form, string text)
+        internal static ListViewItem Find(LookUps form, string text)
         {
             ComboBox searchBy = Program.Field<ComboBox>(form, "cmbSearch");
             searchBy.SelectedItem = "ALL";
@@ -43,49 +44,36 @@ namespace Views.Tests
                 .FirstOrDefault(i => i.Text == text || i.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == text));
         }
 
-        private static void Choose(LookUps form, ListViewItem row, string menuItem)
+        internal static void Choose(LookUps form, ListViewItem row, string menuItem)
         {
             row.Selected = true;
             Program.Field<ToolStripMenuItem>(form, menuItem).PerformClick();
         }
 
-        /// <summary>Runs action, answering Yes/OK to each Information box it shows; returns their messages.</summary>
-        private static List<string> Answering(Action action)
+        /// <summary>
+        /// The life of a one-name record in a mode: added with the name typed in nameBox (and fillTheRest) through
+        /// New/Save, found in the list (checked by checkListed), renamed to name + " B" through the list's Edit item
+        /// and Update, listed under the new name only with the same ID, and deleted through the list's Delete item.
+        /// </summary>
+        internal static void AddListRenameAndDelete(LookUp_Form mode, string nameBox, string name,
+            Action<LookUps> fillTheRest = null, Action<ListViewItem> checkListed = null)
         {
-            List<string> messages = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Information box in Application.OpenForms.OfType<Information>().Where(f => f.Visible).ToList())
-                {
-                    messages.Add(Program.Field<Label>(box, "lblMessage").Text);
-                    Program.Field<Button>(box, "btnYes").PerformClick();
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
-        }
-
-        [Fact]
-        public void DepartmentIsAddedListedRenamedAndDeleted()
-        {
-            string name = "Dept " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            LookUps form = Open(LookUp_Form.Department);
+            LookUps form = Open(mode);
             try
             {
                 Link(form, "lnk_Manage_Add");
-                Program.Field<TextBox>(form, "txtDepartment").Text = name;
+                Program.Field<TextBox>(form, nameBox).Text = name;
+                fillTheRest?.Invoke(form);
                 Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
 
                 ListViewItem row = Find(form, name);
                 Assert.NotNull(row);
+                checkListed?.Invoke(row);
                 string id = row.Tag.ToString();
 
                 Choose(form, row, "mnuEdit");
-                Assert.Equal(name, Program.Field<TextBox>(form, "txtDepartment").Text);
-                Program.Field<TextBox>(form, "txtDepartment").Text = name + " B";
+                Assert.Equal(name, Program.Field<TextBox>(form, nameBox).Text);
+                Program.Field<TextBox>(form, nameBox).Text = name + " B";
                 Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
 
                 Assert.Null(Find(form, name));
@@ -101,6 +89,14 @@ namespace Views.Tests
                 form.Dispose();
             }
         }
+        #endregion
+
+        [Fact]
+        public void DepartmentIsAddedListedRenamedAndDeleted()
+        {
+            AddListRenameAndDelete(LookUp_Form.Department, "txtDepartment", "Dept " + Guid.NewGuid().ToString("N").Substring(0, 8));
+        }
+
         [Fact]
         public void MemberRegistrationRefusesMissingFieldsThenSavesEditsAndDeletesTheMember()
         {
@@ -110,21 +106,21 @@ namespace Views.Tests
             {
                 Button save = Program.Field<Button>(form, "btn_LookUp_New");
                 Link(form, "lnk_Manage_Add");
-                Assert.Equal(new[] { "Please Enter Firstname of Member" }, Answering(save.PerformClick));
+                Assert.Equal(new[] { "Please Enter Firstname of Member" }, Program.Answering(save.PerformClick));
 
                 Program.Field<TextBox>(form, "txt_FirstName").Text = first;
                 Program.Field<TextBox>(form, "txt_LastName").Text = "Mensah";
                 Program.Field<ComboBox>(form, "cmb_Member").SelectedItem = "Member";
                 Program.Field<ComboBox>(form, "cmb_AgeGroup").SelectedItem = "Male";
                 Program.Field<TextBox>(form, "txt_RegNo").Text = "R-" + first;
-                Assert.Equal(new[] { "Please Enter Unique Tithe Number" }, Answering(save.PerformClick));
+                Assert.Equal(new[] { "Please Enter Unique Tithe Number" }, Program.Answering(save.PerformClick));
                 Assert.Null(Find(form, first));
 
                 Program.Field<TextBox>(form, "txt_Tithe_No").Text = "T-" + first;
                 Program.Field<TextBox>(form, "txt_HomeTown").Text = "Kumasi";
                 Program.Field<DateTimePicker>(form, "dateOfBirth").Value = new DateTime(1980, 3, 14);
                 Program.Field<ComboBox>(form, "cmb_Member_Status").SelectedItem = "Alive";
-                Assert.Equal(new[] { "Saved Successfully" }, Answering(save.PerformClick));
+                Assert.Equal(new[] { "Saved Successfully" }, Program.Answering(save.PerformClick));
 
                 ListViewItem row = Find(form, first);
                 Assert.NotNull(row);
@@ -139,7 +135,7 @@ namespace Views.Tests
                 Choose(form, row, "mnuEdit");
                 Assert.Equal(first, Program.Field<TextBox>(form, "txt_FirstName").Text);
                 Program.Field<TextBox>(form, "txt_LastName").Text = "Boateng";
-                Answering(save.PerformClick);
+                Program.Answering(save.PerformClick);
 
                 row = Find(form, first);
                 Assert.Equal(id, row.Tag.ToString());
@@ -159,71 +155,19 @@ namespace Views.Tests
         [Fact]
         public void CauseOfDeathIsAddedRenamedAndDeletedThroughTheServer()
         {
-            string name = "Cause " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            LookUps form = Open(LookUp_Form.Cause_Of_Death);
-            try
-            {
-                Link(form, "lnk_Manage_Add");
-                Program.Field<TextBox>(form, "txt_OneName").Text = name;
-                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
-
-                ListViewItem row = Find(form, name);
-                Assert.NotNull(row);
-                string id = row.Tag.ToString();
-
-                Choose(form, row, "mnuEdit");
-                Assert.Equal(name, Program.Field<TextBox>(form, "txt_OneName").Text);
-                Program.Field<TextBox>(form, "txt_OneName").Text = name + " B";
-                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
-
-                Assert.Null(Find(form, name));
-                row = Find(form, name + " B");
-                Assert.NotNull(row);
-                Assert.Equal(id, row.Tag.ToString());
-
-                Choose(form, row, "mnuDelete");
-                Assert.Null(Find(form, name + " B"));
-            }
-            finally
-            {
-                form.Dispose();
-            }
+            AddListRenameAndDelete(LookUp_Form.Cause_Of_Death, "txt_OneName", "Cause " + Guid.NewGuid().ToString("N").Substring(0, 8));
         }
+
         [Fact]
         public void ChartOfAccountIsAddedThenRenamedThroughTheCongregationDatabaseAndDeleted()
         {
-            string name = "Acct " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            LookUps form = Open(LookUp_Form.District);
-            try
-            {
-                Link(form, "lnk_Manage_Add");
-                Program.Field<TextBox>(form, "currencySymbol").Text = name;
-                Program.Field<ComboBox>(form, "cmbAccountType").SelectedItem = "Asset";
-                Program.Field<TextBox>(form, "txtAccountCode").Text = "A-100";
-                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
-
-                ListViewItem row = Find(form, name);
-                Assert.NotNull(row);
-                Assert.Equal("Asset", row.SubItems[2].Text);
-                string id = row.Tag.ToString();
-
-                Choose(form, row, "mnuEdit");
-                Assert.Equal(name, Program.Field<TextBox>(form, "currencySymbol").Text);
-                Program.Field<TextBox>(form, "currencySymbol").Text = name + " B";
-                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
-
-                Assert.Null(Find(form, name));
-                row = Find(form, name + " B");
-                Assert.NotNull(row);
-                Assert.Equal(id, row.Tag.ToString());
-
-                Choose(form, row, "mnuDelete");
-                Assert.Null(Find(form, name + " B"));
-            }
-            finally
-            {
-                form.Dispose();
-            }
+            AddListRenameAndDelete(LookUp_Form.District, "currencySymbol", "Acct " + Guid.NewGuid().ToString("N").Substring(0, 8),
+                form =>
+                {
+                    Program.Field<ComboBox>(form, "cmbAccountType").SelectedItem = "Asset";
+                    Program.Field<TextBox>(form, "txtAccountCode").Text = "A-100";
+                },
+                row => Assert.Equal("Asset", row.SubItems[2].Text));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Viewer;
@@ -17,8 +16,6 @@ namespace Views.Tests
     /// </summary>
     public class ReportTests : IDisposable
     {
-        const string Elvelio = @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=ELVELIO;user id=localuser;password=secret";
-
         readonly string _Key = "R" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly DateTime _Day = new DateTime(1950 + new Random().Next(40), 1 + new Random().Next(12), 3);
         readonly Login _Login;
@@ -27,21 +24,15 @@ namespace Views.Tests
         public ReportTests()
         {
             Program.Settings();
-            _Login = new Login(Global._LoginType);
-            Global._Login = _Login;
-            _Login.Show();
-            Program.Field<TextBox>(_Login, "xpUsername").Text = "admin";
-            Program.Field<TextBox>(_Login, "xpPassword").Text = "admin";
-            Program.Field<Button>(_Login, "btnLogin").PerformClick();
-            Application.DoEvents();
-            _Main = Program.OpenForm<ContainerX>();
+            _Login = Program.ShowLogin();
+            _Main = Program.LogIn(_Login, "admin", "admin");
         }
 
         public void Dispose()
         {
             _Main?.Dispose();
             _Login.Dispose();
-            Sql("DELETE FROM IncomeExpenditureData WHERE Narration LIKE '" + _Key + "%';" +
+            Program.Sql("DELETE FROM IncomeExpenditureData WHERE Narration LIKE '" + _Key + "%';" +
                 "DELETE c FROM Contribution c JOIN Member m ON m.Member_ID = c.Member_ID WHERE m.Registration_ID = '" + _Key + "';" +
                 "DELETE FROM Contribution WHERE Receipt_No LIKE '" + _Key + "%';" +
                 "DELETE FROM Member WHERE Registration_ID = '" + _Key + "';" +
@@ -49,27 +40,9 @@ namespace Views.Tests
                 "DELETE FROM DeathRegistration WHERE Last_Name = '" + _Key + "'");
         }
 
-        static object Sql(string text)
-        {
-            using (var c = new SqlConnection(Elvelio))
-            {
-                c.Open();
-                return new SqlCommand(text, c).ExecuteScalar();
-            }
-        }
-
         string Date(int addDays) => _Day.AddDays(addDays).ToString("yyyy-MM-dd");
 
-        Form OpenMenu(int tag)
-        {
-            LinkLabel link = Descendants(_Main).OfType<LinkLabel>().First(l => l.Tag is int && (int)l.Tag == tag);
-            Program.Call(_Main, "Container_Show_Form", link, null);
-            Application.DoEvents();
-            return _Main.ActiveMdiChild;
-        }
-
-        static IEnumerable<Control> Descendants(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+        Form OpenMenu(int tag) => Program.OpenMenu(_Main, tag);
 
         /// <summary>Picks the report by its title in ReportQuery, sets the period and presses Show Report.</summary>
         Report ShowReport(ReportQuery query, string title, string registryCode = "")
@@ -94,7 +67,7 @@ namespace Views.Tests
         [Fact]
         public void TransactionalReportsListTheContributionsPostedToNoAccountOnTheBlankLocCodeLayout()
         {
-            Sql("INSERT INTO Member (Registration_ID, First_Name, Last_Name, Deleted) VALUES ('" + _Key + "', 'Ama', '" + _Key + "', 0);" +
+            Program.Sql("INSERT INTO Member (Registration_ID, First_Name, Last_Name, Deleted) VALUES ('" + _Key + "', 'Ama', '" + _Key + "', 0);" +
                 "INSERT INTO Contribution (Member_ID, Payment_Type, Payment_Mode, Amount, Receipt_No, Date_Paid, Account_To_Credit, Deleted) " +
                 "SELECT Member_ID, 'Tithe', 'Cash', 120.50, '" + _Key + "-1', '" + Date(1) + "', NULL, 0 FROM Member WHERE Registration_ID = '" + _Key + "' UNION ALL " +
                 "SELECT Member_ID, 'Offering', 'Cash', 30, '" + _Key + "-2', '" + Date(2) + "', 'Tithes Account', 0 FROM Member WHERE Registration_ID = '" + _Key + "'");
@@ -114,7 +87,7 @@ namespace Views.Tests
         public void FinalAccountsIncomeAndExpenditureTotalsEachSideAndTheExcess()
         {
             string lines = "INSERT INTO IncomeExpenditureData (Date_Of_Transaction, Item_Label, currencySymbol, Amount, Narration, Flag, Deleted) VALUES ";
-            Sql(lines + "('" + Date(1) + "', 'Bank', '" + _Key + " Tithes', 500, '" + _Key + " a', 'I', 0)," +
+            Program.Sql(lines + "('" + Date(1) + "', 'Bank', '" + _Key + " Tithes', 500, '" + _Key + " a', 'I', 0)," +
                 "('" + Date(2) + "', 'Bank', '" + _Key + " Tithes', 250, '" + _Key + " b', 'I', 0)," +
                 "('" + Date(3) + "', 'Bank', '" + _Key + " Rent', 100, '" + _Key + " c', 'E', 0)," +
                 "('" + Date(40) + "', 'Bank', '" + _Key + " Rent', 999, '" + _Key + " outside', 'E', 0)");
@@ -133,7 +106,7 @@ namespace Views.Tests
         [Fact]
         public void MemberReportsShowOneMembersContributionsWithTheirTotal()
         {
-            Sql("INSERT INTO Member (Registration_ID, First_Name, Last_Name, Deleted) VALUES ('" + _Key + "', 'Kofi', '" + _Key + "', 0);" +
+            Program.Sql("INSERT INTO Member (Registration_ID, First_Name, Last_Name, Deleted) VALUES ('" + _Key + "', 'Kofi', '" + _Key + "', 0);" +
                 "INSERT INTO Contribution (Member_ID, Payment_Type, Amount, Receipt_No, Remarks, Date_Paid, Deleted) " +
                 "SELECT Member_ID, 'Tithe', 40, '" + _Key + "-1', 'first', '" + Date(1) + "', 0 FROM Member WHERE Registration_ID = '" + _Key + "' UNION ALL " +
                 "SELECT Member_ID, 'Tithe', 60, '" + _Key + "-2', 'second', '" + Date(8) + "', 0 FROM Member WHERE Registration_ID = '" + _Key + "'");
@@ -149,7 +122,7 @@ namespace Views.Tests
 
         int InsertDeath()
         {
-            return Convert.ToInt32(Sql("INSERT INTO DeathRegistration (First_Name, Middle_Name, Last_Name, Gender, Age, AgeUnits, " +
+            return Convert.ToInt32(Program.Scalar("INSERT INTO DeathRegistration (First_Name, Middle_Name, Last_Name, Gender, Age, AgeUnits, " +
                 "CauseOfDeath, Place_Of_Death, Date_Of_Death, Date_Of_Registration, Informant_Name, Entry_number, Deleted) VALUES " +
                 "('Yaw', '', '" + _Key + "', 'Male', 71, 'Years', 'Malaria', 'Hospital', '" + Date(0) + "', '" + Date(2) + "', 'Esi', 'E-7', 0);" +
                 "SELECT LAST_INSERT_ID()"));
@@ -188,7 +161,7 @@ namespace Views.Tests
         public void DeathHistoryListsEveryRecordAndTheChosenRecordsHistory()
         {
             int id = InsertDeath();
-            Sql("INSERT INTO DeathRegistration_History (DeathRegistration_ID, First_Name, Middle_Name, Last_Name, History_Date) " +
+            Program.Sql("INSERT INTO DeathRegistration_History (DeathRegistration_ID, First_Name, Middle_Name, Last_Name, History_Date) " +
                 "VALUES (" + id + ", 'Yao', '', '" + _Key + "', '" + Date(1) + "')");
 
             var history = (History_List)OpenMenu(29);

@@ -12,19 +12,17 @@ namespace Views.Tests
     public class SqlServerStandInTests : IClassFixture<SqlServerStandInTests.ScratchDatabase>
     {
         const string Catalog = "standin_test";
-        static string ConnectionString(string catalog) =>
-            @"Data Source=127.0.0.1\SQLEXPRESS;Initial Catalog=" + catalog + ";user id=localuser;password=secret";
 
         public class ScratchDatabase
         {
             public ScratchDatabase()
             {
-                using (var c = new SqlConnection(ConnectionString("ELVELIO")))
+                using (var c = new SqlConnection(Program.ConnectionString("ELVELIO")))
                 {
                     c.Open();
                     new SqlCommand("CREATE DATABASE IF NOT EXISTS " + Catalog, c).ExecuteNonQuery();
                 }
-                using (var c = new SqlConnection(ConnectionString(Catalog)))
+                using (var c = new SqlConnection(Program.ConnectionString(Catalog)))
                 {
                     c.Open();
                     new SqlCommand(
@@ -39,7 +37,7 @@ namespace Views.Tests
 
         static DataTable CallEcho(Action<SqlCommand> addParameters)
         {
-            using (var c = new SqlConnection(ConnectionString(Catalog)))
+            using (var c = new SqlConnection(Program.ConnectionString(Catalog)))
             {
                 var cmd = new SqlCommand("echo_values", c) { CommandType = CommandType.StoredProcedure };
                 addParameters(cmd);
@@ -98,7 +96,7 @@ namespace Views.Tests
         [Fact]
         public void TextQueryReturnsItsRows()
         {
-            using (var c = new SqlConnection(ConnectionString(Catalog)))
+            using (var c = new SqlConnection(Program.ConnectionString(Catalog)))
             {
                 c.Open();
                 var cmd = new SqlCommand("SELECT 'Branch 1' AS Branch_Code UNION ALL SELECT 'Branch 2'", c) { CommandType = CommandType.Text };
@@ -117,7 +115,7 @@ namespace Views.Tests
         public void CommittedTransactionKeepsItsRowAndRolledBackOneDoesNot()
         {
             string tag = Guid.NewGuid().ToString();
-            using (var c = new SqlConnection(ConnectionString(Catalog)))
+            using (var c = new SqlConnection(Program.ConnectionString(Catalog)))
             {
                 c.Open();
                 foreach (bool commit in new[] { true, false })
@@ -136,7 +134,7 @@ namespace Views.Tests
         [Fact]
         public void MariaDbErrorReachesTheCallerAsSqlException()
         {
-            using (var c = new SqlConnection(ConnectionString(Catalog)))
+            using (var c = new SqlConnection(Program.ConnectionString(Catalog)))
             {
                 c.Open();
                 var e = Assert.Throws<SqlException>(() => new SqlCommand("SELECT * FROM no_such_table", c).ExecuteNonQuery());
@@ -151,7 +149,7 @@ namespace Views.Tests
             string file = Path.Combine(Path.GetTempPath(), "standin_test_" + Guid.NewGuid().ToString("N") + ".bak");
             try
             {
-                using (var c = new SqlConnection(ConnectionString(Catalog)))
+                using (var c = new SqlConnection(Program.ConnectionString(Catalog)))
                 {
                     c.Open();
                     new SqlCommand("BACKUP DATABASE " + Catalog + " TO DISK = '" + file + "'", c).ExecuteNonQuery();
