@@ -206,27 +206,8 @@ CREATE TABLE IF NOT EXISTS Contribution (
 DELIMITER $$
 
 -- ---------------------------------------------------------------- upload saves (Batch.Save / SaveUpdateByUpload)
--- Both receive every column of makeMySaveTable_Member (43 parameters); the sheet fills only some of them.
-CREATE PROCEDURE IF NOT EXISTS SaveMember(
-    IN initiatedDate DATETIME, IN initiatedBy VARCHAR(100), IN title VARCHAR(50), IN fname VARCHAR(100),
-    IN mname VARCHAR(100), IN lname VARCHAR(100), IN sex VARCHAR(20), IN dob DATETIME, IN maritalStatus VARCHAR(50),
-    IN nameofSpouse VARCHAR(150), IN nationality VARCHAR(100), IN gpsAddress VARCHAR(255), IN nearestLandmark VARCHAR(255),
-    IN homeTown VARCHAR(100), IN region VARCHAR(100), IN mobilePhone1 VARCHAR(50), IN mobilePhone2 VARCHAR(50),
-    IN dateofMarriage DATETIME, IN email VARCHAR(150), IN isMember VARCHAR(50), IN memberRecord VARCHAR(50),
-    IN unemployed VARCHAR(10), IN firstofficeHeld VARCHAR(100), IN minister VARCHAR(10), IN hosting VARCHAR(10),
-    IN discipling VARCHAR(10), IN administration VARCHAR(10), IN worship VARCHAR(10), IN nameofInstitution VARCHAR(150),
-    IN position VARCHAR(100), IN salary VARCHAR(50), IN nameofowner VARCHAR(150), IN employername VARCHAR(150),
-    IN typeofindustry VARCHAR(100), IN jobtitle VARCHAR(100), IN totalworkingyears VARCHAR(20),
-    IN automobiledriving VARCHAR(10), IN eandocomputation VARCHAR(10), IN hairdressing VARCHAR(10),
-    IN selfemployed VARCHAR(10), IN tailoring VARCHAR(10), IN telemarketing VARCHAR(10), IN designation VARCHAR(100))
-BEGIN
-    INSERT INTO Member (Registration_ID, Title, First_Name, Middle_Name, Last_Name, Gender, Date_Of_Birth, Phone_No,
-                        Home_Town, Nationality, Member, Department, Home_Address, Email_Address, Occupation,
-                        Marital_Status, Date_Joined, Spouse_Name, Institutions, Entry_date, Entry_User, Deleted)
-    VALUES (memberRecord, title, fname, mname, lname, sex, dob, mobilePhone1,
-            homeTown, nationality, isMember, designation, gpsAddress, email, jobtitle,
-            maritalStatus, initiatedDate, nameofSpouse, nameofInstitution, NOW(), initiatedBy, 0);
-END$$
+-- SaveMember (Batch.Save) is in 30_lookups.sql and takes these parameters too. SaveUpdateMemberByUpload receives
+-- every column of makeMySaveTable_Member (43 parameters); the sheet fills only some of them.
 
 -- Updates the member with the same registration number, or adds it when there is none.
 CREATE PROCEDURE IF NOT EXISTS SaveUpdateMemberByUpload(
