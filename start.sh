@@ -35,7 +35,7 @@ start_services() {
   fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/8089) 2>/dev/null; then
     [ -f stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe ] || dotnet build stubs/SmsGateway/SmsGateway.csproj -nologo -v q
-    (cd /tmp && nohup mono "$OLDPWD/stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe" > /tmp/church-manager-sms.log 2>&1 < /dev/null & echo $! > "$sms_pid")
+    (cd /tmp; nohup mono "$OLDPWD/stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe" > /tmp/church-manager-sms.log 2>&1 < /dev/null & echo $! > "$sms_pid")
     wait_port 8089 || { echo "The SMS gateway stand-in did not start:"; cat /tmp/church-manager-sms.log; exit 1; }
   fi
 }
