@@ -176,6 +176,8 @@ namespace Views.Tests
             ListViewItem past = Program.Field<ListView>(history, "lstVwHistory").Items[0];
             Assert.Equal("Yao " + _Key, past.Text);
             Assert.Equal(id, Convert.ToInt32(past.Tag));
+            Assert.Equal(View.Details, past.ListView.View);                      // the history date shows
+            Assert.Equal(_Day.AddDays(1), Convert.ToDateTime(past.SubItems[1].Text));
         }
     }
 }

@@ -211,7 +211,7 @@ namespace Views
                     return;
                 }
 
-                lstVw.View = View.Details;
+                lstVwHistory.View = View.Details;
 
                 for (int i = 0; i < _DataTable.Rows.Count; i++)
                 {
