@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts 3C Church Manager on this machine: MariaDB (if it is not running) with database/ loaded where
-# anything is missing, the SQL Server stand-in (stubs/SqlServer), the Server (the BusinessLogic classes
-# behind Linker's endpoints), the SMS gateway stand-in (stubs/SmsGateway), then Views.exe under Mono, on the current display or under Xvfb.
+# anything is missing, the SMS settings files (008_Views/settings) where missing, the SQL Server stand-in (stubs/SqlServer), the Server (the BusinessLogic classes
+# behind Linker's endpoints), the SMS gateway and licence server stand-ins (stubs/SmsGateway, stubs/LicenceServer), then Views.exe under Mono, on the current display or under Xvfb.
 #   bash start.sh             everything, then the program; the services stop when it ends
 #   bash start.sh --services  the services only, left running (bash start.sh --stop ends them)
 set -eu
@@ -9,11 +9,12 @@ cd "$(dirname "$0")"
 state=/tmp/church-manager.services
 server_pid=/tmp/church-manager-server.pid
 sms_pid=/tmp/church-manager-sms.pid
+licence_pid=/tmp/church-manager-licence.pid
 
 wait_port() { for i in $(seq 1 60); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 0.5; done; return 1; }
 
 stop_services() {
-  for p in "$server_pid" "$sms_pid"; do
+  for p in "$server_pid" "$sms_pid" "$licence_pid"; do
     if [ -f "$p" ]; then kill "$(cat "$p")" 2>/dev/null || true; rm -f "$p"; fi
   done
   bash stubs/SqlServer/stop.sh >/dev/null
@@ -25,6 +26,10 @@ start_services() {
   : > "$state"
   if ! mysqladmin ping --silent 2>/dev/null; then service mariadb start >/dev/null; echo mariadb >> "$state"; fi
   bash database/load.sh >/dev/null
+  # The SMS settings files Program reads at start, where missing (Mono's CommonApplicationData, joined with '\')
+  for f in 008_Views/settings/*.sms; do
+    [ -f "/usr/share\\${f##*/}" ] || cp "$f" "/usr/share\\${f##*/}"
+  done
   bash stubs/SqlServer/start.sh
   if ! (exec 3<>/dev/tcp/127.0.0.1/8085) 2>/dev/null; then
     [ -f 002_BusinessLogic/Server/bin/Debug/net48/Server.exe ] || dotnet build 002_BusinessLogic/Server/Server.csproj -nologo -v q
@@ -37,6 +42,12 @@ start_services() {
     [ -f stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe ] || dotnet build stubs/SmsGateway/SmsGateway.csproj -nologo -v q
     (cd /tmp; nohup mono "$OLDPWD/stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe" > /tmp/church-manager-sms.log 2>&1 < /dev/null & echo $! > "$sms_pid")
     wait_port 8089 || { echo "The SMS gateway stand-in did not start:"; cat /tmp/church-manager-sms.log; exit 1; }
+  fi
+  if ! (exec 3<>/dev/tcp/127.0.0.1/8090) 2>/dev/null; then
+    [ -f stubs/LicenceServer/bin/Debug/net48/LicenceServer.exe ] || dotnet build stubs/LicenceServer/LicenceServer.csproj -nologo -v q
+    nohup mono stubs/LicenceServer/bin/Debug/net48/LicenceServer.exe > /tmp/church-manager-licence.log 2>&1 < /dev/null &
+    echo $! > "$licence_pid"
+    wait_port 8090 || { echo "The licence server stand-in did not start:"; cat /tmp/church-manager-licence.log; exit 1; }
   fi
 }
 

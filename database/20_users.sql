@@ -65,6 +65,17 @@ INSERT IGNORE INTO Group_UserRights (UserRights_ID, Group_ID) VALUES
 INSERT IGNORE INTO ChurchDetails (ChurchDetails_Id, Church_Name, Branch_Name, Branch_Address, Deleted)
 VALUES (1, 'Church Name', 'Main Branch', 'Church Address', 0);
 
+-- The branch's registration code (Checker = '1': this installation's branch), read by Program.selectBranchCode
+-- for the licence server, and through the CHURCHDB view below by Batch.RetrieveBranchCode for the push.
+CREATE TABLE IF NOT EXISTS BRANCH (
+    BRANCH_CODE     INT NOT NULL PRIMARY KEY,
+    `Branch Name`   VARCHAR(200) NOT NULL,
+    Checker         VARCHAR(1) NOT NULL DEFAULT '0'
+);
+INSERT IGNORE INTO BRANCH (BRANCH_CODE, `Branch Name`, Checker) VALUES (1001, 'Main Branch', '1');
+CREATE DATABASE IF NOT EXISTS CHURCHDB;
+CREATE OR REPLACE VIEW CHURCHDB.BRANCH AS SELECT * FROM ELVELIO.BRANCH;
+
 -- ---------------------------------------------------------------- procedures
 -- A "Deleted"/"View_Deleted_*" parameter of 1 lists deleted rows too; 0 or none lists the others only.
 

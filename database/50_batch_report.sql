@@ -21,6 +21,10 @@ CREATE TABLE IF NOT EXISTS sms_client_credit (
     AVAILABLE_CREDITS   INT          NOT NULL DEFAULT 0
 );
 
+-- The location of the shipped 3CLocation.sms (008_Views/settings): prepaid billing, shipped unpaid.
+INSERT IGNORE INTO sms_client_credit (LOCATION_ID, LOCATION_NAME, LOCATION_SHORT_CODE, AVAILABLE_CREDITS)
+VALUES ('3C0001', '3C Church', '3CChurch', 0);
+
 -- MySql.Data 6.9 reads SHOW COLLATION on connecting and fails on the collations MariaDB 10.10+ lists without an id;
 -- this compatibility mode leaves those out. Set again on every load, as a server restart forgets it.
 SET GLOBAL old_mode = CONCAT_WS(',', NULLIF(@@GLOBAL.old_mode, ''), 'NO_NULL_COLLATION_IDS');

@@ -17,7 +17,6 @@ namespace Views.Tests
         const string History = "CHURCHRECORDS", Credits = "smscredits";
 
         readonly string _Key = "B" + Guid.NewGuid().ToString("N").Substring(0, 8);
-        readonly string _Location = GlobalLocationCredit.SMSLocationID, _ShortCode = GlobalLocationCredit.SMSShortCode;
         readonly Login _Login;
         readonly ContainerX _Main;
         Timer _Timer;
@@ -25,10 +24,6 @@ namespace Views.Tests
         public BatchTests()
         {
             Program.Settings();
-            // What Program reads at start from 3CLocation.sms and ClientShortCode.sms.
-            GlobalLocationCredit.SMSLocationID = _Key;
-            GlobalLocationCredit.SMSShortCode = _Key;
-
             _Login = Program.ShowLogin();
             _Main = Program.LogIn(_Login, "admin", "admin");
         }
@@ -38,24 +33,36 @@ namespace Views.Tests
             _Timer?.Dispose();
             _Main?.Dispose();
             _Login.Dispose();
-            GlobalLocationCredit.SMSLocationID = _Location;
-            GlobalLocationCredit.SMSShortCode = _ShortCode;
             Program.Sql("DELETE FROM Member WHERE First_Name = '" + _Key + "'");
-            Program.Sql("DELETE FROM SMSHistory WHERE sender = '" + _Key + "'", History);
-            Program.Sql("DELETE FROM sms_client_credit WHERE LOCATION_ID = '" + _Key + "'", Credits);
+            Program.Sql("DELETE FROM SMSHistory WHERE fullname = '" + _Key + " Mensah'", History);
+            SetCredit(0);                                                        // the shipped, unpaid account
         }
+
+        // The location the program loaded at start from the shipped 3CLocation.sms.
+        static string Location { get { return GlobalLocationCredit.SMSLocationID; } }
 
         int Credit()
         {
-            return Convert.ToInt32(Program.Rows("SELECT AVAILABLE_CREDITS FROM sms_client_credit WHERE LOCATION_ID = '" + _Key + "'", Credits).Rows[0][0]);
+            return Convert.ToInt32(Program.Scalar("SELECT AVAILABLE_CREDITS FROM sms_client_credit WHERE LOCATION_ID = '" + Location + "'", Credits));
         }
 
-        /// <summary>A member named by the test's key with this phone number, and the location's credit.</summary>
-        void Seed(string phone, int credit)
+        void SetCredit(int credit)
+        {
+            Program.Sql("UPDATE sms_client_credit SET AVAILABLE_CREDITS = " + credit + " WHERE LOCATION_ID = '" + Location + "'", Credits);
+        }
+
+        /// <summary>A member named by the test's key with this phone number.</summary>
+        void Seed(string phone)
         {
             Program.Sql("INSERT INTO Member (First_Name, Last_Name, Phone_No, Member, Department, Marital_Status, Deleted) " +
                         "VALUES ('" + _Key + "', 'Mensah', '" + phone + "', 'Yes', 'Choir', 'SINGLE', 0)");
-            Program.Sql("INSERT INTO sms_client_credit (LOCATION_ID, LOCATION_NAME, AVAILABLE_CREDITS) VALUES ('" + _Key + "', 'Test', " + credit + ")", Credits);
+        }
+
+        /// <summary>The SMS gateway stand-in's log (start.sh runs it in the temporary folder).</summary>
+        static string GatewayLog()
+        {
+            string log = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "messages.log");
+            return System.IO.File.Exists(log) ? System.IO.File.ReadAllText(log) : "";
         }
 
         Batch OpenMenu(int tag) { return (Batch)Program.OpenMenu(_Main, tag); }
@@ -94,18 +101,20 @@ namespace Views.Tests
 
         DataTable HistoryRows()
         {
-            return Program.Rows("SELECT * FROM SMSHistory WHERE sender = '" + _Key + "'", History);
+            return Program.Rows("SELECT * FROM SMSHistory WHERE fullname = '" + _Key + " Mensah'", History);
         }
 
         [Fact]
         public void SmsGeneralSendsToTheMemberDebitsTheCreditAndKeepsTheHistory()
         {
-            Seed("0244123456", 10);
+            Seed("0244123456");
+            SetCredit(10);
             List<string> said = AnswerDialogs();
 
             Batch form = SendGeneral();
 
             Assert.Empty(said);
+            Assert.Contains("\t" + GlobalLocationCredit.SMSShortCode + "\t0244123456\t", GatewayLog());
             Assert.Equal("1 SMS Sent", F<Label>(form, "lblRecords").Text);
             Assert.Equal(1, F<ListView>(form, "lstP").Items.Count);
             Assert.Equal(0, F<ListView>(form, "lstUnP").Items.Count);
@@ -121,7 +130,8 @@ namespace Views.Tests
         [Fact]
         public void AnInvalidNumberIsReportedAndNeitherDebitedNorRecorded()
         {
-            Seed("12-AB", 10);
+            Seed("12-AB");
+            SetCredit(10);
             List<string> said = AnswerDialogs();
 
             Batch form = SendGeneral();
@@ -136,7 +146,7 @@ namespace Views.Tests
         [Fact]
         public void WithoutEnoughCreditNothingIsSent()
         {
-            Seed("0244123456", 0);
+            Seed("0244123457");                                                  // the shipped account has no credit
             List<string> said = AnswerDialogs();
 
             Batch form = SendGeneral();
@@ -146,6 +156,7 @@ namespace Views.Tests
             Assert.Equal(1, F<ListView>(form, "lstUnP").Items.Count);
             Assert.Equal(0, Credit());
             Assert.Equal(0, HistoryRows().Rows.Count);
+            Assert.DoesNotContain("0244123457", GatewayLog());
         }
 
         /// <summary>

@@ -1,15 +1,50 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Views.Tests
 {
-    /// <summary>The start of a session: Login, as Splash opens it, to the main window with the user's menu.</summary>
+    /// <summary>
+    /// The start of a session: the trial's re-registration at start, then Login, as Splash opens it, to the main
+    /// window with the user's menu.
+    /// </summary>
     public class LoginTests
     {
         public LoginTests()
         {
             Program.Settings();
+        }
+
+        [Fact]
+        public void ReRegisteringDuringTheTrialIsRefusedByTheLicenceServerAndLoginDoesNotOpen()
+        {
+            // A later start: the trial key the first start writes (Program.Main), where no start has written it yet.
+            const string keyName = @"Software\SampleVendor\SampleProduct";
+            bool made = Registry.CurrentUser.OpenSubKey(keyName) == null;
+            if (made)
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(keyName))
+                {
+                    key.SetValue("expiry", DateTime.Today.AddDays(30).Ticks, RegistryValueKind.QWord);
+                    key.SetValue("nowDate", DateTime.Today.Ticks, RegistryValueKind.QWord);
+                    key.SetValue("expirydate", DateTime.Today.AddDays(30).ToLongDateString(), RegistryValueKind.String);
+                }
+            try
+            {
+                List<string> said = Program.Answering(() =>
+                    typeof(Views.Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+                Assert.Equal(2, said.Count);
+                Assert.Contains("click on the YES/OK button to register", said[0]);
+                Assert.StartsWith("Please contact Sample Software Ltd to re-register your software", said[1]);
+                Assert.Null(Program.OpenForm<Login>());
+            }
+            finally
+            {
+                if (made) Registry.CurrentUser.DeleteSubKeyTree(keyName);
+            }
         }
 
         [Fact]

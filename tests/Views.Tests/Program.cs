@@ -14,18 +14,34 @@ namespace Views.Tests
 {
     /// <summary>
     /// What the tests share: the settings the program loads at start (the database server and the Server's
-    /// address, as Configure writes them), reaching a form's own controls and handlers, logging in and opening the
+    /// address, as Configure writes them, and the SMS location and sender code), reaching a form's own controls and handlers, logging in and opening the
     /// main window's menu items, answering the program's message boxes, and reading and writing the databases.
     /// The services (MariaDB, the SQL Server stand-in, the Server) are started by tests/run.sh.
     /// </summary>
     internal static class Program
     {
+        /// <summary>
+        /// The program's own start-up loading (Program.Validate_Host): the settings files, and on a machine where the
+        /// program never ran, the client configuration a first start asks for, answered as its user does (the
+        /// database server 127.0.0.1). The tests begin behind the licence, so the activation dialog is closed.
+        /// </summary>
         static Program()
         {
-            GlobalChurchDetails.ServerName = "127.0.0.1";
-            Connector.GlobalCollectorDetails.ServerName = "127.0.0.1";
-            Global.Server_IP = "127.0.0.1";
-            Global.Server_Port = "8085";
+            Timer first = AnswerDialogs(new List<string>());
+            bool saved = false;
+            first.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray())
+                    if (f is Configure && !saved)
+                    {
+                        saved = true;
+                        Field<TextBox>(f, "txtServerName").Text = "127.0.0.1";
+                        f.BeginInvoke((Action)Field<Button>(f, "btnSave").PerformClick);     // its message box is answered by the next tick
+                    }
+                    else if (f is Activation) f.Close();
+            };
+            try { typeof(Views.Program).GetMethod("Validate_Host", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
+            finally { first.Dispose(); }
         }
 
         /// <summary>Makes sure the settings are loaded; call first in each test class.</summary>

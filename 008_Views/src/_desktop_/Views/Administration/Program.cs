@@ -88,7 +88,7 @@ namespace Views
 
                         selectBranchCode();
 
-                        string url = "http://licensing.example/checkdatadetails/" + Convert.ToInt32(GlobalBranchCode.BranchCode);
+                        string url = System.Configuration.ConfigurationManager.AppSettings["LicenceServerUrl"] + Convert.ToInt32(GlobalBranchCode.BranchCode);
                         HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(url);
                         HttpWebResponse response = (HttpWebResponse)webRequest.GetResponse();
                         Stream resStream = response.GetResponseStream();
@@ -181,7 +181,7 @@ namespace Views
 
                             selectBranchCode();
 
-                            string url = "http://licensing.example/checkdatadetails/" + Convert.ToInt32(GlobalBranchCode.BranchCode);
+                            string url = System.Configuration.ConfigurationManager.AppSettings["LicenceServerUrl"] + Convert.ToInt32(GlobalBranchCode.BranchCode);
                             HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(url);
                             HttpWebResponse response = (HttpWebResponse)webRequest.GetResponse();
                             Stream resStream = response.GetResponseStream();
