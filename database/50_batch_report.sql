@@ -264,7 +264,7 @@ BEGIN
            c.Payment_Type, c.Remarks
       FROM Contribution c LEFT JOIN Member m ON m.Member_ID = c.Member_ID
      WHERE c.Deleted = 0 AND IFNULL(c.Amount, 0) = 0
-       AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+       AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      ORDER BY c.Date_Paid;
 END$$
 
@@ -276,7 +276,7 @@ CREATE PROCEDURE Contribution_Analysis_By_Number_Of_Contributions(
 BEGIN
     SELECT c.Payment_Type, COUNT(*) AS Number_Of_Contributions, SUM(IFNULL(c.Amount, 0)) AS Amount
       FROM Contribution c
-     WHERE c.Deleted = 0 AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      GROUP BY c.Payment_Type
      ORDER BY Number_Of_Contributions DESC;
 END$$
@@ -304,7 +304,7 @@ BEGIN
     SELECT DATE_FORMAT(c.Date_Paid, '%Y-%m') AS Batch_Month, COUNT(DISTINCT c.Member_ID) AS Number_Of_Contributors,
            SUM(IFNULL(c.Amount, 0)) AS Amount
       FROM Contribution c
-     WHERE c.Deleted = 0 AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      GROUP BY DATE_FORMAT(c.Date_Paid, '%Y-%m')
      ORDER BY Batch_Month;
 END$$
@@ -319,7 +319,7 @@ BEGIN
     SELECT m.Tithe_No, CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname,
            COUNT(*) AS Number_Of_Contributions, SUM(IFNULL(c.Amount, 0)) AS Amount
       FROM Contribution c JOIN Member m ON m.Member_ID = c.Member_ID
-     WHERE c.Deleted = 0 AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      GROUP BY m.Member_ID, m.Tithe_No, m.First_Name, m.Middle_Name, m.Last_Name
      ORDER BY Amount DESC;
 END$$
@@ -334,7 +334,7 @@ BEGIN
     SELECT c.Date_Paid, c.Receipt_No, m.Tithe_No, CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname,
            c.Payment_Type, c.Payment_Mode, c.Cheque_No, c.Bank_Name, c.Amount
       FROM Contribution c LEFT JOIN Member m ON m.Member_ID = c.Member_ID
-     WHERE c.Deleted = 0 AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      ORDER BY c.Date_Paid, c.Receipt_No;
 END$$
 
@@ -347,7 +347,7 @@ CREATE PROCEDURE SelectAttendanceStatistics(
 BEGIN
     SELECT DATE(a.AttendanceDate) AS AttendanceDate, a.ServiceType, COUNT(*) AS Number_Attended
       FROM Attendance a
-     WHERE a.Deleted = 0 AND a.AttendanceDate BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE a.Deleted = 0 AND DATE(a.AttendanceDate) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      GROUP BY DATE(a.AttendanceDate), a.ServiceType
      ORDER BY AttendanceDate;
 END$$
