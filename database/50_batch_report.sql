@@ -281,18 +281,26 @@ BEGIN
      ORDER BY Number_Of_Contributions DESC;
 END$$
 
--- The members' social security number is their tithe number: members who have none.
+-- The receipt Add_Registry and Add_Pledge open after a save: the member's (RegistryCode = Member_ID) contributions
+-- (Batch_Month = Contribution) or pledge payments (PayPledge) of one payment type (RegionalCode); empty = all.
 DROP PROCEDURE IF EXISTS Report_Of_Blank_Social_Security_Number$$
 CREATE PROCEDURE Report_Of_Blank_Social_Security_Number(
     IN DateofRegistrationRangeFrom DATETIME, IN DateofRegistrationRangeTo DATETIME, IN DistrictCode VARCHAR(50),
     IN Town_of_Delivery_location VARCHAR(100), IN NormalRegistration TINYINT, IN RegionalCode VARCHAR(50),
     IN RegistryCode VARCHAR(50), IN Batch_Month VARCHAR(50), IN National VARCHAR(50), IN Registrar VARCHAR(100))
 BEGIN
-    SELECT m.Registration_ID, CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname,
-           m.Phone_No, m.Department, m.Date_Joined
-      FROM Member m
-     WHERE m.Deleted = 0 AND IFNULL(m.Tithe_No, '') = ''
-     ORDER BY m.Last_Name, m.First_Name;
+    SELECT c.Date_Paid, c.Receipt_No, CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname,
+           c.Payment_Type, c.Payment_Mode, c.Amount, c.Account_To_Credit, c.Account_To_Debit
+      FROM (SELECT Member_ID, Date_Paid, Receipt_No, Payment_Type, Payment_Mode, Amount, Account_To_Credit,
+                   Account_To_Debit, Deleted FROM Contribution WHERE IFNULL(Batch_Month, '') <> 'PayPledge'
+            UNION ALL
+            SELECT Member_ID, Date_Paid, Receipt_No, Payment_Type, Payment_Mode, Amount, Account_To_Credit,
+                   Account_To_Debit, Deleted FROM Pledge WHERE Flag = 'I' AND Batch_Month = 'PayPledge') c
+      LEFT JOIN Member m ON m.Member_ID = c.Member_ID
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
+       AND (IFNULL(RegistryCode, '') = '' OR c.Member_ID = RegistryCode)
+       AND (IFNULL(RegionalCode, '') = '' OR c.Payment_Type = RegionalCode)
+     ORDER BY c.Date_Paid, c.Receipt_No;
 END$$
 
 DROP PROCEDURE IF EXISTS Report_Of_Number_Of_Contributing_Employers_By_Batch_Month$$

@@ -17,15 +17,23 @@ namespace Views.Reports.Others
         private DataDynamics.ActiveReports.TextBox txtReportPeriodTo;
         private DataDynamics.ActiveReports.Line line1;
         private DataDynamics.ActiveReports.Label lblHeader1;
-        private DataDynamics.ActiveReports.TextBox txtRegistration_ID;
+        private DataDynamics.ActiveReports.TextBox txtReceipt_No;
         private DataDynamics.ActiveReports.Label lblHeader2;
-        private DataDynamics.ActiveReports.TextBox txtFullname;
+        private DataDynamics.ActiveReports.TextBox txtDate_Paid;
         private DataDynamics.ActiveReports.Label lblHeader3;
-        private DataDynamics.ActiveReports.TextBox txtPhone_No;
+        private DataDynamics.ActiveReports.TextBox txtFullname;
         private DataDynamics.ActiveReports.Label lblHeader4;
-        private DataDynamics.ActiveReports.TextBox txtDepartment;
+        private DataDynamics.ActiveReports.TextBox txtPayment_Type;
         private DataDynamics.ActiveReports.Label lblHeader5;
-        private DataDynamics.ActiveReports.TextBox txtDate_Joined;
+        private DataDynamics.ActiveReports.TextBox txtPayment_Mode;
+        private DataDynamics.ActiveReports.Label lblHeader6;
+        private DataDynamics.ActiveReports.TextBox txtAccount_To_Credit;
+        private DataDynamics.ActiveReports.Label lblHeader7;
+        private DataDynamics.ActiveReports.TextBox txtAccount_To_Debit;
+        private DataDynamics.ActiveReports.Label lblHeader8;
+        private DataDynamics.ActiveReports.TextBox txtAmount;
+        private DataDynamics.ActiveReports.TextBox txtTotalAmount;
+        private DataDynamics.ActiveReports.Label lblTotal;
         private DataDynamics.ActiveReports.ReportHeader ReportHeader = null;
         private DataDynamics.ActiveReports.PageHeader PageHeader = null;
         private DataDynamics.ActiveReports.Detail Detail = null;
@@ -79,15 +87,23 @@ namespace Views.Reports.Others
             this.txtReportPeriodTo = new DataDynamics.ActiveReports.TextBox();
             this.line1 = new DataDynamics.ActiveReports.Line();
             this.lblHeader1 = new DataDynamics.ActiveReports.Label();
-            this.txtRegistration_ID = new DataDynamics.ActiveReports.TextBox();
+            this.txtReceipt_No = new DataDynamics.ActiveReports.TextBox();
             this.lblHeader2 = new DataDynamics.ActiveReports.Label();
-            this.txtFullname = new DataDynamics.ActiveReports.TextBox();
+            this.txtDate_Paid = new DataDynamics.ActiveReports.TextBox();
             this.lblHeader3 = new DataDynamics.ActiveReports.Label();
-            this.txtPhone_No = new DataDynamics.ActiveReports.TextBox();
+            this.txtFullname = new DataDynamics.ActiveReports.TextBox();
             this.lblHeader4 = new DataDynamics.ActiveReports.Label();
-            this.txtDepartment = new DataDynamics.ActiveReports.TextBox();
+            this.txtPayment_Type = new DataDynamics.ActiveReports.TextBox();
             this.lblHeader5 = new DataDynamics.ActiveReports.Label();
-            this.txtDate_Joined = new DataDynamics.ActiveReports.TextBox();
+            this.txtPayment_Mode = new DataDynamics.ActiveReports.TextBox();
+            this.lblHeader6 = new DataDynamics.ActiveReports.Label();
+            this.txtAccount_To_Credit = new DataDynamics.ActiveReports.TextBox();
+            this.lblHeader7 = new DataDynamics.ActiveReports.Label();
+            this.txtAccount_To_Debit = new DataDynamics.ActiveReports.TextBox();
+            this.lblHeader8 = new DataDynamics.ActiveReports.Label();
+            this.txtAmount = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalAmount = new DataDynamics.ActiveReports.TextBox();
+            this.lblTotal = new DataDynamics.ActiveReports.Label();
             ((System.ComponentModel.ISupportInitialize)(this.churchName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.branchName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.branchAddress)).BeginInit();
@@ -97,83 +113,129 @@ namespace Views.Reports.Others
             ((System.ComponentModel.ISupportInitialize)(this.lblTo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReportPeriodTo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtRegistration_ID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceipt_No)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFullname)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDate_Paid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtPhone_No)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFullname)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader4)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDepartment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPayment_Type)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDate_Joined)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPayment_Mode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblHeader6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAccount_To_Credit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblHeader7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAccount_To_Debit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblHeader8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTotal)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             //
             // Detail
             //
             this.Detail.ColumnSpacing = 0f;
             this.Detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
-                this.txtRegistration_ID,
+                this.txtReceipt_No,
+                this.txtDate_Paid,
                 this.txtFullname,
-                this.txtPhone_No,
-                this.txtDepartment,
-                this.txtDate_Joined});
+                this.txtPayment_Type,
+                this.txtPayment_Mode,
+                this.txtAccount_To_Credit,
+                this.txtAccount_To_Debit,
+                this.txtAmount});
             this.Detail.Height = 0.271f;
             this.Detail.Name = "Detail";
             //
-            // txtRegistration_ID
+            // txtReceipt_No
             //
-            this.txtRegistration_ID.DataField = "Registration_ID";
-            this.txtRegistration_ID.Height = 0.25f;
-            this.txtRegistration_ID.Left = 0.17f;
-            this.txtRegistration_ID.Name = "txtRegistration_ID";
-            this.txtRegistration_ID.Style = "text-align: left; vertical-align: middle";
-            this.txtRegistration_ID.Text = "TextBox";
-            this.txtRegistration_ID.Top = 0f;
-            this.txtRegistration_ID.Width = 1.2f;
+            this.txtReceipt_No.DataField = "Receipt_No";
+            this.txtReceipt_No.Height = 0.25f;
+            this.txtReceipt_No.Left = 0.17f;
+            this.txtReceipt_No.Name = "txtReceipt_No";
+            this.txtReceipt_No.Style = "text-align: left; vertical-align: middle";
+            this.txtReceipt_No.Text = "TextBox";
+            this.txtReceipt_No.Top = 0f;
+            this.txtReceipt_No.Width = 0.75f;
+            //
+            // txtDate_Paid
+            //
+            this.txtDate_Paid.DataField = "Date_Paid";
+            this.txtDate_Paid.Height = 0.25f;
+            this.txtDate_Paid.Left = 0.94f;
+            this.txtDate_Paid.Name = "txtDate_Paid";
+            this.txtDate_Paid.OutputFormat = "dd-MM-yyyy";
+            this.txtDate_Paid.Style = "text-align: left; vertical-align: middle";
+            this.txtDate_Paid.Text = "TextBox";
+            this.txtDate_Paid.Top = 0f;
+            this.txtDate_Paid.Width = 0.75f;
             //
             // txtFullname
             //
             this.txtFullname.DataField = "Fullname";
             this.txtFullname.Height = 0.25f;
-            this.txtFullname.Left = 1.42f;
+            this.txtFullname.Left = 1.71f;
             this.txtFullname.Name = "txtFullname";
             this.txtFullname.Style = "text-align: left; vertical-align: middle";
             this.txtFullname.Text = "TextBox";
             this.txtFullname.Top = 0f;
-            this.txtFullname.Width = 2.5f;
+            this.txtFullname.Width = 1.4f;
             //
-            // txtPhone_No
+            // txtPayment_Type
             //
-            this.txtPhone_No.DataField = "Phone_No";
-            this.txtPhone_No.Height = 0.25f;
-            this.txtPhone_No.Left = 3.97f;
-            this.txtPhone_No.Name = "txtPhone_No";
-            this.txtPhone_No.Style = "text-align: left; vertical-align: middle";
-            this.txtPhone_No.Text = "TextBox";
-            this.txtPhone_No.Top = 0f;
-            this.txtPhone_No.Width = 1.3f;
+            this.txtPayment_Type.DataField = "Payment_Type";
+            this.txtPayment_Type.Height = 0.25f;
+            this.txtPayment_Type.Left = 3.13f;
+            this.txtPayment_Type.Name = "txtPayment_Type";
+            this.txtPayment_Type.Style = "text-align: left; vertical-align: middle";
+            this.txtPayment_Type.Text = "TextBox";
+            this.txtPayment_Type.Top = 0f;
+            this.txtPayment_Type.Width = 1.05f;
             //
-            // txtDepartment
+            // txtPayment_Mode
             //
-            this.txtDepartment.DataField = "Department";
-            this.txtDepartment.Height = 0.25f;
-            this.txtDepartment.Left = 5.32f;
-            this.txtDepartment.Name = "txtDepartment";
-            this.txtDepartment.Style = "text-align: left; vertical-align: middle";
-            this.txtDepartment.Text = "TextBox";
-            this.txtDepartment.Top = 0f;
-            this.txtDepartment.Width = 1.3f;
+            this.txtPayment_Mode.DataField = "Payment_Mode";
+            this.txtPayment_Mode.Height = 0.25f;
+            this.txtPayment_Mode.Left = 4.2f;
+            this.txtPayment_Mode.Name = "txtPayment_Mode";
+            this.txtPayment_Mode.Style = "text-align: left; vertical-align: middle";
+            this.txtPayment_Mode.Text = "TextBox";
+            this.txtPayment_Mode.Top = 0f;
+            this.txtPayment_Mode.Width = 0.6f;
             //
-            // txtDate_Joined
+            // txtAccount_To_Credit
             //
-            this.txtDate_Joined.DataField = "Date_Joined";
-            this.txtDate_Joined.Height = 0.25f;
-            this.txtDate_Joined.Left = 6.67f;
-            this.txtDate_Joined.Name = "txtDate_Joined";
-            this.txtDate_Joined.Style = "text-align: left; vertical-align: middle";
-            this.txtDate_Joined.Text = "TextBox";
-            this.txtDate_Joined.Top = 0f;
-            this.txtDate_Joined.Width = 1f;
+            this.txtAccount_To_Credit.DataField = "Account_To_Credit";
+            this.txtAccount_To_Credit.Height = 0.25f;
+            this.txtAccount_To_Credit.Left = 4.82f;
+            this.txtAccount_To_Credit.Name = "txtAccount_To_Credit";
+            this.txtAccount_To_Credit.Style = "text-align: left; vertical-align: middle";
+            this.txtAccount_To_Credit.Text = "TextBox";
+            this.txtAccount_To_Credit.Top = 0f;
+            this.txtAccount_To_Credit.Width = 1f;
+            //
+            // txtAccount_To_Debit
+            //
+            this.txtAccount_To_Debit.DataField = "Account_To_Debit";
+            this.txtAccount_To_Debit.Height = 0.25f;
+            this.txtAccount_To_Debit.Left = 5.84f;
+            this.txtAccount_To_Debit.Name = "txtAccount_To_Debit";
+            this.txtAccount_To_Debit.Style = "text-align: left; vertical-align: middle";
+            this.txtAccount_To_Debit.Text = "TextBox";
+            this.txtAccount_To_Debit.Top = 0f;
+            this.txtAccount_To_Debit.Width = 1f;
+            //
+            // txtAmount
+            //
+            this.txtAmount.DataField = "Amount";
+            this.txtAmount.Height = 0.25f;
+            this.txtAmount.Left = 6.86f;
+            this.txtAmount.Name = "txtAmount";
+            this.txtAmount.OutputFormat = "#,##0.00";
+            this.txtAmount.Style = "text-align: right; vertical-align: middle";
+            this.txtAmount.Text = "TextBox";
+            this.txtAmount.Top = 0f;
+            this.txtAmount.Width = 0.71f;
             //
             // ReportHeader
             //
@@ -230,7 +292,7 @@ namespace Views.Reports.Others
             this.lblTitle.Left = 0.17f;
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Style = "font-family: Tahoma; font-size: 11.25pt; font-weight: bold; text-align: left; text-decoration: underline";
-            this.lblTitle.Text = "REPORT OF BLANK SOCIAL SECURITY NUMBER";
+            this.lblTitle.Text = "CONTRIBUTION AND PLEDGE RECEIPT";
             this.lblTitle.Top = 0.65f;
             this.lblTitle.Width = 7.3f;
             //
@@ -291,8 +353,36 @@ namespace Views.Reports.Others
             //
             // ReportFooter
             //
-            this.ReportFooter.Height = 0f;
+            this.ReportFooter.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+                this.lblTotal,
+                this.txtTotalAmount});
+            this.ReportFooter.Height = 0.46875f;
             this.ReportFooter.Name = "ReportFooter";
+            //
+            // lblTotal
+            //
+            this.lblTotal.Height = 0.2f;
+            this.lblTotal.HyperLink = null;
+            this.lblTotal.Left = 0.17f;
+            this.lblTotal.Name = "lblTotal";
+            this.lblTotal.Style = "font-size: 9pt; font-weight: bold; text-align: left; text-decoration: underline; vertical-align: middle";
+            this.lblTotal.Text = "TOTAL";
+            this.lblTotal.Top = 0.05f;
+            this.lblTotal.Width = 1.2f;
+            //
+            // txtTotalAmount
+            //
+            this.txtTotalAmount.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtTotalAmount.DataField = "Amount";
+            this.txtTotalAmount.Height = 0.2f;
+            this.txtTotalAmount.Left = 5.84f;
+            this.txtTotalAmount.Name = "txtTotalAmount";
+            this.txtTotalAmount.OutputFormat = "#,##0.00";
+            this.txtTotalAmount.Style = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold; text-align: right; vertical-align: middle";
+            this.txtTotalAmount.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalAmount.Text = "TextBox";
+            this.txtTotalAmount.Top = 0.05f;
+            this.txtTotalAmount.Width = 1.73f;
             //
             // PageHeader
             //
@@ -301,7 +391,10 @@ namespace Views.Reports.Others
                 this.lblHeader2,
                 this.lblHeader3,
                 this.lblHeader4,
-                this.lblHeader5});
+                this.lblHeader5,
+                this.lblHeader6,
+                this.lblHeader7,
+                this.lblHeader8});
             this.PageHeader.Height = 0.364583f;
             this.PageHeader.Name = "PageHeader";
             //
@@ -312,53 +405,86 @@ namespace Views.Reports.Others
             this.lblHeader1.Left = 0.17f;
             this.lblHeader1.Name = "lblHeader1";
             this.lblHeader1.Style = "font-size: 9pt; font-weight: bold; text-align: left; text-decoration: underline; vertical-align: middle";
-            this.lblHeader1.Text = "REG NO";
+            this.lblHeader1.Text = "RECEIPT NO";
             this.lblHeader1.Top = 0.062f;
-            this.lblHeader1.Width = 1.2f;
+            this.lblHeader1.Width = 0.75f;
             //
             // lblHeader2
             //
             this.lblHeader2.Height = 0.281f;
             this.lblHeader2.HyperLink = null;
-            this.lblHeader2.Left = 1.42f;
+            this.lblHeader2.Left = 0.94f;
             this.lblHeader2.Name = "lblHeader2";
             this.lblHeader2.Style = "font-size: 9pt; font-weight: bold; text-align: left; text-decoration: underline; vertical-align: middle";
-            this.lblHeader2.Text = "MEMBER NAME";
+            this.lblHeader2.Text = "DATE";
             this.lblHeader2.Top = 0.062f;
-            this.lblHeader2.Width = 2.5f;
+            this.lblHeader2.Width = 0.75f;
             //
             // lblHeader3
             //
             this.lblHeader3.Height = 0.281f;
             this.lblHeader3.HyperLink = null;
-            this.lblHeader3.Left = 3.97f;
+            this.lblHeader3.Left = 1.71f;
             this.lblHeader3.Name = "lblHeader3";
             this.lblHeader3.Style = "font-size: 9pt; font-weight: bold; text-align: left; text-decoration: underline; vertical-align: middle";
-            this.lblHeader3.Text = "CONTACT NUMBER";
+            this.lblHeader3.Text = "MEMBER NAME";
             this.lblHeader3.Top = 0.062f;
-            this.lblHeader3.Width = 1.3f;
+            this.lblHeader3.Width = 1.4f;
             //
             // lblHeader4
             //
             this.lblHeader4.Height = 0.281f;
             this.lblHeader4.HyperLink = null;
-            this.lblHeader4.Left = 5.32f;
+            this.lblHeader4.Left = 3.13f;
             this.lblHeader4.Name = "lblHeader4";
             this.lblHeader4.Style = "font-size: 9pt; font-weight: bold; text-align: left; text-decoration: underline; vertical-align: middle";
-            this.lblHeader4.Text = "DEPARTMENT";
+            this.lblHeader4.Text = "PAYMENT TYPE";
             this.lblHeader4.Top = 0.062f;
-            this.lblHeader4.Width = 1.3f;
+            this.lblHeader4.Width = 1.05f;
             //
             // lblHeader5
             //
             this.lblHeader5.Height = 0.281f;
             this.lblHeader5.HyperLink = null;
-            this.lblHeader5.Left = 6.67f;
+            this.lblHeader5.Left = 4.2f;
             this.lblHeader5.Name = "lblHeader5";
             this.lblHeader5.Style = "font-size: 9pt; font-weight: bold; text-align: left; text-decoration: underline; vertical-align: middle";
-            this.lblHeader5.Text = "DATE JOINED";
+            this.lblHeader5.Text = "MODE";
             this.lblHeader5.Top = 0.062f;
-            this.lblHeader5.Width = 1f;
+            this.lblHeader5.Width = 0.6f;
+            //
+            // lblHeader6
+            //
+            this.lblHeader6.Height = 0.281f;
+            this.lblHeader6.HyperLink = null;
+            this.lblHeader6.Left = 4.82f;
+            this.lblHeader6.Name = "lblHeader6";
+            this.lblHeader6.Style = "font-size: 9pt; font-weight: bold; text-align: left; text-decoration: underline; vertical-align: middle";
+            this.lblHeader6.Text = "CREDIT A/C";
+            this.lblHeader6.Top = 0.062f;
+            this.lblHeader6.Width = 1f;
+            //
+            // lblHeader7
+            //
+            this.lblHeader7.Height = 0.281f;
+            this.lblHeader7.HyperLink = null;
+            this.lblHeader7.Left = 5.84f;
+            this.lblHeader7.Name = "lblHeader7";
+            this.lblHeader7.Style = "font-size: 9pt; font-weight: bold; text-align: left; text-decoration: underline; vertical-align: middle";
+            this.lblHeader7.Text = "DEBIT A/C";
+            this.lblHeader7.Top = 0.062f;
+            this.lblHeader7.Width = 1f;
+            //
+            // lblHeader8
+            //
+            this.lblHeader8.Height = 0.281f;
+            this.lblHeader8.HyperLink = null;
+            this.lblHeader8.Left = 6.86f;
+            this.lblHeader8.Name = "lblHeader8";
+            this.lblHeader8.Style = "font-size: 9pt; font-weight: bold; text-align: right; text-decoration: underline; vertical-align: middle";
+            this.lblHeader8.Text = "AMOUNT";
+            this.lblHeader8.Top = 0.062f;
+            this.lblHeader8.Width = 0.71f;
             //
             // PageFooter
             //
@@ -386,15 +512,23 @@ namespace Views.Reports.Others
             ((System.ComponentModel.ISupportInitialize)(this.lblTo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReportPeriodTo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtRegistration_ID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceipt_No)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFullname)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDate_Paid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtPhone_No)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFullname)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader4)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDepartment)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPayment_Type)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeader5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDate_Joined)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPayment_Mode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblHeader6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAccount_To_Credit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblHeader7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAccount_To_Debit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblHeader8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTotal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }
