@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DataDynamics.ActiveReports.Viewer;
 using Xunit;
 using static Views.Tests.LookUpsTests;
 
@@ -82,7 +81,8 @@ namespace Views.Tests
 
                 Report receipt = Application.OpenForms.OfType<Report>().Single();
                 Assert.True(receipt.Visible);
-                Assert.NotEmpty(Program.Field<Viewer>(receipt, "rtpViewer").Document.Pages);
+                Assert.Equal(new[] { "R-" + _Key, "Esi " + _Key, _Key, "Cash", "125.50", "125.50" }, new[] { "txtReceipt_No",
+                    "txtFullname", "txtPayment_Type", "txtPayment_Mode", "txtAmount", "txtTotalAmount" }.Select(n => ReportTests.Texts(receipt, n).Single()));
 
                 ListViewItem row = Find(form, "R-" + _Key);
                 Assert.NotNull(row);
@@ -148,7 +148,7 @@ namespace Views.Tests
                 Program.Field<TextBox>(pay, "pledgeReceiptNo").Text = "P-" + _Key;
                 Program.Field<TextBox>(pay, "pledgeNarration").Text = "Paid " + _Key;
                 Assert.Empty(Program.Answering(Program.Field<Button>(pay, "btn_LookUp_New").PerformClick));
-                Assert.Single(Application.OpenForms.OfType<Report>());
+                Assert.Equal(new[] { "P-" + _Key }, ReportTests.Texts(Application.OpenForms.OfType<Report>().Single(), "txtReceipt_No"));
 
                 ListViewItem payment = Find(pay, "Paid " + _Key);
                 Assert.NotNull(payment);

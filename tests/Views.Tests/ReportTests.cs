@@ -45,12 +45,12 @@ namespace Views.Tests
         Form OpenMenu(int tag) => Program.OpenMenu(_Main, tag);
 
         /// <summary>Picks the report by its title in ReportQuery, sets the period and presses Show Report.</summary>
-        Report ShowReport(ReportQuery query, string title, string registryCode = "")
+        Report ShowReport(ReportQuery query, string title, string registryCode = "", bool ownPeriod = true)
         {
             ListBox list = Program.Field<ListBox>(query, "lstReports");
             list.SelectedItem = list.Items.Cast<object>().First(i => i.ToString() == title);
-            Program.Field<DateTimePicker>(query, "dtpDateFrom").Value = _Day;
-            Program.Field<DateTimePicker>(query, "dtpDateTo").Value = _Day.AddDays(20);
+            if (ownPeriod) Program.Field<DateTimePicker>(query, "dtpDateFrom").Value = _Day;
+            if (ownPeriod) Program.Field<DateTimePicker>(query, "dtpDateTo").Value = _Day.AddDays(20);
             Program.Field<TextBox>(query, "txtRegistryCode").Text = registryCode;
             Program.Field<Button>(query, "btnShowReport").PerformClick();
             Application.DoEvents();
@@ -58,7 +58,7 @@ namespace Views.Tests
         }
 
         /// <summary>The text of every item named so on the viewer's pages, in page order.</summary>
-        static List<string> Texts(Report report, string name) =>
+        internal static List<string> Texts(Report report, string name) =>
             Program.Field<Viewer>(report, "rtpViewer").Document.Pages.SelectMany(p => p.Items).OfType<Doc.TextItem>()
                 .Where(t => t.Name == name).Select(t => t.Text).ToList();
 
@@ -81,6 +81,20 @@ namespace Views.Tests
             Assert.Equal(new[] { "Tithe" }, Texts(report, "TextBox6"));
             Assert.Equal(new[] { Money(120.50m) }, Texts(report, "TextBox7"));
             Assert.Equal(new[] { "REPORT OF BLANK LOC CODE" }, Texts(report, "Label13"));
+        }
+
+        [Fact]
+        public void ContributionAnalysisOverTheDefaultRangeEndingTodayCountsAContributionOfToday()
+        {
+            Program.Sql("INSERT INTO Contribution (Payment_Type, Payment_Mode, Amount, Receipt_No, Date_Paid, Deleted) VALUES ('" +
+                _Key + "', 'Cash', 150, '" + _Key + "-1', '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "', 0)");
+
+            Report report = ShowReport((ReportQuery)OpenMenu(26), "Contribution Analysis By Number Of Contributions", ownPeriod: false);
+
+            List<string> types = Texts(report, "txtPayment_Type");
+            Assert.Contains(_Key, types);
+            Assert.Equal("1", Texts(report, "txtNumber_Of_Contributions")[types.IndexOf(_Key)]);
+            Assert.Equal(Money(150m), Texts(report, "txtAmount")[types.IndexOf(_Key)]);
         }
 
         [Fact]
