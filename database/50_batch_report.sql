@@ -268,7 +268,7 @@ BEGIN
            c.Payment_Type, c.Remarks
       FROM Contribution c LEFT JOIN Member m ON m.Member_ID = c.Member_ID
      WHERE c.Deleted = 0 AND IFNULL(c.Amount, 0) = 0
-       AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+       AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      ORDER BY c.Date_Paid;
 END$$
 
@@ -280,23 +280,31 @@ CREATE PROCEDURE Contribution_Analysis_By_Number_Of_Contributions(
 BEGIN
     SELECT c.Payment_Type, COUNT(*) AS Number_Of_Contributions, SUM(IFNULL(c.Amount, 0)) AS Amount
       FROM Contribution c
-     WHERE c.Deleted = 0 AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      GROUP BY c.Payment_Type
      ORDER BY Number_Of_Contributions DESC;
 END$$
 
--- The members' social security number is their tithe number: members who have none.
+-- The receipt Add_Registry and Add_Pledge open after a save: the member's (RegistryCode = Member_ID) contributions
+-- (Batch_Month = Contribution) or pledge payments (PayPledge) of one payment type (RegionalCode); empty = all.
 DROP PROCEDURE IF EXISTS Report_Of_Blank_Social_Security_Number$$
 CREATE PROCEDURE Report_Of_Blank_Social_Security_Number(
     IN DateofRegistrationRangeFrom DATETIME, IN DateofRegistrationRangeTo DATETIME, IN DistrictCode VARCHAR(50),
     IN Town_of_Delivery_location VARCHAR(100), IN NormalRegistration TINYINT, IN RegionalCode VARCHAR(50),
     IN RegistryCode VARCHAR(50), IN Batch_Month VARCHAR(50), IN National VARCHAR(50), IN Registrar VARCHAR(100))
 BEGIN
-    SELECT m.Registration_ID, CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname,
-           m.Phone_No, m.Department, m.Date_Joined
-      FROM Member m
-     WHERE m.Deleted = 0 AND IFNULL(m.Tithe_No, '') = ''
-     ORDER BY m.Last_Name, m.First_Name;
+    SELECT c.Date_Paid, c.Receipt_No, CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname,
+           c.Payment_Type, c.Payment_Mode, c.Amount, c.Account_To_Credit, c.Account_To_Debit
+      FROM (SELECT Member_ID, Date_Paid, Receipt_No, Payment_Type, Payment_Mode, Amount, Account_To_Credit,
+                   Account_To_Debit, Deleted FROM Contribution WHERE IFNULL(Batch_Month, '') <> 'PayPledge'
+            UNION ALL
+            SELECT Member_ID, Date_Paid, Receipt_No, Payment_Type, Payment_Mode, Amount, Account_To_Credit,
+                   Account_To_Debit, Deleted FROM Pledge WHERE Flag = 'I' AND Batch_Month = 'PayPledge') c
+      LEFT JOIN Member m ON m.Member_ID = c.Member_ID
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
+       AND (IFNULL(RegistryCode, '') = '' OR c.Member_ID = RegistryCode)
+       AND (IFNULL(RegionalCode, '') = '' OR c.Payment_Type = RegionalCode)
+     ORDER BY c.Date_Paid, c.Receipt_No;
 END$$
 
 DROP PROCEDURE IF EXISTS Report_Of_Number_Of_Contributing_Employers_By_Batch_Month$$
@@ -308,7 +316,7 @@ BEGIN
     SELECT DATE_FORMAT(c.Date_Paid, '%Y-%m') AS Batch_Month, COUNT(DISTINCT c.Member_ID) AS Number_Of_Contributors,
            SUM(IFNULL(c.Amount, 0)) AS Amount
       FROM Contribution c
-     WHERE c.Deleted = 0 AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      GROUP BY DATE_FORMAT(c.Date_Paid, '%Y-%m')
      ORDER BY Batch_Month;
 END$$
@@ -323,7 +331,7 @@ BEGIN
     SELECT m.Tithe_No, CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname,
            COUNT(*) AS Number_Of_Contributions, SUM(IFNULL(c.Amount, 0)) AS Amount
       FROM Contribution c JOIN Member m ON m.Member_ID = c.Member_ID
-     WHERE c.Deleted = 0 AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      GROUP BY m.Member_ID, m.Tithe_No, m.First_Name, m.Middle_Name, m.Last_Name
      ORDER BY Amount DESC;
 END$$
@@ -338,7 +346,7 @@ BEGIN
     SELECT c.Date_Paid, c.Receipt_No, m.Tithe_No, CONCAT_WS(' ', m.First_Name, m.Middle_Name, m.Last_Name) AS Fullname,
            c.Payment_Type, c.Payment_Mode, c.Cheque_No, c.Bank_Name, c.Amount
       FROM Contribution c LEFT JOIN Member m ON m.Member_ID = c.Member_ID
-     WHERE c.Deleted = 0 AND c.Date_Paid BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE c.Deleted = 0 AND DATE(c.Date_Paid) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      ORDER BY c.Date_Paid, c.Receipt_No;
 END$$
 
@@ -351,7 +359,7 @@ CREATE PROCEDURE SelectAttendanceStatistics(
 BEGIN
     SELECT DATE(a.AttendanceDate) AS AttendanceDate, a.ServiceType, COUNT(*) AS Number_Attended
       FROM Attendance a
-     WHERE a.Deleted = 0 AND a.AttendanceDate BETWEEN DateofRegistrationRangeFrom AND DateofRegistrationRangeTo
+     WHERE a.Deleted = 0 AND DATE(a.AttendanceDate) BETWEEN DATE(DateofRegistrationRangeFrom) AND DATE(DateofRegistrationRangeTo)
      GROUP BY DATE(a.AttendanceDate), a.ServiceType
      ORDER BY AttendanceDate;
 END$$
