@@ -544,14 +544,14 @@ CREATE PROCEDURE SaveAttendance(
 BEGIN
     IF att_id IS NOT NULL AND EXISTS (SELECT 1 FROM Attendance a WHERE a.AttendanceID = att_id) THEN
         UPDATE Attendance a
-           SET a.AttendanceDate = att_att_date, a.MinisterName = att_member_name, a.ServiceType = att_member_category,
+           SET a.AttendanceDate = LookUpDate(att_att_date), a.MinisterName = att_member_name, a.ServiceType = att_member_category,
                a.Attended = (att_present IN ('Yes', '1', 'True')), a.ReportingTime = att_reporting_time,
                a.EndedTime = att_ended_time, a.Remarks = att_remarks, a.Deleted = IFNULL(att_deleted, 0)
          WHERE a.AttendanceID = att_id;
     ELSE
         INSERT INTO Attendance (AttendanceDate, Attended, EndedTime, ReportingTime, Remarks, MinisterName, Member_ID,
                                 ServiceType, Entry_date, Deleted)
-        VALUES (att_att_date, (att_present IN ('Yes', '1', 'True')), att_ended_time, att_reporting_time, att_remarks,
+        VALUES (LookUpDate(att_att_date), (att_present IN ('Yes', '1', 'True')), att_ended_time, att_reporting_time, att_remarks,
                 att_member_name, att_member_id, att_member_category, NOW(), IFNULL(att_deleted, 0));
     END IF;
 END$$
