@@ -415,6 +415,22 @@ namespace Views
         /**************************** Attendance Register ************************/
 
         #region Add Attendance
+        private void recordAttendance_Click(object sender, EventArgs e)
+        {
+            //record the member's attendance in the list
+            cmb_MemberID.SelectedIndex = cmbMemberName.SelectedIndex;
+            ListViewItem lst = new ListViewItem();
+            lst.Checked = true;
+            lst.SubItems.Add(dtpAttendanceDate.Value.ToShortDateString());
+            lst.SubItems.Add(cmbMemberName.Text);
+            lst.SubItems.Add(cmbPresent.Text);
+            lst.SubItems.Add(dtpReportingTime.Value.ToShortTimeString());
+            lst.SubItems.Add(dtpEndedTime.Value.ToShortTimeString());
+            lst.SubItems.Add(txtRemarks.Text);
+            lst.SubItems.Add(cmb_MemberID.Text);
+            lstOpeningBalance.Items.Add(lst);
+        }
+
         private bool Add_Attendance()
         {
             foreach (ListViewItem Item in lstOpeningBalance.CheckedItems)

@@ -299,6 +299,7 @@
             this.label75 = new System.Windows.Forms.Label();
             this.txtRemarks = new System.Windows.Forms.TextBox();
             this.lstOpeningBalance = new System.Windows.Forms.ListView();
+            this.recordAttendance = new System.Windows.Forms.Button();
             this.label78 = new System.Windows.Forms.Label();
             this.txtAssembly = new System.Windows.Forms.TextBox();
             this.label100 = new System.Windows.Forms.Label();
@@ -1190,6 +1191,7 @@
             this.pan_Attendance.Controls.Add(this.label75);
             this.pan_Attendance.Controls.Add(this.txtRemarks);
             this.pan_Attendance.Controls.Add(this.lstOpeningBalance);
+            this.pan_Attendance.Controls.Add(this.recordAttendance);
             this.pan_Attendance.Location = new System.Drawing.Point(6, 16);
             this.pan_Attendance.Name = "pan_Attendance";
             this.pan_Attendance.Size = new System.Drawing.Size(744, 530);
@@ -3025,6 +3027,16 @@
             this.lstOpeningBalance.TabIndex = 161;
             this.lstOpeningBalance.UseCompatibleStateImageBehavior = false;
             this.lstOpeningBalance.View = System.Windows.Forms.View.Details;
+            // 
+            // recordAttendance
+            // 
+            this.recordAttendance.Location = new System.Drawing.Point(160, 254);
+            this.recordAttendance.Name = "recordAttendance";
+            this.recordAttendance.Size = new System.Drawing.Size(100, 26);
+            this.recordAttendance.TabIndex = 173;
+            this.recordAttendance.Text = "Add";
+            this.recordAttendance.UseVisualStyleBackColor = true;
+            this.recordAttendance.Click += new System.EventHandler(this.recordAttendance_Click);
             // 
             // label78
             // 
