@@ -893,6 +893,21 @@ namespace Views
             }
         }
 
+        private void Pledge_Fullname_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cmb_MemberID.SelectedIndex = Pledge_Fullname.SelectedIndex;
+        }
+
+        private void cmbPledgeMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmbPledgeMode.SelectedItem != null)
+            {
+                Global.FillAccountDetails(ref Account_To_Credit, ref Account_To_Debit);
+                txt_AccountName.Text = Account_To_Credit.Items[0].ToString();
+                txtDebit2.Text = txtDebitAccount.Text = Account_To_Debit.Items[0].ToString();
+            }
+        }
+
         private void cmb_PaymentType_SelectedIndexChanged(object sender, EventArgs e)
         {
             Global.FillAccount(ref cmb_AccountToCredit);

@@ -247,6 +247,8 @@
             this.txt_AccountName = new System.Windows.Forms.TextBox();
             this.label62 = new System.Windows.Forms.Label();
             this.txtDebit2 = new System.Windows.Forms.TextBox();
+            this.label68 = new System.Windows.Forms.Label();
+            this.Pledge_Fullname = new System.Windows.Forms.ComboBox();
             this.label72 = new System.Windows.Forms.Label();
             this.pledgeNarration = new System.Windows.Forms.TextBox();
             this.cmb_PledgeType = new System.Windows.Forms.ComboBox();
@@ -1113,6 +1115,8 @@
             this.pan_Make_PayPledge.Controls.Add(this.label72);
             this.pan_Make_PayPledge.Controls.Add(this.pledgeNarration);
             this.pan_Make_PayPledge.Controls.Add(this.cmb_PledgeType);
+            this.pan_Make_PayPledge.Controls.Add(this.label68);
+            this.pan_Make_PayPledge.Controls.Add(this.Pledge_Fullname);
             this.pan_Make_PayPledge.Location = new System.Drawing.Point(6, 16);
             this.pan_Make_PayPledge.Name = "pan_Make_PayPledge";
             this.pan_Make_PayPledge.Size = new System.Drawing.Size(744, 530);
@@ -2527,6 +2531,7 @@
             this.cmbPledgeMode.Name = "cmbPledgeMode";
             this.cmbPledgeMode.Size = new System.Drawing.Size(210, 21);
             this.cmbPledgeMode.TabIndex = 127;
+            this.cmbPledgeMode.SelectedIndexChanged += new System.EventHandler(this.cmbPledgeMode_SelectedIndexChanged);
             // 
             // label59
             // 
@@ -2621,6 +2626,22 @@
             this.cmb_PledgeType.Size = new System.Drawing.Size(110, 21);
             this.cmb_PledgeType.TabIndex = 134;
             this.cmb_PledgeType.Visible = false;
+            // 
+            // label68
+            // 
+            this.label68.AutoSize = true;
+            this.label68.Location = new System.Drawing.Point(12, 227);
+            this.label68.Name = "label68";
+            this.label68.Text = "Member Name";
+            // 
+            // Pledge_Fullname
+            // 
+            this.Pledge_Fullname.FormattingEnabled = true;
+            this.Pledge_Fullname.Location = new System.Drawing.Point(160, 224);
+            this.Pledge_Fullname.Name = "Pledge_Fullname";
+            this.Pledge_Fullname.Size = new System.Drawing.Size(210, 21);
+            this.Pledge_Fullname.TabIndex = 172;
+            this.Pledge_Fullname.SelectedIndexChanged += new System.EventHandler(this.Pledge_Fullname_SelectedIndexChanged);
             // 
             // label9
             // 

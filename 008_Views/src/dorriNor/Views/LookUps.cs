@@ -425,6 +425,8 @@ namespace Views
             {
                SearchType.SearchValue = "Asset";
             }
+            if (_Form == LookUp_Form.MakePledge || _Form == LookUp_Form.PayPledge)
+               Global.FillMember(ref Pledge_Fullname, ref cmb_TitheID, ref cmb_MemberID, ref cmb_RegID, ref cmb_AssemblyClass);
             if (_Form.ToString() == "Region")
               {
                  SearchType.SearchValue = "BalanceSheet";
