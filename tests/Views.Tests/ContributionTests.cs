@@ -10,13 +10,15 @@ namespace Views.Tests
 {
     /// <summary>
     /// The look-up form's transaction modes as ContainerX's menu opens them (new LookUps(LookUp_Form.X)): member
-    /// contributions (menu 4) with their receipt, pledges made (11) and paid (12), and expenditure items (14).
-    /// Each test has a member, a contribution type and its cash account setup of its own, removed at the end.
+    /// contributions (menu 4) with their receipt, attendance (10), pledges made (11) and paid (12), and expenditure
+    /// items (14). Each test has a member, a contribution type and its cash account setup of its own, removed at the end.
     /// </summary>
     public class ContributionTests : IDisposable
     {
         readonly string _Key = "C" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string _MemberId;
+        Login _Login;
+        ContainerX _Main;
 
         public ContributionTests()
         {
@@ -33,12 +35,15 @@ namespace Views.Tests
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.OfType<Report>().ToList()) f.Dispose();
+            _Main?.Dispose();
+            _Login?.Dispose();
             Program.Sql("DELETE FROM Contribution WHERE Member_ID = " + _MemberId + ";" +
                 "DELETE FROM Pledge WHERE Member_ID = " + _MemberId + ";" +
                 "DELETE FROM Place_of_Death WHERE `Text` LIKE '" + _Key + "%';" +
                 "DELETE FROM AccountSetup WHERE Payment_Type = '" + _Key + "';" +
                 "DELETE FROM ContributionType WHERE Contribution_Type = '" + _Key + "';" +
-                "DELETE FROM Member WHERE Registration_ID = '" + _Key + "'");
+                "DELETE FROM Attendance WHERE MinisterName LIKE '% " + _Key + "';" +
+                "DELETE FROM Member WHERE Registration_ID LIKE '" + _Key + "%'");
         }
 
         private static string[] Cells(ListViewItem row, params int[] index) => index.Select(i => row.SubItems[i].Text).ToArray();
@@ -59,17 +64,11 @@ namespace Views.Tests
             return Program.Answering(Program.Field<Button>(form, "btn_LookUp_New").PerformClick);
         }
 
-        /// <summary>
-        /// The pledge panel has no member list of its own: the member is the one chosen in the form's member id
-        /// list, which the form fills with Global.FillMember.
-        /// </summary>
-        private void ChooseMember(LookUps form)
+        /// <summary>Logs in as admin (once) and opens the main window's menu item.</summary>
+        private LookUps OpenMenu(int tag)
         {
-            ComboBox names = Program.Field<ComboBox>(form, "cmb_Fullname"), tithes = Program.Field<ComboBox>(form, "cmb_TitheID"),
-                ids = Program.Field<ComboBox>(form, "cmb_MemberID"), regs = Program.Field<ComboBox>(form, "cmb_RegID"),
-                classes = Program.Field<ComboBox>(form, "cmb_AssemblyClass");
-            Global.FillMember(ref names, ref tithes, ref ids, ref regs, ref classes);
-            ids.SelectedItem = _MemberId;
+            if (_Main == null) _Main = Program.LogIn(_Login = Program.ShowLogin(), "admin", "admin");
+            return (LookUps)Program.OpenMenu(_Main, tag);
         }
 
         [Fact]
@@ -121,51 +120,69 @@ namespace Views.Tests
         }
 
         [Fact]
-        public void PledgeIsMadeThenPaidEachListedUnderItsOwnMenuAndDeleted()
+        public void AttendanceOfTwoMembersIsRecordedSavedWithTheirIdsAndListed()
         {
-            LookUps make = Open(LookUp_Form.MakePledge);
-            LookUps pay = null;
-            try
+            Program.Sql("INSERT INTO Member (Registration_ID, Tithe_No, First_Name, Last_Name, Assembly_Class, Deleted) " +
+                "VALUES ('" + _Key + "B', 'U-" + _Key + "', 'Ama', '" + _Key + "', 'Choir', 0)");
+            LookUps form = OpenMenu(10);
+            foreach (string first in new[] { "Esi", "Ama" })
             {
-                Link(make, "lnk_Manage_Add");
-                ChooseMember(make);
-                Program.Field<ComboBox>(make, "cmbPledgeType").SelectedItem = _Key;
-                Program.Field<NumericUpDown>(make, "pledgeAmt").Value = 500m;
-                Program.Field<TextBox>(make, "pledgeNarration").Text = "Pledge " + _Key;
-                Assert.Empty(Program.Answering(Program.Field<Button>(make, "btn_LookUp_New").PerformClick));
-                Assert.Empty(Application.OpenForms.OfType<Report>());
-
-                ListViewItem pledge = Find(make, "Pledge " + _Key);
-                Assert.NotNull(pledge);
-                Assert.Equal(new[] { _Key, "500.00", "Pledge", "E", _MemberId }, Cells(pledge, 3, 4, 6, 15, 16));
-
-                pay = Open(LookUp_Form.PayPledge);
-                Link(pay, "lnk_Manage_Add");
-                ChooseMember(pay);
-                Program.Field<ComboBox>(pay, "cmbPledgeType").SelectedItem = _Key;
-                Program.Field<ComboBox>(pay, "cmbPledgeMode").SelectedItem = "Cash";
-                Program.Field<NumericUpDown>(pay, "pledgeAmt").Value = 200m;
-                Program.Field<TextBox>(pay, "pledgeReceiptNo").Text = "P-" + _Key;
-                Program.Field<TextBox>(pay, "pledgeNarration").Text = "Paid " + _Key;
-                Assert.Empty(Program.Answering(Program.Field<Button>(pay, "btn_LookUp_New").PerformClick));
-                Assert.Single(Application.OpenForms.OfType<Report>());
-
-                ListViewItem payment = Find(pay, "Paid " + _Key);
-                Assert.NotNull(payment);
-                Assert.Equal(new[] { _Key, "200.00", "Cash", "P-" + _Key, "I", _MemberId }, Cells(payment, 3, 4, 6, 7, 15, 16));
-                Assert.Null(Find(pay, "Pledge " + _Key));
-                Assert.Null(Find(make, "Paid " + _Key));
-
-                Choose(pay, Find(pay, "Paid " + _Key), "mnuDelete");
-                Assert.Null(Find(pay, "Paid " + _Key));
-                Choose(make, Find(make, "Pledge " + _Key), "mnuDelete");
-                Assert.Null(Find(make, "Pledge " + _Key));
+                Link(form, "lnk_Manage_Add");
+                Program.Field<DateTimePicker>(form, "dtpAttendanceDate").Value = new DateTime(2026, 12, 10);
+                Program.Field<ComboBox>(form, "cmbMemberName").SelectedItem = first + " " + _Key;
+                Program.Field<ComboBox>(form, "cmbPresent").SelectedItem = "Yes";
+                Program.Field<TextBox>(form, "txtRemarks").Text = "Came";
+                Program.Field<Button>(form, "recordAttendance").PerformClick();
+                Assert.Empty(Program.Answering(Program.Field<Button>(form, "btn_LookUp_New").PerformClick));
+                Assert.NotNull(Find(form, first + " " + _Key));
             }
-            finally
-            {
-                make.Dispose();
-                pay?.Dispose();
-            }
+            Assert.Empty(Program.Field<ListView>(form, "lstOpeningBalance").Items);
+            string ama = Program.Scalar("SELECT Member_ID FROM Member WHERE Registration_ID = '" + _Key + "B'").ToString();
+            Assert.Equal(new[] { "Ama " + _Key + "|" + ama + "|1|2026-12-10|Came", "Esi " + _Key + "|" + _MemberId + "|1|2026-12-10|Came" },
+                Program.Rows("SELECT CONCAT_WS('|', MinisterName, Member_ID, Attended, DATE(AttendanceDate), Remarks) FROM Attendance " +
+                    "WHERE MinisterName LIKE '% " + _Key + "' ORDER BY MinisterName").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
+        }
+
+        [Fact]
+        public void PledgeIsMadeThenPaidEachWithItsMemberListedUnderItsOwnMenuAndDeleted()
+        {
+            LookUps make = OpenMenu(11);
+            Link(make, "lnk_Manage_Add");
+            Program.Field<ComboBox>(make, "Pledge_Fullname").SelectedItem = "Esi " + _Key;
+            Program.Field<ComboBox>(make, "cmbPledgeType").SelectedItem = _Key;
+            Program.Field<NumericUpDown>(make, "pledgeAmt").Value = 500m;
+            Program.Field<TextBox>(make, "pledgeNarration").Text = "Pledge " + _Key;
+            Assert.Empty(Program.Answering(Program.Field<Button>(make, "btn_LookUp_New").PerformClick));
+            Assert.Empty(Application.OpenForms.OfType<Report>());
+
+            ListViewItem pledge = Find(make, "Pledge " + _Key);
+            Assert.NotNull(pledge);
+            Assert.Equal(new[] { _Key, "500.00", "Pledge", "E", _MemberId }, Cells(pledge, 3, 4, 6, 15, 16));
+
+            LookUps pay = OpenMenu(12);
+            Link(pay, "lnk_Manage_Add");
+            Program.Field<ComboBox>(pay, "Pledge_Fullname").SelectedItem = "Esi " + _Key;
+            Program.Field<ComboBox>(pay, "cmbPledgeType").SelectedItem = _Key;
+            Program.Field<ComboBox>(pay, "cmbPledgeMode").SelectedItem = "Cash";
+            Assert.Equal(new[] { "Tithe Income", "Cash Box" }, new[] { "txt_AccountName", "txtDebit2" }.Select(t => Program.Field<TextBox>(pay, t).Text));
+            Program.Field<NumericUpDown>(pay, "pledgeAmt").Value = 200m;
+            Program.Field<TextBox>(pay, "pledgeReceiptNo").Text = "P-" + _Key;
+            Program.Field<TextBox>(pay, "pledgeNarration").Text = "Paid " + _Key;
+            Assert.Empty(Program.Answering(Program.Field<Button>(pay, "btn_LookUp_New").PerformClick));
+            Assert.Single(Application.OpenForms.OfType<Report>());
+
+            ListViewItem payment = Find(pay, "Paid " + _Key);
+            Assert.NotNull(payment);
+            Assert.Equal(new[] { _Key, "200.00", "Cash", "P-" + _Key, "I", _MemberId }, Cells(payment, 3, 4, 6, 7, 15, 16));
+            Assert.Null(Find(pay, "Pledge " + _Key));
+            Assert.Equal("Tithe Income|Cash Box", Program.Scalar("SELECT CONCAT(Account_To_Credit, '|', Account_To_Debit) FROM Pledge WHERE Flag = 'I' AND Member_ID = " + _MemberId));
+            Choose(pay, Find(pay, "Paid " + _Key), "mnuDelete");
+            Assert.Null(Find(pay, "Paid " + _Key));
+
+            make = OpenMenu(11);
+            Assert.Null(Find(make, "Paid " + _Key));
+            Choose(make, Find(make, "Pledge " + _Key), "mnuDelete");
+            Assert.Null(Find(make, "Pledge " + _Key));
         }
 
         [Fact]
