@@ -293,7 +293,8 @@ BEGIN
                m.Qualifications = QUALIFICATION, m.Institutions = INSTITUTIONS, m.Spiritual_Gifts = SPIRITUAL_GIFTS,
                m.Assembly_Class = ASSEMBLY_CLASS, m.Water_Baptised = WATER_BAPTISED, m.Baptised_By = WATER_BAPTISED_BY,
                m.Holy_Spirit_Baptised = COALESCE(HSPIRIT_BAPTISED, SPIRIT_BAPTISED), m.Member_Picture = MEMBER_PICTURE,
-               m.Comments = COMMENTS, m.Entry_User = RECORDED_BY, m.Deleted = IFNULL(DELETED, 0)
+               m.Comments = COMMENTS, m.Entry_User = RECORDED_BY, m.Deleted = IFNULL(DELETED, 0),
+               m.Checker = IF(m.Checker = 0, 2, m.Checker)
          WHERE m.Member_ID = vMemberID;
     ELSE
         INSERT INTO Member (Registration_ID, Tithe_No, Title, First_Name, Middle_Name, Last_Name, Gender, Age_Group,
