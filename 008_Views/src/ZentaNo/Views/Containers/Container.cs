@@ -218,7 +218,7 @@ namespace Views
                     _Scan.Show();
                     break;
                 case "43": //Push Data
-                    LookUps oPushD = new LookUps(LookUp_Form.Push_Data);
+                    Batch oPushD = new Batch(ReportForm.Push_Data);
                     oPushD.MdiParent = this;
                     oPushD.Show();
                     break;
