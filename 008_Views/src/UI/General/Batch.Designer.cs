@@ -522,9 +522,10 @@ namespace Views
                     PullPushIncomeExpenditureData, PullPushIncomeExpenditureDataBalance, PullPushTransition };
                 for (int i = 0; i < steps.Length; i++)
                 {
-                    steps[i]();
+                    // each step lists only its own rows, and runs (with its messages) on the form's thread
+                    MethodInvoker step = steps[i];
                     int percent = (i + 1) * 100 / steps.Length;
-                    progressPush.Value = percent;
+                    this.Invoke(new MethodInvoker(delegate { lstUnP.Items.Clear(); step(); progressPush.Value = percent; }));
                 }
             }
             catch (Exception exp)
