@@ -41,12 +41,13 @@ namespace Views.Tests
         // The location the program loaded at start from the shipped 3CLocation.sms.
         static string Location { get { return GlobalLocationCredit.SMSLocationID; } }
 
-        int Credit()
+        // Also used by PushTests.
+        internal static int Credit()
         {
             return Convert.ToInt32(Program.Scalar("SELECT AVAILABLE_CREDITS FROM sms_client_credit WHERE LOCATION_ID = '" + Location + "'", Credits));
         }
 
-        void SetCredit(int credit)
+        internal static void SetCredit(int credit)
         {
             Program.Sql("UPDATE sms_client_credit SET AVAILABLE_CREDITS = " + credit + " WHERE LOCATION_ID = '" + Location + "'", Credits);
         }

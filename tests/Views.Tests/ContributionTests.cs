@@ -44,18 +44,19 @@ namespace Views.Tests
         private static string[] Cells(ListViewItem row, params int[] index) => index.Select(i => row.SubItems[i].Text).ToArray();
 
         /// <summary>Fills the contribution panel as a user does: type, mode (which brings the members and the
-        /// accounts of the account setup), member, amount, receipt, service; then presses Save.</summary>
-        private List<string> Contribute(LookUps form, DateTime date, decimal amount, string receipt)
+        /// accounts of the account setup), member, amount, receipt, service; then presses Save. The type is named key and
+        /// the member "Esi key" (also used by PushTests).</summary>
+        internal static List<string> Contribute(LookUps form, string key, DateTime date, decimal amount, string receipt)
         {
             Link(form, "lnk_Manage_Add");
             Program.Field<DateTimePicker>(form, "dtpTransactionDate").Value = date;
-            Program.Field<ComboBox>(form, "cmb_Payment_Type").SelectedItem = _Key;
+            Program.Field<ComboBox>(form, "cmb_Payment_Type").SelectedItem = key;
             Program.Field<ComboBox>(form, "cmb_Payment_Mode").SelectedItem = "Cash";
-            Program.Field<ComboBox>(form, "cmb_Fullname").SelectedItem = "Esi " + _Key;
+            Program.Field<ComboBox>(form, "cmb_Fullname").SelectedItem = "Esi " + key;
             Program.Field<NumericUpDown>(form, "AmountPaid").Value = amount;
             Program.Field<TextBox>(form, "txt_Receipt").Text = receipt;
             Program.Field<ComboBox>(form, "cmbService").SelectedItem = "Sunday Service";
-            Program.Field<TextBox>(form, "txt_Remarks").Text = "For " + _Key;
+            Program.Field<TextBox>(form, "txt_Remarks").Text = "For " + key;
             return Program.Answering(Program.Field<Button>(form, "btn_LookUp_New").PerformClick);
         }
 
@@ -78,7 +79,7 @@ namespace Views.Tests
             LookUps form = Open(LookUp_Form.Contribution);
             try
             {
-                Assert.Empty(Contribute(form, DateTime.Today, 125.50m, "R-" + _Key));
+                Assert.Empty(Contribute(form, _Key, DateTime.Today, 125.50m, "R-" + _Key));
 
                 Report receipt = Application.OpenForms.OfType<Report>().Single();
                 Assert.True(receipt.Visible);
@@ -110,7 +111,7 @@ namespace Views.Tests
             try
             {
                 Assert.Equal(new[] { "Please Back posting is not allowed. Data was not saved, Sorry. Click 'OK' to re-post" },
-                    Contribute(form, DateTime.Today.AddDays(-1), 40m, "B-" + _Key));
+                    Contribute(form, _Key, DateTime.Today.AddDays(-1), 40m, "B-" + _Key));
                 Assert.Null(Find(form, "B-" + _Key));
                 Assert.Equal(0L, Convert.ToInt64(Program.Scalar("SELECT COUNT(*) FROM Contribution WHERE Member_ID = " + _MemberId)));
             }

@@ -63,8 +63,8 @@ namespace Views.Tests
             Program.Call(form, "Birth_Manage_Link_Clicked", l, new LinkLabelLinkClickedEventArgs(null));
         }
 
-        /// <summary>Fills one journal line the way a user does after pressing New, and presses Save.</summary>
-        void Enter(Birth form, string account, string bankOrCredit, decimal amount, string receipt, string narration, string source = null)
+        /// <summary>Fills one journal line the way a user does after pressing New, and presses Save (also used by PushTests).</summary>
+        internal static void Enter(Birth form, string account, string bankOrCredit, decimal amount, string receipt, string narration, string source = null)
         {
             F<Button>(form, "btn_Birth_New").PerformClick();
             Assert.Equal("Save", F<Button>(form, "btn_Birth_New").Text);
