@@ -13,6 +13,17 @@ licence_pid=/tmp/church-manager-licence.pid
 
 wait_port() { for i in $(seq 1 60); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 0.5; done; return 1; }
 
+# start_program PORT PROJECT PIDFILE LOG NAME: unless something answers on PORT, runs the project's program (built when
+# missing) under Mono in the temporary folder (where the SMS gateway stand-in writes messages.log) and waits for PORT.
+start_program() {
+  (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0
+  local exe="$PWD/$(dirname "$2")/bin/Debug/net48/$(basename "$2" .csproj).exe"
+  [ -f "$exe" ] || dotnet build "$2" -nologo -v q
+  (cd /tmp; nohup mono "$exe" > "$4" 2>&1 < /dev/null & echo $! > "$3")
+  wait_port "$1" || { echo "$5 did not start:"; cat "$4"; exit 1; }
+  echo "$5 started (pid $(cat "$3"))"
+}
+
 stop_services() {
   for p in "$server_pid" "$sms_pid" "$licence_pid"; do
     if [ -f "$p" ]; then kill "$(cat "$p")" 2>/dev/null || true; rm -f "$p"; fi
@@ -31,24 +42,9 @@ start_services() {
     [ -f "/usr/share\\${f##*/}" ] || cp "$f" "/usr/share\\${f##*/}"
   done
   bash stubs/SqlServer/start.sh
-  if ! (exec 3<>/dev/tcp/127.0.0.1/8085) 2>/dev/null; then
-    [ -f 002_BusinessLogic/Server/bin/Debug/net48/Server.exe ] || dotnet build 002_BusinessLogic/Server/Server.csproj -nologo -v q
-    nohup mono 002_BusinessLogic/Server/bin/Debug/net48/Server.exe > /tmp/church-manager-server.log 2>&1 < /dev/null &
-    echo $! > "$server_pid"
-    wait_port 8085 || { echo "The Server did not start:"; cat /tmp/church-manager-server.log; exit 1; }
-    echo "Server started (pid $(cat "$server_pid"))"
-  fi
-  if ! (exec 3<>/dev/tcp/127.0.0.1/8089) 2>/dev/null; then
-    [ -f stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe ] || dotnet build stubs/SmsGateway/SmsGateway.csproj -nologo -v q
-    (cd /tmp; nohup mono "$OLDPWD/stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe" > /tmp/church-manager-sms.log 2>&1 < /dev/null & echo $! > "$sms_pid")
-    wait_port 8089 || { echo "The SMS gateway stand-in did not start:"; cat /tmp/church-manager-sms.log; exit 1; }
-  fi
-  if ! (exec 3<>/dev/tcp/127.0.0.1/8090) 2>/dev/null; then
-    [ -f stubs/LicenceServer/bin/Debug/net48/LicenceServer.exe ] || dotnet build stubs/LicenceServer/LicenceServer.csproj -nologo -v q
-    nohup mono stubs/LicenceServer/bin/Debug/net48/LicenceServer.exe > /tmp/church-manager-licence.log 2>&1 < /dev/null &
-    echo $! > "$licence_pid"
-    wait_port 8090 || { echo "The licence server stand-in did not start:"; cat /tmp/church-manager-licence.log; exit 1; }
-  fi
+  start_program 8085 002_BusinessLogic/Server/Server.csproj "$server_pid" /tmp/church-manager-server.log "The Server"
+  start_program 8089 stubs/SmsGateway/SmsGateway.csproj "$sms_pid" /tmp/church-manager-sms.log "The SMS gateway stand-in"
+  start_program 8090 stubs/LicenceServer/LicenceServer.csproj "$licence_pid" /tmp/church-manager-licence.log "The licence server stand-in"
 }
 
 case "${1:-}" in
