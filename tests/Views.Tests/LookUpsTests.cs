@@ -159,6 +159,42 @@ namespace Views.Tests
         }
 
         [Fact]
+        public void ContributionTypeOffersTheIncomeAccountsWhateverFormWasOpenedBefore()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            Program.Sql("INSERT INTO AvailableFunds (currencySymbol, CompanyAccount, AssetCode, Amount, Deleted) VALUES " +
+                "('Inc " + key + "', 'Income', 'I-1', 0, 0), ('Bank " + key + "', 'BalanceSheet', 'B-1', 0, 0), ('Box " + key + "', 'Asset', 'A-1', 0, 0)");
+            Login login = Program.ShowLogin();
+            ContainerX main = Program.LogIn(login, "admin", "admin");
+            try
+            {
+                Program.OpenMenu(main, 21);
+                Program.OpenMenu(main, 4);
+                LookUps types = (LookUps)Program.OpenMenu(main, 23);
+                ComboBox accounts = Program.Field<ComboBox>(types, "cmbChartOfAccoutForContributionType");
+                string income = Program.Scalar("SELECT GROUP_CONCAT(currencySymbol ORDER BY currencySymbol SEPARATOR '|') " +
+                    "FROM AvailableFunds WHERE CompanyAccount = 'Income' AND Deleted = 0").ToString();
+                Assert.Equal(income, string.Join("|", accounts.Items.Cast<string>()));
+                Assert.Contains("Inc " + key, accounts.Items.Cast<string>());
+
+                Link(types, "lnk_Manage_Add");
+                accounts.SelectedItem = "Inc " + key;
+                Program.Field<TextBox>(types, "txtContributionCodes").Text = "C-" + key;
+                Program.Field<Button>(types, "btn_LookUp_New").PerformClick();
+                ListViewItem row = Find(types, "Inc " + key);
+                Assert.NotNull(row);
+                Assert.Equal("C-" + key, row.SubItems[2].Text);
+            }
+            finally
+            {
+                main?.Dispose();
+                login.Dispose();
+                Program.Sql("DELETE FROM ContributionType WHERE Contribution_Level = 'C-" + key + "';" +
+                    "DELETE FROM AvailableFunds WHERE currencySymbol LIKE '% " + key + "'");
+            }
+        }
+
+        [Fact]
         public void ChartOfAccountIsAddedThenRenamedThroughTheCongregationDatabaseAndDeleted()
         {
             AddListRenameAndDelete(LookUp_Form.District, "currencySymbol", "Acct " + Guid.NewGuid().ToString("N").Substring(0, 8),

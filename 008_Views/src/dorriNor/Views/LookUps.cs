@@ -431,6 +431,10 @@ namespace Views
               {
                  SearchType.SearchValue = "BalanceSheet";
               }
+            if (_Form.ToString() == "Contributiontype")
+            {
+               SearchType.SearchValue = "Income";
+            }
            if (_Form.ToString() == "Attendance")
             {
                Global.FillMember(ref cmbMemberName, ref cmb_TitheID, ref cmb_MemberID, ref cmb_RegID, ref cmb_AssemblyClass);
