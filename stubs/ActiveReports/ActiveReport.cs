@@ -364,17 +364,18 @@ namespace DataDynamics.ActiveReports
         private static string Css(string normal, string style) => string.IsNullOrEmpty(normal) ? style : normal + "; " + style;
 
         // A bound text box shows its field of the current record; a summary text box the total of its range of records.
+        // With no records, a bound text box is empty and a summary text box shows the total of none, 0.
         private void Bind(TextBox t, Section section)
         {
             object value;
             if (t.SummaryType == SummaryType.None)
             {
-                if (current < 0 || !Fields.Contains(t.DataField)) return;
-                value = Fields[t.DataField].Value;
+                if (current >= 0 && !Fields.Contains(t.DataField)) return;
+                value = current < 0 ? null : Fields[t.DataField].Value;
             }
+            else if (current < 0) value = 0m;
             else
             {
-                if (current < 0) return;
                 int level = groups.FindIndex(g => g.Name == t.SummaryGroup);
                 int s = 0, e = rows.Count;
                 if (level >= 0 && LevelOf(section) >= level) Block(level, current, out s, out e);

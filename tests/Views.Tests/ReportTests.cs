@@ -98,6 +98,16 @@ namespace Views.Tests
         }
 
         [Fact]
+        public void AReportOverAPeriodWithNoRowsShowsNoBodyAndItsTotalsAsZero()
+        {
+            Report report = ShowReport((ReportQuery)OpenMenu(26), "Contribution Analysis By Number Of Contributions");
+
+            Assert.Empty(Texts(report, "txtPayment_Type"));
+            Assert.Equal(new[] { "0" }, Texts(report, "txtTotalNumber_Of_Contributions"));
+            Assert.Equal(new[] { Money(0m) }, Texts(report, "txtTotalAmount"));
+        }
+
+        [Fact]
         public void FinalAccountsIncomeAndExpenditureTotalsEachSideAndTheExcess()
         {
             string lines = "INSERT INTO IncomeExpenditureData (Date_Of_Transaction, Item_Label, currencySymbol, Amount, Narration, Flag, Deleted) VALUES ";
