@@ -98,7 +98,7 @@ namespace Views
                     if (_Process == BDRProcess.Permanent)
                     {
                         if (instance.oDeathBusinessLogic.deathUpdate(parameters))
-                            instance.oDeathBusinessLogic.transferDeathToPermanent(lbl_ID.Text);
+                            return instance.oDeathBusinessLogic.transferDeathToPermanent(lbl_ID.Text);
                     }
                 }
                 catch (Exception ex)
