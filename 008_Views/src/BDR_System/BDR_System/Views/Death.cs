@@ -461,10 +461,13 @@ namespace Views {
                         Death_Clear();
                     } else {
                         if(lnk.Text == "Save Record") {
-                            Add_Death();
-                            Death_Enable_Panels(false);
-                            Death_Clear();
-                            lnk.Text = "New Record";
+                            if(Add_Death()) {
+                                Death_Enable_Panels(false);
+                                Death_Clear();
+                                lnk.Text = "New Record";
+                            } else {
+                                MessageBox.Show("The death record could not be saved.", "Death Registration", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
                         }
                     }
                     break;
