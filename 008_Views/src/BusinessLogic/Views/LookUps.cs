@@ -60,6 +60,7 @@ namespace Views
             catch (Exception ex)
             {
                 Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+                return false;
             }
             if (_Form == LookUp_Form.Contribution)
             {
@@ -74,7 +75,7 @@ namespace Views
                     District = "", 
                     NormalRegistration = true }) { MdiParent = this.MdiParent }.Show();
             }
-            return false;
+            return GlobalSaveSignals.Saved != -1;
         }
 
         private bool Edit_Registry()
@@ -242,6 +243,7 @@ namespace Views
             catch (Exception ex)
             {
                 Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
+                return false;
             }
 
             if (_Form == LookUp_Form.PayPledge)
@@ -264,7 +266,7 @@ namespace Views
                 };
                 report.Show();
             }
-            return false;
+            return GlobalSaveSignals.Saved != -1;
         }
 
         private bool Edit_Pledge()
