@@ -279,7 +279,7 @@ namespace Views
                     if (batch.Text.Trim() == string.Empty)
                         builder.Append(" ,");
                     else
-                        builder.Append(batch.Text + ",");
+                        builder.Append(CsvField(batch.Text) + ",");
                 }
                 builder.AppendLine();
             }
@@ -300,6 +300,16 @@ namespace Views
             }
             Information info = new Information("Data Exported!!!. Please pick it up from 3cdocs folder on the C drive");
             info.ShowDialog();
+        }
+
+        /// <summary>
+        /// One value for the comma-separated export, quoted when it holds a comma, quote or line break.
+        /// </summary>
+        private static string CsvField(string value)
+        {
+            if (value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
+                return value;
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
 
 
