@@ -321,11 +321,12 @@ namespace Views
                     }
                     else if (L1.Text == "Save Record")
                     {
-                        this.Add_Birth();
-
-                        Birth_Enable_Panels(false);
-                        Birth_Clear();
-                        L1.Text = "New Record";
+                        if (this.Add_Birth())
+                        {
+                            Birth_Enable_Panels(false);
+                            Birth_Clear();
+                            L1.Text = "New Record";
+                        }
                     }
 
                     break;
@@ -448,7 +449,7 @@ namespace Views
                 }
             }
 
-            return false;
+            return true;
         }
         public static void FillGroupID(ref ComboBox Combo, string username)
         {
