@@ -43,6 +43,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[12].Text)
                     {
                         cmbChildNationality.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -59,8 +60,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[13].Text)
                     {
                         cmbChildMaritalStatus.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbChildMaritalStatus.Items.Count)
                 {
@@ -117,6 +120,15 @@ namespace Views
                     m = 0;
                 }
                 txtAddressName.Text = lst.SubItems[18].Text;
+                foreach (object o in cmbDeathAddressTown.Items)
+                {
+                    if (o.ToString() == lst.SubItems[19].Text)
+                    {
+                        m = 0;
+                        break;
+                    }
+                    else m++;
+                }
                 if (m >= cmbDeathAddressTown.Items.Count)
                 {
                     LookUps.Add_Town(lst.SubItems[19].Text);
@@ -576,7 +588,7 @@ namespace Views
 
         private void mnuEdit_Click(object sender, EventArgs e)
         {
-            if (lstVw.SelectedItems[0] != null)
+            if (lstVw.SelectedItems.Count > 0)
             {
                 ListViewItem item = lstVw.SelectedItems[0];
                 this.Death_Fill_Update(ref item);
