@@ -238,7 +238,7 @@ namespace Views
                     break;
 
                 case ("WATER_BAPTISED"):
-                    setVal.AddParameter(MemberParams.SPIRIT_BAPTISED, SearchValue);
+                    setVal.AddParameter(MemberParams.WATER_BAPTISED, SearchValue);
                     setVal.AddParameter(MemberParams.partialQuery, true);
                     setVal.AddParameter(MemberParams.DELETED, Global._Setting_View_Deleted_Cemetry);
                     break;
