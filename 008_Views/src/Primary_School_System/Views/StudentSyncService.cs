@@ -151,7 +151,7 @@ namespace Views.DataSync
                         }
                     }
 
-                    SetMeta(local, tx, "LastFullSync", DateTime.UtcNow.ToString("s"));
+                    SetMeta(local, tx, "LastFullSync", MaxEntryDate(sqlData, "1900-01-01T00:00:00"));
                     tx.Commit();
                 }
             }
@@ -199,7 +199,7 @@ namespace Views.DataSync
                         cmd.ExecuteNonQuery();
                     }
 
-                    SetMeta(local, tx, "LastFullSync", DateTime.UtcNow.ToString("s"));
+                    SetMeta(local, tx, "LastFullSync", MaxEntryDate(newRows, lastSync));
                     tx.Commit();
                 }
             }
@@ -399,6 +399,18 @@ namespace Views.DataSync
                 cmd.Parameters.AddWithValue("@v", value);
                 cmd.ExecuteNonQuery();
             }
+        }
+
+        private static string MaxEntryDate(DataTable dt, string fallback)
+        {
+            string mark = fallback;
+            foreach (DataRow row in dt.Rows)
+            {
+                if (!dt.Columns.Contains("Entry_Date") || row["Entry_Date"] == DBNull.Value) continue;
+                DateTime d = Convert.ToDateTime(row["Entry_Date"]);
+                if (mark == null || d > DateTime.Parse(mark)) mark = d.ToString("s");
+            }
+            return mark;
         }
     }
 }
