@@ -755,6 +755,7 @@ namespace Views
                 StreamWriter strlog = System.IO.File.AppendText("c:\\BDRError.txt");
                 strlog.WriteLine("Creating: " + exc.Message + " " + SaveQuery + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.TimeOfDay);
                 strlog.Close();
+                return false;
             }
             finally
             {
@@ -828,7 +829,7 @@ namespace Views
 
                     if (param.ParameterName.ToString() == "Member_Picture")
                     {
-                        LPicture = strmPicture.ToArray();
+                        LPicture = parameterRow[0, 1] as byte[] ?? strmPicture.ToArray();
                         param.ParameterName = parameterRow[0, 0].ToString();
                         param.Value = LPicture;
                     }
