@@ -87,6 +87,7 @@ namespace Views
                 StreamWriter xa = File.AppendText("c:\\BDRError.txt");
                 xa.WriteLine("Creating: " + sqlex.Message + " " + savequery + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.TimeOfDay.ToString());
                 xa.Close();
+                return false;
               
             }
             finally
@@ -113,8 +114,7 @@ namespace Views
                 { }
             }
             localSaveTable.Rows.Add(dr);
-            SavePromotion( localSaveTable, TableName.District);
-            return true;
+            return SavePromotion( localSaveTable, TableName.District);
         }
         public DataTable generateTable_AvailableFunds()
         {
