@@ -212,7 +212,7 @@ namespace Views
             }
             localSaveTable.Rows.Add(dRow);
 
-            SaveHere(localSaveTable, TableName.FileDetails);
+            if (!SaveHere(localSaveTable, TableName.FileDetails)) return false;
 
 
             return true;
@@ -297,6 +297,7 @@ namespace Views
                 w = File.AppendText("c:\\BDRError.txt");
                 w.WriteLine("Creating: " + exp.Message + " " + sproc + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.TimeOfDay.ToString());
                 w.Close();
+                return false;
             }
             finally
             {
