@@ -643,8 +643,7 @@ namespace Views
             //We add the new row to our table
             localSaveTable.Rows.Add(dr);
             //We save the new transactions
-            Save(localSaveTable, TableName.Member);
-            return true;
+            return Save(localSaveTable, TableName.Member);
         }
         #endregion
         #region UpdateMemberByUpdate
@@ -673,8 +672,7 @@ namespace Views
             //We add the new row to our table
             localSaveTable.Rows.Add(dr);
             //We save the new transactions
-            SaveUpdateByUpload(localSaveTable, TableName.Member);
-            return true;
+            return SaveUpdateByUpload(localSaveTable, TableName.Member);
         }
 
         #endregion
@@ -769,6 +767,7 @@ namespace Views
                 StreamWriter sw = File.AppendText("c:\\BDRError.txt");
                 sw.WriteLine("Creating: " + err.Message + " " + strSave + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.TimeOfDay);
                 sw.Close();
+                return false;
             }
             finally
             {
@@ -868,6 +867,7 @@ namespace Views
                 StreamWriter sw = File.AppendText("c:\\BDRError.txt");
                 sw.WriteLine("Creating: " + err.Message + " " + strSave + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.TimeOfDay);
                 sw.Close();
+                return false;
             }
             finally
             {
