@@ -309,9 +309,10 @@ namespace Views
             }
         }
 
+        private bool isPushRunning = false; //Used by the methods below to determine if another process is already running
+
         private void btnFetch_Click(object sender, EventArgs e)
         {
-            bool isProcessRunning = false; //Used by the methods below to determine if another process is already running
 
             btnProcess.Enabled = false;
             btn_Birth_Close.Enabled = false;
@@ -483,13 +484,16 @@ namespace Views
                     this.progressPush.Width = 748;
                     this.progressPush.Height = 68;
 
-                    if (isProcessRunning)
+                    if (isPushRunning)
                     {
                         MessageBox.Show("A process is already running.");
+                        btnProcess.Enabled = true;
+                        btn_Birth_Close.Enabled = true;
                         return;
                     }
                     ProgressDialog progress = new ProgressDialog();
-                    ThreadStart starter = delegate { OpenDialog(ref progress, ref isProcessRunning); };
+                    ThreadStart starter = delegate { OpenDialog(ref progress, ref isPushRunning); };
+                    isPushRunning = true;
                     Thread _setupThread = new Thread(starter);
                     _setupThread.Start();
 
@@ -534,8 +538,8 @@ namespace Views
             }
             finally
             {
-                this.BeginInvoke(new MethodInvoker(delegate { dialog.Close(); }));
                 isProcessRunning = false;
+                this.BeginInvoke(new MethodInvoker(delegate { dialog.Close(); }));
             }
         }
 
