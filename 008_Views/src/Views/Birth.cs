@@ -415,6 +415,7 @@ namespace Views
                 StreamWriter w = File.AppendText("c:\\BDRError.txt");
                 w.WriteLine("Creating: " + ex.Message + " " + theQuery+" "+DateTime.Now.ToShortDateString()+" "+ DateTime.Now.TimeOfDay.ToString());
                 w.Close();
+                return false;
             }
             finally
             {
@@ -522,6 +523,7 @@ namespace Views
                     StreamWriter w = File.AppendText("c:\\BDRError.txt");
                     w.WriteLine("Updating: " + ex.Message + " " +DateTime.Now.ToShortDateString());
                     w.Close();
+                    return false;
                 }
                 finally
                 {
@@ -727,6 +729,7 @@ namespace Views
                 StreamWriter w = File.AppendText("c:\\BDRError.txt");
                 w.WriteLine("Physical Deleting: " + ex.Message + " " + DateTime.Now.ToShortDateString());
                 w.Close();
+                return false;
             }
             finally
             {
@@ -836,6 +839,7 @@ namespace Views
             }
             else
             {
+                Directory.CreateDirectory(@"C:\zallafen");
                 var file = File.CreateText(@"C:\zallafen\bravomex.txt");
                 file.Write(sb.ToString());
                 file.Close();
