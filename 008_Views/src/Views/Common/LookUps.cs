@@ -129,6 +129,7 @@ namespace Views
                 System.IO.StreamWriter sw = System.IO.File.AppendText("c:\\BDRError.txt");
                 sw.WriteLine("Physical Deleting: " + ex.Message + " " + DateTime.Now.ToShortDateString());
                 sw.Close();
+                return false;
             }
             finally
             {
