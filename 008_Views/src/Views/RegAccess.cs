@@ -115,7 +115,7 @@ namespace Views
             try
             {
                 rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\" + COMPANY_NAME + @"\" + APPLICATION_NAME + @"\" + SubKey, true);
-                rk.DeleteSubKey(KeyName, false);
+                rk.DeleteValue(KeyName, false);
 
                 return Operations.RegistryKeyDeleted;
             }
@@ -158,7 +158,7 @@ namespace Views
 
             try
             {
-                rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\" + COMPANY_NAME + @"\" + APPLICATION_NAME + @"\" + SubKey, true);
+                rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\" + COMPANY_NAME + @"\" + APPLICATION_NAME + @"\" + SubKey, false);
                 Val = rk.GetValue(KeyName, null);
 
                 return Operations.RegistryValueRetrieved;
@@ -187,7 +187,7 @@ namespace Views
 
             try
             {
-                rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\" + COMPANY_NAME, true);
+                rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\" + COMPANY_NAME, false);
                 Vals = rk.GetSubKeyNames();
 
                 return Operations.RegistryValueRetrieved;
