@@ -291,6 +291,7 @@ namespace Views
 
             switch (searchBy)
             {
+                case SearchBy.ID:
                 case SearchBy.Record_Id:
                     pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByTransactionID, Value);                    
                     pr_1.AddParameter(DataQueries.IncomeExpenditureParams.View_Deleted, Global._Setting_View_Deleted_Birth_Temp);
