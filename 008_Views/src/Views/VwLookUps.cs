@@ -248,7 +248,7 @@ namespace Views
             else
             {
                 par.AddParameter(DataQueries.GeneralTextParams.gmtxt_id, DBNull.Value);
-                par.AddParameter(DataQueries.GeneralTextParams.gmtxt_short_code, DBNull.Value);
+                par.AddParameter(DataQueries.GeneralTextParams.gmtxt_short_code, shortCode.Text);
                 par.AddParameter(DataQueries.GeneralTextParams.gmtxt_title, messageTitle.Text);
                 par.AddParameter(DataQueries.GeneralTextParams.gmtxt_message, generalMessage.Text);
                 par.AddParameter(DataQueries.GeneralTextParams.gmtxt_sms_cost, MessageCost.Text);
@@ -330,7 +330,7 @@ namespace Views
         {
             BDParameters par = new BDParameters();
 
-            par.AddParameter(DataQueries.CompanyAccountParams.company_account_id, Convert.ToInt32(lbl_ID.Text));
+            par.AddParameter(DataQueries.GeneralTextParams.gmtxt_id, Convert.ToInt32(lbl_ID.Text));
 
             try
             {
@@ -433,6 +433,7 @@ namespace Views
 
         private bool Add_Attendance()
         {
+            bool saved = true;
             foreach (ListViewItem Item in lstOpeningBalance.CheckedItems)
             {
                 BDParameters par = new BDParameters();
@@ -450,16 +451,16 @@ namespace Views
 
                 try
                 {
-                    createAttendance(par);
+                    if (!createAttendance(par)) saved = false;
                     lstOpeningBalance.Items.Remove(Item);
                 }
                 catch (Exception err)
                 {
-
+                    saved = false;
                     Global.WriteLog("E", err.Source + "|" + err.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
                 }
             }
-            return false;
+            return saved;
         }
 
         public static bool Add_Attendance(string Name)
