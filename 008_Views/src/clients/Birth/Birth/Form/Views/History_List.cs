@@ -403,7 +403,7 @@ namespace Views
 
         private void History_List_Show_Certificate()
         {
-            if (lstVw.SelectedItems != null)
+            if (lstVw.SelectedItems.Count > 0)
             {
                 int _ID = Convert.ToInt32(lstVw.SelectedItems[0].Tag);
                 Report _Form = new Report(_Report, _ID);
