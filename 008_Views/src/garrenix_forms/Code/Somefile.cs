@@ -794,6 +794,7 @@ namespace Views
                     StreamWriter writer = File.AppendText(@"c:\BDRError.txt");
                     writer.WriteLine("Updating: " + exception.Message + " " + DateTime.Now.ToShortDateString());
                     writer.Close();
+                    return false;
                 }
                 finally
                 {
