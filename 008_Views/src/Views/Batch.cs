@@ -556,7 +556,7 @@ namespace Views
 
                     if (sqlpara.ParameterName.ToString() == "Member_Picture")
                     {
-                        ImageStorage = strm.ToArray();
+                        ImageStorage = param[0, 1] as byte[] ?? strm.ToArray();
                         sqlpara.ParameterName = param[0, 0].ToString();
                         sqlpara.Value = ImageStorage;
                     }

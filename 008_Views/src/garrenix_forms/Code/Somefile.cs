@@ -52,7 +52,7 @@ namespace Views
                     }
                     if (parameter.ParameterName.ToString() == "Member_Picture")
                     {
-                        buffer = stream.ToArray();
+                        buffer = objArray2[0, 1] as byte[] ?? stream.ToArray();
                         parameter.ParameterName = objArray2[0, 0].ToString();
                         parameter.Value = buffer;
                     }
