@@ -305,7 +305,7 @@ namespace Views
         /// <summary>
         /// One value for the comma-separated export, quoted when it holds a comma, quote or line break.
         /// </summary>
-        private static string CsvField(string value)
+        internal static string CsvField(string value)
         {
             if (value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
                 return value;

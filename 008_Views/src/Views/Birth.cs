@@ -822,7 +822,7 @@ namespace Views
                     if (lsi.Text.Trim() == string.Empty)
                         sb.Append(" ,");
                     else
-                        sb.Append(lsi.Text + ",");
+                        sb.Append(Batch.CsvField(lsi.Text) + ",");
                 }
 
                 sb.AppendLine();
