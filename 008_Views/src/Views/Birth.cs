@@ -230,8 +230,7 @@ namespace Views
 
             }
             localSaveTable.Rows.Add(row);
-            Save(localSaveTable, TableName.IncomeExpenditureData);
-            return true;
+            return Save(localSaveTable, TableName.IncomeExpenditureData);
         }
 
         public System.Data.DataTable generateTable()
@@ -443,8 +442,7 @@ namespace Views
 
             }
             localUpdateTable.Rows.Add(row);
-            Update(localUpdateTable, TableName.IncomeExpenditureData);
-            return true;
+            return Update(localUpdateTable, TableName.IncomeExpenditureData);
         }
 
         public bool Update(DataTable information, TableName whichTable)

@@ -99,7 +99,7 @@ namespace Views
                         string b2 = cmbCompAccount.Items[0].ToString();
                         if (_FM == ReportForm.Income)
                         {
-                            Add_Birth();
+                            if (!Add_Birth()) return;
 
                             Birth_Clear();
                             Birth_Enable_Panels(false);
@@ -112,7 +112,7 @@ namespace Views
                         }
                         else if (_FM == ReportForm.Expenditure)
                         {
-                            Add_Birth();
+                            if (!Add_Birth()) return;
 
                             Birth_Clear();
                             Birth_Enable_Panels(false);
@@ -125,7 +125,7 @@ namespace Views
                         }
                         else if (_FM == ReportForm.BalanceSheet)
                         {
-                            Add_Birth();
+                            if (!Add_Birth()) return;
 
                             Birth_Clear();
                             Birth_Enable_Panels(false);
@@ -138,7 +138,7 @@ namespace Views
                         }
                         else if (_FM == ReportForm.CreditPurchases)
                         {
-                            Add_Birth();
+                            if (!Add_Birth()) return;
 
                             Birth_Clear();
                             Birth_Enable_Panels(false);
@@ -151,7 +151,7 @@ namespace Views
                         }
                         else if (_FM == ReportForm.Payables)
                         {
-                            Add_Birth();
+                            if (!Add_Birth()) return;
 
                             Birth_Clear();
                             Birth_Enable_Panels(false);
@@ -164,7 +164,7 @@ namespace Views
                         }
                         else if (_FM == ReportForm.OpeningBalance)
                         {
-                            Add_Birth();
+                            if (!Add_Birth()) return;
 
                             Birth_Clear();
                             Birth_Enable_Panels(false);
