@@ -195,8 +195,7 @@ namespace Views
             }
 
             localSaveTable.Rows.Add(newRow);
-            Save(localSaveTable, Batch.TableName.Attendance);
-            return true;
+            return Save(localSaveTable, Batch.TableName.Attendance);
         }
 
         public DataTable generateTable_Attendance()

@@ -93,8 +93,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.AccountSetup);
-            return true;
+            return Save(localSaveTable, TableName.AccountSetup);
 
         }
 
@@ -186,8 +185,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.ContributionType);
-            return true;
+            return Save(localSaveTable, TableName.ContributionType);
 
         }
 
@@ -263,8 +261,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.Department);
-            return true;
+            return Save(localSaveTable, TableName.Department);
 
         }
 
@@ -336,8 +333,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.Zone);
-            return true;
+            return Save(localSaveTable, TableName.Zone);
 
         }
 
@@ -409,8 +405,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.Assembly);
-            return true;
+            return Save(localSaveTable, TableName.Assembly);
 
         }
 
@@ -599,8 +594,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.Attendance);
-            return true;
+            return Save(localSaveTable, TableName.Attendance);
 
         }
 

@@ -244,8 +244,7 @@ namespace Views
                 ++i;
             }
             localSaveTable.Rows.Add(localDR);
-            this.Save(localSaveTable, TableName.Region);
-            return true;
+            return this.Save(localSaveTable, TableName.Region);
         }
 
         public DataTable generateTable_CompanyAccount()
@@ -318,8 +317,7 @@ namespace Views
                 ++i;
             }
             localSaveTable.Rows.Add(localDR);
-            this.Save(localSaveTable, TableName.Contribution);
-            return true;
+            return this.Save(localSaveTable, TableName.Contribution);
         }
         public bool createPledge(DataEnumerations.BDParameters BDParameterList)
         {
@@ -340,8 +338,7 @@ namespace Views
                 ++i;
             }
             localSaveTable.Rows.Add(localDR);
-            this.Save(localSaveTable, TableName.Pledge);
-            return true;
+            return this.Save(localSaveTable, TableName.Pledge);
         }
 
         public DataTable generateTable_Contribution()

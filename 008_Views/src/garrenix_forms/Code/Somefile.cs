@@ -662,8 +662,7 @@ namespace Views
                 }
             }
             this.localUpdateTable.Rows.Add(row);
-            this.Update(this.localUpdateTable, TableName.AvailableFunds);
-            return true;
+            return this.Update(this.localUpdateTable, TableName.AvailableFunds);
         }
 
         public bool CompanyAccountUpdate(BDParameters BDParameterList)
@@ -683,8 +682,7 @@ namespace Views
                 }
             }
             this.localUpdateTable.Rows.Add(row);
-            this.Update(this.localUpdateTable, TableName.CompanyAccount);
-            return true;
+            return this.Update(this.localUpdateTable, TableName.CompanyAccount);
         }
 
         public bool Update(DataTable information, TableName whichTable)

@@ -688,9 +688,7 @@ namespace Views
              * Add row to table and save data
              * ****************************/
             localSaveTable.Rows.Add(LocalRow);
-            Save(localSaveTable, TableName.GeneralMessage);
-            
-            return true;
+            return Save(localSaveTable, TableName.GeneralMessage);
         }
 
         public bool GeneralTextUpdate(BDParameters BDParameterList)
@@ -722,8 +720,7 @@ namespace Views
              * Add row to table and save data
              * ****************************/
             localUpdateTable.Rows.Add(LocalRow);
-            Update(localUpdateTable, TableName.GeneralMessage);
-            return true;
+            return Update(localUpdateTable, TableName.GeneralMessage);
         }
 
         #endregion
@@ -757,9 +754,7 @@ namespace Views
              * Add row to table and save data
              * ****************************/
             localSaveTable.Rows.Add(LocalRow);
-            Save(localSaveTable, TableName.District);
-
-            return true;
+            return Save(localSaveTable, TableName.District);
         }
 
         public bool createMember(BDParameters BDParameterList)
@@ -789,9 +784,7 @@ namespace Views
              * Add row to table and save data
              * ****************************/
             localSaveTable.Rows.Add(LocalRow);
-            Save(localSaveTable, TableName.Member);
-
-            return true;
+            return Save(localSaveTable, TableName.Member);
         }
 
         public DataTable generateTable_AvailableFunds()
