@@ -398,7 +398,11 @@ namespace Views
 				case Manage.Add:
 					if (ValidateNulls())
 					{
-						Add_Death();
+						if (!Add_Death())
+						{
+							MessageBox.Show("The death record could not be saved.", "Death Registration", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							break;
+						}
 				
 						Death_Clear();
 						Death_Enable_Panels(false);
