@@ -77,8 +77,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[14].Text)
                     {
                         cmbChildLevelOfEducation.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbChildLevelOfEducation.Items.Count)
                 {
@@ -92,6 +94,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[15].Text)
                     {
                         cmbChildOccupation.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -109,8 +112,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[17].Text)
                     {
                         cmbDeathPlaceOfDeath.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbDeathPlaceOfDeath.Items.Count)
                 {
@@ -142,8 +147,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[20].Text)
                     {
                         cmbDeathAddressDistrict.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbDeathAddressDistrict.Items.Count)
                 {
@@ -166,6 +173,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[23].Text)
                     {
                         cmbInformantRelationship.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -181,6 +189,15 @@ namespace Views
                 txtMargin.Text = lst.SubItems[25].Text;
                 txtChildAddressNumber.Text = lst.SubItems[26].Text;
                 txtChildAddressName.Text = lst.SubItems[27].Text;
+                foreach (object o in cmbChildTown.Items)
+                {
+                    if (o.ToString() == lst.SubItems[28].Text)
+                    {
+                        m = 0;
+                        break;
+                    }
+                    else m++;
+                }
                 if (m >= cmbChildTown.Items.Count)
                 {
                     LookUps.Add_Town(lst.SubItems[28].Text);
@@ -194,8 +211,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[29].Text)
                     {
                         cmbChildDistrict.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbChildDistrict.Items.Count)
                 {
@@ -209,8 +228,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[30].Text)
                     {
                         cmbChildRegion.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbChildRegion.Items.Count)
                 {
@@ -224,6 +245,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[31].Text)
                     {
                         cmbRegistrarName.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -241,6 +263,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[33].Text)
                     {
                         cmbDeathNameOfDoctor.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -257,6 +280,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[36].Text)
                     {
                         cmbDeathNameOfCoroner.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else
@@ -268,6 +292,15 @@ namespace Views
                     Global.FillCoroner(ref cmbDeathNameOfCoroner);
                     cmbDeathNameOfCoroner.Text = lst.SubItems[36].Text;
                     m = 0;
+                }
+                foreach (object o in cmbDeathNameOfCemetry.Items)
+                {
+                    if (o.ToString() == lst.SubItems[38].Text)
+                    {
+                        m = 0;
+                        break;
+                    }
+                    else m++;
                 }
                 if (m >= cmbDeathNameOfCemetry.Items.Count)
                 {
@@ -297,6 +330,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[48].Text)
                     {
                         cmbMotherOccupation.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -325,6 +359,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[54].Text)
                     {
                         cmbFatherOccupation.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -341,6 +376,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[55].Text)
                     {
                         cmbFatherNationality.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -357,6 +393,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[56].Text)
                     {
                         cmbFatherReligion.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
