@@ -1315,7 +1315,7 @@ namespace Views {
 
         private void lstVw_DoubleClick(object sender, System.EventArgs e) {
             try {
-                if (lstVw.SelectedItems != null) {
+                if (lstVw.SelectedItems.Count > 0) {
                     this.List_Button_Click(this.btn_Certificate, e);
                 }
             } catch (Exception ex) {
@@ -1454,7 +1454,7 @@ namespace Views {
         private void lstVw_SelectedIndexChanged(object sender, EventArgs e)
         {
             try {
-                if (lstVw.SelectedItems != null) {
+                if (lstVw.SelectedItems.Count > 0) {
                     this.btn_Certificate.Enabled = true;
                 }
             } catch (Exception ex) {

@@ -513,7 +513,7 @@ namespace Views
         {
             try
             {
-                if (lstVw.SelectedItems != null) List_Button_Click(btn_Certificate, e);
+                if (lstVw.SelectedItems.Count > 0) List_Button_Click(btn_Certificate, e);
             }
             catch (Exception ex)
             {
@@ -531,7 +531,7 @@ namespace Views
         {
             try
             {
-                if (lstVw.SelectedItems != null) btn_Certificate.Enabled = true;
+                if (lstVw.SelectedItems.Count > 0) btn_Certificate.Enabled = true;
             }
             catch (Exception ex)
             {
