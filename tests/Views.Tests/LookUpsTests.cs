@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -95,6 +96,30 @@ namespace Views.Tests
         public void DepartmentIsAddedListedRenamedAndDeleted()
         {
             AddListRenameAndDelete(LookUp_Form.Department, "txtDepartment", "Dept " + Guid.NewGuid().ToString("N").Substring(0, 8));
+        }
+
+        [Fact]
+        public void GeneralTextIsSavedWithTheShortCodeEntered()
+        {
+            string title = "Msg " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LookUps form = Open(LookUp_Form.GeneralText);
+            Timer answer = Program.AnswerDialogs(new List<string>());
+            try
+            {
+                Link(form, "lnk_Manage_Add");
+                Program.Field<TextBox>(form, "shortCode").Text = "SC1";
+                Program.Field<TextBox>(form, "messageTitle").Text = title;
+                Program.Field<TextBox>(form, "generalMessage").Text = "Service at nine";
+                Program.Field<Button>(form, "button4").PerformClick(); // View Statistics: the message's cost, asked before Save
+                Program.Field<Button>(form, "btn_LookUp_New").PerformClick();
+                Assert.Equal("SC1", Program.Rows("SELECT School_Code FROM GeneralText WHERE General_Title = '" + title + "'").Rows[0][0]);
+            }
+            finally
+            {
+                answer.Dispose();
+                form.Dispose();
+                Program.Sql("DELETE FROM GeneralText WHERE General_Title = '" + title + "'");
+            }
         }
 
         [Fact]
