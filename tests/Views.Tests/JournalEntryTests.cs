@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -141,6 +142,24 @@ namespace Views.Tests
             Assert.Empty(list.Items);
             Assert.Equal("0 Records In List", F<Label>(form, "lblCount").Text);
             Assert.Empty(Search(form, _Key + " Bank").Items);
+        }
+
+        [Fact]
+        public void ExportListQuotesANarrationHoldingAComma()
+        {
+            Birth form = OpenMenu(1);
+            Enter(form, _Key + " Tithes", _Key + " Bank", 10m, "R3", _Key + " rent, January");
+            Search(form, _Key + " Bank");
+            F<Button>(form, "Export_To_Excel").PerformClick();
+            string file = @"C:\zallafen\bravomex.txt";
+            try
+            {
+                Assert.Contains(",10.00,\"" + _Key + " rent, January\",I,", File.ReadAllText(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]
