@@ -93,8 +93,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.AccountSetup);
-            return true;
+            return Save(localSaveTable, TableName.AccountSetup);
 
         }
 
@@ -186,8 +185,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.ContributionType);
-            return true;
+            return Save(localSaveTable, TableName.ContributionType);
 
         }
 
@@ -263,8 +261,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.Department);
-            return true;
+            return Save(localSaveTable, TableName.Department);
 
         }
 
@@ -336,8 +333,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.Zone);
-            return true;
+            return Save(localSaveTable, TableName.Zone);
 
         }
 
@@ -409,8 +405,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.Assembly);
-            return true;
+            return Save(localSaveTable, TableName.Assembly);
 
         }
 
@@ -599,8 +594,7 @@ namespace Views
                 }
             }
             localSaveTable.Rows.Add(rw);
-            Save(localSaveTable, TableName.Attendance);
-            return true;
+            return Save(localSaveTable, TableName.Attendance);
 
         }
 
@@ -755,6 +749,7 @@ namespace Views
                 StreamWriter strlog = System.IO.File.AppendText("c:\\BDRError.txt");
                 strlog.WriteLine("Creating: " + exc.Message + " " + SaveQuery + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.TimeOfDay);
                 strlog.Close();
+                return false;
             }
             finally
             {
@@ -828,7 +823,7 @@ namespace Views
 
                     if (param.ParameterName.ToString() == "Member_Picture")
                     {
-                        LPicture = strmPicture.ToArray();
+                        LPicture = parameterRow[0, 1] as byte[] ?? strmPicture.ToArray();
                         param.ParameterName = parameterRow[0, 0].ToString();
                         param.Value = LPicture;
                     }

@@ -230,8 +230,7 @@ namespace Views
 
             }
             localSaveTable.Rows.Add(row);
-            Save(localSaveTable, TableName.IncomeExpenditureData);
-            return true;
+            return Save(localSaveTable, TableName.IncomeExpenditureData);
         }
 
         public System.Data.DataTable generateTable()
@@ -415,6 +414,7 @@ namespace Views
                 StreamWriter w = File.AppendText("c:\\BDRError.txt");
                 w.WriteLine("Creating: " + ex.Message + " " + theQuery+" "+DateTime.Now.ToShortDateString()+" "+ DateTime.Now.TimeOfDay.ToString());
                 w.Close();
+                return false;
             }
             finally
             {
@@ -442,8 +442,7 @@ namespace Views
 
             }
             localUpdateTable.Rows.Add(row);
-            Update(localUpdateTable, TableName.IncomeExpenditureData);
-            return true;
+            return Update(localUpdateTable, TableName.IncomeExpenditureData);
         }
 
         public bool Update(DataTable information, TableName whichTable)
@@ -522,6 +521,7 @@ namespace Views
                     StreamWriter w = File.AppendText("c:\\BDRError.txt");
                     w.WriteLine("Updating: " + ex.Message + " " +DateTime.Now.ToShortDateString());
                     w.Close();
+                    return false;
                 }
                 finally
                 {
@@ -727,6 +727,7 @@ namespace Views
                 StreamWriter w = File.AppendText("c:\\BDRError.txt");
                 w.WriteLine("Physical Deleting: " + ex.Message + " " + DateTime.Now.ToShortDateString());
                 w.Close();
+                return false;
             }
             finally
             {
@@ -819,7 +820,7 @@ namespace Views
                     if (lsi.Text.Trim() == string.Empty)
                         sb.Append(" ,");
                     else
-                        sb.Append(lsi.Text + ",");
+                        sb.Append(Batch.CsvField(lsi.Text) + ",");
                 }
 
                 sb.AppendLine();
@@ -836,6 +837,7 @@ namespace Views
             }
             else
             {
+                Directory.CreateDirectory(@"C:\zallafen");
                 var file = File.CreateText(@"C:\zallafen\bravomex.txt");
                 file.Write(sb.ToString());
                 file.Close();

@@ -43,6 +43,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[12].Text)
                     {
                         cmbChildNationality.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -59,8 +60,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[13].Text)
                     {
                         cmbChildMaritalStatus.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbChildMaritalStatus.Items.Count)
                 {
@@ -74,8 +77,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[14].Text)
                     {
                         cmbChildLevelOfEducation.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbChildLevelOfEducation.Items.Count)
                 {
@@ -89,6 +94,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[15].Text)
                     {
                         cmbChildOccupation.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -106,8 +112,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[17].Text)
                     {
                         cmbDeathPlaceOfDeath.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbDeathPlaceOfDeath.Items.Count)
                 {
@@ -117,6 +125,15 @@ namespace Views
                     m = 0;
                 }
                 txtAddressName.Text = lst.SubItems[18].Text;
+                foreach (object o in cmbDeathAddressTown.Items)
+                {
+                    if (o.ToString() == lst.SubItems[19].Text)
+                    {
+                        m = 0;
+                        break;
+                    }
+                    else m++;
+                }
                 if (m >= cmbDeathAddressTown.Items.Count)
                 {
                     LookUps.Add_Town(lst.SubItems[19].Text);
@@ -130,8 +147,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[20].Text)
                     {
                         cmbDeathAddressDistrict.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbDeathAddressDistrict.Items.Count)
                 {
@@ -154,6 +173,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[23].Text)
                     {
                         cmbInformantRelationship.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -169,6 +189,15 @@ namespace Views
                 txtMargin.Text = lst.SubItems[25].Text;
                 txtChildAddressNumber.Text = lst.SubItems[26].Text;
                 txtChildAddressName.Text = lst.SubItems[27].Text;
+                foreach (object o in cmbChildTown.Items)
+                {
+                    if (o.ToString() == lst.SubItems[28].Text)
+                    {
+                        m = 0;
+                        break;
+                    }
+                    else m++;
+                }
                 if (m >= cmbChildTown.Items.Count)
                 {
                     LookUps.Add_Town(lst.SubItems[28].Text);
@@ -182,8 +211,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[29].Text)
                     {
                         cmbChildDistrict.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbChildDistrict.Items.Count)
                 {
@@ -197,8 +228,10 @@ namespace Views
                     if (o.ToString() == lst.SubItems[30].Text)
                     {
                         cmbChildRegion.SelectedItem = o;
+                        m = 0;
                         break;
                     }
+                    else m++;
                 }
                 if (m >= cmbChildRegion.Items.Count)
                 {
@@ -212,6 +245,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[31].Text)
                     {
                         cmbRegistrarName.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -229,6 +263,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[33].Text)
                     {
                         cmbDeathNameOfDoctor.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -245,6 +280,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[36].Text)
                     {
                         cmbDeathNameOfCoroner.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else
@@ -256,6 +292,15 @@ namespace Views
                     Global.FillCoroner(ref cmbDeathNameOfCoroner);
                     cmbDeathNameOfCoroner.Text = lst.SubItems[36].Text;
                     m = 0;
+                }
+                foreach (object o in cmbDeathNameOfCemetry.Items)
+                {
+                    if (o.ToString() == lst.SubItems[38].Text)
+                    {
+                        m = 0;
+                        break;
+                    }
+                    else m++;
                 }
                 if (m >= cmbDeathNameOfCemetry.Items.Count)
                 {
@@ -285,6 +330,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[48].Text)
                     {
                         cmbMotherOccupation.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -313,6 +359,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[54].Text)
                     {
                         cmbFatherOccupation.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -329,6 +376,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[55].Text)
                     {
                         cmbFatherNationality.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -345,6 +393,7 @@ namespace Views
                     if (o.ToString() == lst.SubItems[56].Text)
                     {
                         cmbFatherReligion.SelectedItem = o;
+                        m = 0;
                         break;
                     }
                     else m++;
@@ -576,7 +625,7 @@ namespace Views
 
         private void mnuEdit_Click(object sender, EventArgs e)
         {
-            if (lstVw.SelectedItems[0] != null)
+            if (lstVw.SelectedItems.Count > 0)
             {
                 ListViewItem item = lstVw.SelectedItems[0];
                 this.Death_Fill_Update(ref item);

@@ -52,7 +52,7 @@ namespace Views
                     }
                     if (parameter.ParameterName.ToString() == "Member_Picture")
                     {
-                        buffer = stream.ToArray();
+                        buffer = objArray2[0, 1] as byte[] ?? stream.ToArray();
                         parameter.ParameterName = objArray2[0, 0].ToString();
                         parameter.Value = buffer;
                     }
@@ -662,8 +662,7 @@ namespace Views
                 }
             }
             this.localUpdateTable.Rows.Add(row);
-            this.Update(this.localUpdateTable, TableName.AvailableFunds);
-            return true;
+            return this.Update(this.localUpdateTable, TableName.AvailableFunds);
         }
 
         public bool CompanyAccountUpdate(BDParameters BDParameterList)
@@ -683,8 +682,7 @@ namespace Views
                 }
             }
             this.localUpdateTable.Rows.Add(row);
-            this.Update(this.localUpdateTable, TableName.CompanyAccount);
-            return true;
+            return this.Update(this.localUpdateTable, TableName.CompanyAccount);
         }
 
         public bool Update(DataTable information, TableName whichTable)
@@ -794,6 +792,7 @@ namespace Views
                     StreamWriter writer = File.AppendText(@"c:\BDRError.txt");
                     writer.WriteLine("Updating: " + exception.Message + " " + DateTime.Now.ToShortDateString());
                     writer.Close();
+                    return false;
                 }
                 finally
                 {
