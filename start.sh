@@ -42,7 +42,7 @@ start_services() {
     [ -f "/usr/share\\${f##*/}" ] || cp "$f" "/usr/share\\${f##*/}"
   done
   bash stubs/SqlServer/start.sh
-  start_program 8085 002_BusinessLogic/Server/Server.csproj "$server_pid" /tmp/church-manager-server.log "The Server"
+  start_program 8085 Server/Server.csproj "$server_pid" /tmp/church-manager-server.log "The Server"
   start_program 8089 stubs/SmsGateway/SmsGateway.csproj "$sms_pid" /tmp/church-manager-sms.log "The SMS gateway stand-in"
   start_program 8090 stubs/LicenceServer/LicenceServer.csproj "$licence_pid" /tmp/church-manager-licence.log "The licence server stand-in"
 }

@@ -1,5 +1,5 @@
 -- Tables and stored procedures of the main database (ELVELIO) used by the server's business logic
--- classes (002_BusinessLogic) through Connector.DataConnector:
+-- classes (BusinessLogic) through Connector.DataConnector:
 --   create  -> Save<Table>, update -> Update<Table>, tagged delete -> TaggedDelete<Table>,
 --   physical delete -> Delete<Table>, retrieve -> the procedure the caller's query names.
 -- Parameter names are those the client forms send. Loading the file twice is harmless.
