@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts 3C Church Manager on this machine: MariaDB (if it is not running) with database/ loaded where
-# anything is missing, the SMS settings files (008_Views/settings) where missing, the SQL Server stand-in (stubs/SqlServer), the Server (the BusinessLogic classes
+# anything is missing, the SMS settings files (Views/settings) where missing, the SQL Server stand-in (stubs/SqlServer), the Server (the BusinessLogic classes
 # behind Linker's endpoints), the SMS gateway and licence server stand-ins (stubs/SmsGateway, stubs/LicenceServer), then Views.exe under Mono, on the current display or under Xvfb.
 #   bash start.sh             everything, then the program; the services stop when it ends
 #   bash start.sh --services  the services only, left running (bash start.sh --stop ends them)
@@ -38,7 +38,7 @@ start_services() {
   if ! mysqladmin ping --silent 2>/dev/null; then service mariadb start >/dev/null; echo mariadb >> "$state"; fi
   bash database/load.sh >/dev/null
   # The SMS settings files Program reads at start, where missing (Mono's CommonApplicationData, joined with '\')
-  for f in 008_Views/settings/*.sms; do
+  for f in Views/settings/*.sms; do
     [ -f "/usr/share\\${f##*/}" ] || cp "$f" "/usr/share\\${f##*/}"
   done
   bash stubs/SqlServer/start.sh
@@ -52,8 +52,8 @@ case "${1:-}" in
   --services) start_services; exit 0 ;;
 esac
 
-[ -f 008_Views/bin/Debug/net48/Views.exe ] || dotnet build ChurchManager.slnx -nologo -v q
+[ -f Views/bin/Debug/net48/Views.exe ] || dotnet build ChurchManager.slnx -nologo -v q
 start_services
 trap stop_services EXIT
-if [ -n "${DISPLAY:-}" ]; then mono 008_Views/bin/Debug/net48/Views.exe
-else xvfb-run -a mono 008_Views/bin/Debug/net48/Views.exe; fi
+if [ -n "${DISPLAY:-}" ]; then mono Views/bin/Debug/net48/Views.exe
+else xvfb-run -a mono Views/bin/Debug/net48/Views.exe; fi

@@ -21,7 +21,7 @@ CREATE TABLE IF NOT EXISTS sms_client_credit (
     AVAILABLE_CREDITS   INT          NOT NULL DEFAULT 0
 );
 
--- The location of the shipped 3CLocation.sms (008_Views/settings): prepaid billing, shipped unpaid.
+-- The location of the shipped 3CLocation.sms (Views/settings): prepaid billing, shipped unpaid.
 INSERT IGNORE INTO sms_client_credit (LOCATION_ID, LOCATION_NAME, LOCATION_SHORT_CODE, AVAILABLE_CREDITS)
 VALUES ('3C0001', '3C Church', '3CChurch', 0);
 
