@@ -206,7 +206,7 @@ namespace Views
             }
         }
 
-        private bool Add_Region()
+        private bool Add_CompanyAccount()
         {
             BDParameters Param = new BDParameters();
 
@@ -254,7 +254,7 @@ namespace Views
             }
             return false;
         }
-        private bool Edit_Region()
+        private bool Edit_CompanyAccount()
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(CompanyAccountParams.ID, lbl_ID.Text);
@@ -271,7 +271,7 @@ namespace Views
             }
             return false;
         }
-        private bool Delete_Region()
+        private bool Delete_CompanyAccount()
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(CompanyAccountParams.ID, Convert.ToInt32(lbl_ID.Text));
@@ -285,7 +285,7 @@ namespace Views
             }
             return false;
         }
-        public DataTable Select_Region()
+        public DataTable Select_CompanyAccounts()
         {
             BDParameters Param = new BDParameters();
             if (SearchBy == null)
@@ -319,7 +319,7 @@ namespace Views
             }
             return null;
         }
-        public DataTable Select_Region2()
+        public DataTable Select_All_CompanyAccounts()
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(CompanyAccountParams.Search, true);
@@ -339,7 +339,7 @@ namespace Views
             Global G = new Global();
             Global.FillRegion(ref cmb_DistrictRegion, ref cmb_DistrictRegionID);
         }
-        private bool Add_District()
+        private bool Add_AvailableFunds()
         {
             BDParameters Param = new BDParameters();
 
@@ -392,7 +392,7 @@ namespace Views
             }
             return false;
         }
-        private bool Edit_District()
+        private bool Edit_AvailableFunds()
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(AvailableFundsParams.AfId, lbl_ID.Text);
@@ -410,7 +410,7 @@ namespace Views
             }
             return false;
         }
-        private bool Delete_District()
+        private bool Delete_AvailableFunds()
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(AvailableFundsParams.AfId, Convert.ToInt32(lbl_ID.Text));

@@ -15,7 +15,7 @@ namespace Views
     {
 
         #region ContributionTransactions
-        private bool Add_Registry()
+        private bool Add_Contribution()
         {
             if (cmb_Payment_Mode.SelectedItem.ToString() == "Check")
             {
@@ -78,7 +78,7 @@ namespace Views
             return GlobalSaveSignals.Saved != -1;
         }
 
-        private bool Edit_Registry()
+        private bool Edit_Contribution()
         {
             BDParameters list = new BDParameters();
             list.AddParameter(ContributionParams.Con_ID, lbl_ID.Text); 
@@ -108,7 +108,7 @@ namespace Views
             return false;
         }
 
-        private bool Delete_Registry()
+        private bool Delete_Contribution()
         {
             BDParameters list = new BDParameters(); 
             list.AddParameter(ContributionParams.Con_ID, Convert.ToInt32(lbl_ID.Text)); 
@@ -122,7 +122,7 @@ namespace Views
             }
             return false;
         }
-        public DataTable Select_Registry()
+        public DataTable Select_Contribution()
         {
             BDParameters list = new BDParameters(); 
             if (SearchBy == null) return null;
@@ -390,7 +390,7 @@ namespace Views
         #endregion
 
         #region MemberTransactions
-        private bool Add_Cemetry()
+        private bool Add_Member()
         {
             byte[] imageArray = null;
             MemoryStream ms = new MemoryStream();

@@ -72,7 +72,7 @@ namespace Views
                         // Retrieves current row
                         lbl_ID.Text = lstVw.SelectedItems[0].Tag.ToString();
 
-                        Select_One_Student();
+                        Select_One_Member();
 
                         txt_FirstName.Text = lstVw.SelectedItems[0].SubItems[4].Text;
                         txt_MiddleName.Text = lstVw.SelectedItems[0].SubItems[5].Text;
@@ -864,7 +864,7 @@ namespace Views
         /// <summary>
         /// Selects member details from database by member id
         /// </summary>
-        public DataTable Select_One_Student()
+        public DataTable Select_One_Member()
         {
             BDParameters p = new BDParameters();
             p.AddParameter(MemberParams.Mbr_ID, Convert.ToInt32(lbl_ID.Text));

@@ -335,9 +335,9 @@ namespace Views
             switch (this._Form)
             {
                 case LookUp_Form.Town:
-                    this.Add_Town(); break;
+                    this.Add_ContributionType(); break;
                 case LookUp_Form.Contributiontype:
-                    this.Add_Town(); break;
+                    this.Add_ContributionType(); break;
                 case LookUp_Form.Department: //Department
                     this.Add_Department(); break;
                 case LookUp_Form.Zone: //Zone
@@ -354,11 +354,11 @@ namespace Views
                 case LookUp_Form.Religion:
                     this.Add_Religion(); break;
                 case LookUp_Form.Registry:
-                    this.Add_Registry(); break;
+                    this.Add_Contribution(); break;
                 case LookUp_Form.Registrar:
                     this.Add_Registrar(); break;
                 case LookUp_Form.Region:
-                    this.Add_Region(); break;
+                    this.Add_CompanyAccount(); break;
                 case LookUp_Form.Place_Of_Delivery: // Income Item Type
                     this.Add_Place_of_Delivery(); break;
                 case LookUp_Form.Place_Of_Death: // Expenditure Item Type
@@ -373,19 +373,19 @@ namespace Views
                     this.Add_Education(); break;
 
                 case LookUp_Form.Doctor:
-                    this.Add_Doctor(); break;
+                    this.Add_AccountSetup(); break;
                 case LookUp_Form.Member: //Member
-                    this.Add_Cemetry(); break;
+                    this.Add_Member(); break;
                 case LookUp_Form.Contribution: //Contribution
-                    this.Add_Registry(); break;
+                    this.Add_Contribution(); break;
                 case LookUp_Form.MakePledge:
                     this.Add_Pledge(); break;
                 case LookUp_Form.PayPledge:
                     this.Add_Pledge(); break;
                 case LookUp_Form.Account_Setup:
-                    this.Add_Doctor(); break;
+                    this.Add_AccountSetup(); break;
                 case LookUp_Form.District: // Chart Of Account,redering the from
-                    this.Add_District(); break;
+                    this.Add_AvailableFunds(); break;
                 case LookUp_Form.Coroner:
                     this.Add_Coroner(); break;
                 case LookUp_Form.Cemetry:
@@ -406,15 +406,15 @@ namespace Views
             switch (this._Form)
             {
                 case LookUp_Form.Town:
-                    Edit_Town(); break;
+                    Edit_ContributionType(); break;
                 case LookUp_Form.Religion:
                     Edit_Religion(); break;
                 case LookUp_Form.Registry:
-                    Edit_Registry(); break;
+                    Edit_Contribution(); break;
                 case LookUp_Form.Registrar:
                     Edit_Registrar(); break;
                 case LookUp_Form.Region:
-                    Edit_Region(); break;
+                    Edit_CompanyAccount(); break;
                 case LookUp_Form.Place_Of_Delivery: //Income Item Type
                     Edit_Place_of_Delivery(); break;
                 case LookUp_Form.Place_Of_Death: //Expenditure Item Type
@@ -428,23 +428,23 @@ namespace Views
                 case LookUp_Form.Education:
                     Edit_Education(); break;
                 case LookUp_Form.Doctor:
-                    Edit_Doctor(); break;
+                    Edit_AccountSetup(); break;
                 case LookUp_Form.District: // Chart Of Account,redering the from
-                    Edit_District(); break;
+                    Edit_AvailableFunds(); break;
                 case LookUp_Form.Coroner:
                     Edit_Coroner(); break;
                 case LookUp_Form.Cemetry:
-                    Edit_Cemetry(); break;
+                    Edit_Member(); break;
                 case LookUp_Form.Member: //Member
-                    Edit_Cemetry(); break;
+                    Edit_Member(); break;
                 case LookUp_Form.Contribution: //Contribution
-                    Edit_Registry(); break;
+                    Edit_Contribution(); break;
                 case LookUp_Form.MakePledge:
-                    Edit_Registry(); break;
+                    Edit_Contribution(); break;
                 case LookUp_Form.Account_Setup:
-                    Edit_Doctor(); break;
+                    Edit_AccountSetup(); break;
                 case LookUp_Form.Contributiontype: //Contribution Type
-                    Edit_Town(); break;
+                    Edit_ContributionType(); break;
                 case LookUp_Form.Department: //Department
                     Edit_Department(); break;
                 case LookUp_Form.Zone: //Zone
@@ -471,15 +471,15 @@ namespace Views
             switch (_Form)
             {
                 case LookUp_Form.Town:
-                    return Delete_Town();
+                    return Delete_ContributionType();
                 case LookUp_Form.Religion:
                     return Delete_Religion();
                 case LookUp_Form.Registry:
-                    return Delete_Registry();
+                    return Delete_Contribution();
                 case LookUp_Form.Registrar:
                     return Delete_Registrar();
                 case LookUp_Form.Region:
-                    return Delete_Region();
+                    return Delete_CompanyAccount();
                 case LookUp_Form.Place_Of_Delivery: // Income Item Type
                     return Delete_Place_of_Delivery();
                 case LookUp_Form.Place_Of_Death: // Expenditure Item Type
@@ -494,23 +494,23 @@ namespace Views
                     return Delete_Education();
 
                 case LookUp_Form.Doctor:
-                    return Delete_Doctor();
+                    return Delete_AccountSetup();
                 case LookUp_Form.District: // Chart Of Account,redering the from
-                    return Delete_District();
+                    return Delete_AvailableFunds();
                 case LookUp_Form.Coroner:
                     return Delete_Coroner();
                 case LookUp_Form.Cemetry:
-                    return Delete_Cemetry();
+                    return Delete_Member();
                 case LookUp_Form.Member: //Member
-                    return Delete_Cemetry();
+                    return Delete_Member();
                 case LookUp_Form.Contribution: //Contribution
-                    return Delete_Registry();
+                    return Delete_Contribution();
                 case LookUp_Form.MakePledge:
                     return Delete_Pledge();
                 case LookUp_Form.PayPledge:
                     return Delete_Pledge();
                 case LookUp_Form.Contributiontype: //Contribution Type
-                    return Delete_Town();
+                    return Delete_ContributionType();
                 case LookUp_Form.Department: //Department
                     return Delete_Department();
                 case LookUp_Form.Zone: //Zone
@@ -522,7 +522,7 @@ namespace Views
                 case LookUp_Form.GeneralText: //General Text
                     return Delete_General_Text();
                 case LookUp_Form.Account_Setup:
-                    return Delete_Doctor();
+                    return Delete_AccountSetup();
 
                 case LookUp_Form.Cause_Of_Death: // Cause Of Death
                     return Delete_CauseOfDeath();

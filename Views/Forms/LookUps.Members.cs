@@ -18,7 +18,7 @@ namespace Views
 
         #region Cemetry
 
-        private bool Edit_Cemetry()
+        private bool Edit_Member()
         {
             byte[] bytes = null;
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
@@ -102,7 +102,7 @@ namespace Views
             }
             return false;
         }
-        private bool Delete_Cemetry()
+        private bool Delete_Member()
         {
             byte[] bytes = null;
             bytes = new byte[] { };
@@ -123,7 +123,7 @@ namespace Views
             return false;
         }
 
-        public DataTable Select_Cemetry()
+        public DataTable Select_Member()
         {
             BDParameters setVal = new BDParameters();
 
@@ -291,7 +291,7 @@ namespace Views
             }
 
         }
-        public DataTable Select_Cemetry(int john)
+        public DataTable Select_Member(int john)
         {
             BDParameters setVal = new BDParameters();
 
@@ -352,7 +352,7 @@ namespace Views
         #endregion
 
         #region Doctor
-        private bool Add_Doctor()
+        private bool Add_AccountSetup()
         {
             BDParameters setVal = new BDParameters();
             setVal.AddParameter(AccountSetupParams.ID, DBNull.Value);
@@ -404,7 +404,7 @@ namespace Views
             }
             return false;
         }
-        private bool Edit_Doctor()
+        private bool Edit_AccountSetup()
         {
             BDParameters setVal = new BDParameters();
             setVal.AddParameter(AccountSetupParams.ID, lbl_ID.Text);
@@ -432,7 +432,7 @@ namespace Views
             return false;
         }
 
-        private bool Delete_Doctor()
+        private bool Delete_AccountSetup()
         {
             BDParameters setVal = new BDParameters();
             setVal.AddParameter(AccountSetupParams.ID, Convert.ToInt32(lbl_ID.Text));
@@ -451,7 +451,7 @@ namespace Views
             return false;
         }
 
-        public DataTable Select_Doctor_4()
+        public DataTable Select_AccountSetup_ForPayment()
         {
             BDParameters setVal = new BDParameters();
             setVal.AddParameter(AccountSetupParams.PAYMENT_TYPE, cmb_Payment_Type.SelectedItem);
@@ -480,7 +480,7 @@ namespace Views
             return null;
         }
 
-        public DataTable Select_Doctor()
+        public DataTable Select_AccountSetup()
         {
             BDParameters setVal = new BDParameters();
 

@@ -763,7 +763,7 @@ namespace Views
 			return null;
 		}
 
-		bool Add_Town()
+		bool Add_ContributionType()
 		{
 			//declare parameter collection object
 			BDParameters BDParams = new BDParameters();
@@ -817,7 +817,7 @@ namespace Views
 			return false;
 		}
 
-		bool Edit_Town()
+		bool Edit_ContributionType()
 		{
 			//declare parameter collection object
 			BDParameters BDParams = new BDParameters();
@@ -839,7 +839,7 @@ namespace Views
 			return false;
 		}
 
-		bool Delete_Town()
+		bool Delete_ContributionType()
 		{
 			//declare parameter collection object
 			BDParameters BDParams = new BDParameters();
@@ -858,7 +858,7 @@ namespace Views
 			return false;
 		}
 
-		public DataTable Select_Town()
+		public DataTable Select_ContributionType()
 		{
 			//declare parameter collection object
 			BDParameters BDParams = new BDParameters();

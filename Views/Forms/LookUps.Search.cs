@@ -104,7 +104,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Town:
-                    DT_LookUp = Select_Town();
+                    DT_LookUp = Select_ContributionType();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {
@@ -118,7 +118,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Contributiontype:
-                    DT_LookUp = Select_Town();
+                    DT_LookUp = Select_ContributionType();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {
@@ -208,7 +208,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Region:
-                    DT_LookUp = Select_Region();
+                    DT_LookUp = Select_CompanyAccounts();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {
@@ -235,7 +235,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Registry:
-                    DT_LookUp = Select_Registry();
+                    DT_LookUp = Select_Contribution();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {
@@ -263,7 +263,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Doctor:
-                    DT_LookUp = Select_Doctor();
+                    DT_LookUp = Select_AccountSetup();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {
@@ -306,7 +306,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Cemetry:
-                    DT_LookUp = Select_Cemetry();
+                    DT_LookUp = Select_Member();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {
@@ -320,7 +320,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Member:
-                    DT_LookUp = Select_Cemetry();
+                    DT_LookUp = Select_Member();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {
@@ -374,7 +374,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Contribution:
-                    DT_LookUp = Select_Registry();
+                    DT_LookUp = Select_Contribution();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {
@@ -457,7 +457,7 @@ namespace Views
                     }
                     break;
                 case LookUp_Form.Account_Setup:
-                    DT_LookUp = Select_Doctor();
+                    DT_LookUp = Select_AccountSetup();
                     if (DT_LookUp == null) return;
                     for (Int32 i = 0; i < DT_LookUp.Rows.Count; i++)
                     {

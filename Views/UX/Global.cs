@@ -151,7 +151,7 @@ namespace Views
                 frm = new LookUps();
             }
 
-            DataTable dt = frm.Select_Region2();
+            DataTable dt = frm.Select_All_CompanyAccounts();
             if (dt == null)
                 return;
 
@@ -322,7 +322,7 @@ namespace Views
                 frm = new LookUps();
             }
 
-            DataTable dt = frm.Select_Cemetry(status);
+            DataTable dt = frm.Select_Member(status);
             if (dt == null)
                 return;
 
@@ -418,7 +418,7 @@ namespace Views
                 frm = new LookUps();
             }
 
-            DataTable dt = frm.Select_Doctor_4();
+            DataTable dt = frm.Select_AccountSetup_ForPayment();
             if (dt == null)
                 return;
 
@@ -617,7 +617,7 @@ namespace Views
                 frm = new LookUps();
             }
 
-            DataTable dt = frm.Select_Region2();
+            DataTable dt = frm.Select_All_CompanyAccounts();
             if (dt == null)
                 return;
 
