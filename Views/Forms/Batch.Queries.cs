@@ -210,8 +210,8 @@ namespace Views
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Dues.ToString(), "test");
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Rededication_Date.ToString(), "test");
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Visitations.ToString(), "test");
-            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_From.ToString(), Convert.ToDateTime(dtpDateFromX.Value));
-            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_To.ToString(), Convert.ToDateTime(dtpDateToX.Value));
+            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_From.ToString(), dtpDateFromX.Value);
+            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_To.ToString(), dtpDateToX.Value);
 
 
             try
@@ -254,8 +254,8 @@ namespace Views
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Dues.ToString(), "test");
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Rededication_Date.ToString(), "test");
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Visitations.ToString(), "test");
-            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_From.ToString(), Convert.ToDateTime(dtpDateFromX.Value));
-            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_To.ToString(), Convert.ToDateTime(dtpDateToX.Value));
+            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_From.ToString(), dtpDateFromX.Value);
+            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_To.ToString(), dtpDateToX.Value);
 
 
             try
@@ -306,8 +306,8 @@ namespace Views
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Dues.ToString(), "test");
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Rededication_Date.ToString(), false);
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Visitations.ToString(), "test");
-            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_From.ToString(), Convert.ToDateTime(dtpDateFromX.Value));
-            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_To.ToString(), Convert.ToDateTime(dtpDateToX.Value));
+            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_From.ToString(), dtpDateFromX.Value);
+            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_To.ToString(), dtpDateToX.Value);
 
 
             try
@@ -353,8 +353,8 @@ namespace Views
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Dues.ToString(), "test");
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Rededication_Date.ToString(), "test");
             parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Visitations.ToString(), "test");
-            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_From.ToString(), Convert.ToDateTime(dtpDateFromX.Value));
-            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_To.ToString(), Convert.ToDateTime(dtpDateToX.Value));
+            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_From.ToString(), dtpDateFromX.Value);
+            parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Date_To.ToString(), dtpDateToX.Value);
 
 
             try

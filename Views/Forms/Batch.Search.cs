@@ -104,7 +104,7 @@ namespace Views
             BDParameters BDParameterList = new BDParameters();
             BDParameterList.AddParameter(DataQueries.UserParams.Blocked, true);
 
-            BDParameterList.AddParameter(DataQueries.UserParams.Deleted, (object)Global._Setting_View_Deleted_User);
+            BDParameterList.AddParameter(DataQueries.UserParams.Deleted, Global._Setting_View_Deleted_User);
 
             DataTable info;
 
@@ -135,7 +135,7 @@ namespace Views
             BDParameters BDParameterList = new BDParameters();
             BDParameterList.AddParameter(DataQueries.UserParams.Username, username);
             BDParameterList.AddParameter(DataQueries.UserParams.Blocked, false);
-            BDParameterList.AddParameter(DataQueries.UserParams.Deleted, (object)Global._Setting_View_Deleted_User);
+            BDParameterList.AddParameter(DataQueries.UserParams.Deleted, Global._Setting_View_Deleted_User);
 
             DataTable info;
 
@@ -164,7 +164,7 @@ namespace Views
             BDParameters BDParameterList = new BDParameters();
             BDParameterList.AddParameter(DataQueries.UserGroupParams.Group_ID, GroupID);
             BDParameterList.AddParameter(DataQueries.UserGroupParams.Blocked, false);
-            BDParameterList.AddParameter(DataQueries.UserGroupParams.Deleted, (object)Global._Setting_View_Deleted_User);
+            BDParameterList.AddParameter(DataQueries.UserGroupParams.Deleted, Global._Setting_View_Deleted_User);
 
             DataTable info;
 

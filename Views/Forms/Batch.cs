@@ -365,7 +365,7 @@ namespace Views
                     myChild.SubItems.Add(Convert.ToString(oRd["Batch_Month"]));
                     myChild.SubItems.Add(Convert.ToString(oRd["Branch_Name"]));
                     myChild.SubItems.Add(Convert.ToString(System.DBNull.Value));
-                    myChild.SubItems.Add(Convert.ToString(Global._Current_User.Username));
+                    myChild.SubItems.Add(Global._Current_User.Username);
                     myChild.SubItems.Add(Convert.ToString(false));
                     myChild.SubItems.Add(Convert.ToString(0));
                     myChild.SubItems.Add(Convert.ToString(oRd["FileDetails_ID"]));
@@ -405,7 +405,7 @@ namespace Views
                     myChild.SubItems.Add(Convert.ToString(oRd["Date Of Registration"]));
                     myChild.SubItems.Add(Convert.ToString(oRd["Option_Code"]));
                     myChild.SubItems.Add(Convert.ToString(System.DBNull.Value));
-                    myChild.SubItems.Add(Convert.ToString(string.Empty));
+                    myChild.SubItems.Add(string.Empty);
                     myChild.SubItems.Add(Convert.ToString(oRd["Soc_Security"]));
                     myChild.SubItems.Add(Convert.ToString(oRd["Surname"]));
                     myChild.SubItems.Add(Convert.ToString(oRd["First_Name"]));
@@ -416,7 +416,7 @@ namespace Views
                     myChild.SubItems.Add(Convert.ToString(oRd["Loc_Code"]));
                     myChild.SubItems.Add(Convert.ToString(oRd["Receipt_Date"]));
                     myChild.SubItems.Add(Convert.ToString(oRd["Date_Of_Transfer"]));
-                    myChild.SubItems.Add(Convert.ToString(Global._Current_User.Username));
+                    myChild.SubItems.Add(Global._Current_User.Username);
                     myChild.SubItems.Add(Convert.ToString(false));
                     myChild.SubItems.Add(Convert.ToString(System.DBNull.Value));
                     myChild.SubItems.Add(Convert.ToString(oRd["_JobName"]));

@@ -47,8 +47,8 @@ namespace Views
 
                         if (_FM == ReportForm.OpeningBalance)
                         {
-                            decimal credamt = Convert.ToDecimal(txtCreditTotal.Text.ToString());
-                            decimal debamt = Convert.ToDecimal(txtDebitTotal.Text.ToString());
+                            decimal credamt = Convert.ToDecimal(txtCreditTotal.Text);
+                            decimal debamt = Convert.ToDecimal(txtDebitTotal.Text);
                             if (credamt != debamt)
                             {
                                 Information info = new Information("Please ensure that the Debit totals and Credit totals agree.");
@@ -71,7 +71,7 @@ namespace Views
                                 info.ShowDialog();
                                 return;
                             }
-                            if (Convert.ToDecimal(numAmount.Value) == 0)
+                            if (numAmount.Value == 0)
                             {
                                 Information info = new Information("Please Enter Amount");
                                 info.ShowDialog();

@@ -194,39 +194,39 @@ namespace Views
                 case "Range":
                     if (_FM == ReportForm.BalanceSheet)
                     {
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, Convert.ToDateTime(dtpAccountFrom.Value).ToShortDateString());
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, Convert.ToDateTime(dtpAccountTo.Value).ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, dtpAccountFrom.Value.ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, dtpAccountTo.Value.ToShortDateString());
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.IncomeExpenditureFlag, this.txtIncomeExpenditureFlag.Text);
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.AccountType, "E");
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.View_Deleted, Global._Setting_View_Deleted_Birth_Temp);
                     }
                     else if (_FM == ReportForm.OpeningBalance)
                     {
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, Convert.ToDateTime(dtpAccountFrom.Value).ToShortDateString());
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, Convert.ToDateTime(dtpAccountTo.Value).ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, dtpAccountFrom.Value.ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, dtpAccountTo.Value.ToShortDateString());
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.IncomeExpenditureFlag, this.txtIncomeExpenditureFlag.Text);
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.View_Deleted, Global._Setting_View_Deleted_Birth_Temp);
                     }
                     else if (_FM == ReportForm.CreditPurchases)
                     {
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, Convert.ToDateTime(dtpAccountFrom.Value).ToShortDateString());
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, Convert.ToDateTime(dtpAccountTo.Value).ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, dtpAccountFrom.Value.ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, dtpAccountTo.Value.ToShortDateString());
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.IncomeExpenditureFlag, this.txtIncomeExpenditureFlag.Text);
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.AccountType, "E");
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.View_Deleted, Global._Setting_View_Deleted_Birth_Temp);
                     }
                     else if (_FM == ReportForm.Payables)
                     {
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, Convert.ToDateTime(dtpAccountFrom.Value).ToShortDateString());
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, Convert.ToDateTime(dtpAccountTo.Value).ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, dtpAccountFrom.Value.ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, dtpAccountTo.Value.ToShortDateString());
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.IncomeExpenditureFlag, this.txtIncomeExpenditureFlag.Text);
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.AccountType, "E");
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.View_Deleted, Global._Setting_View_Deleted_Birth_Temp);
                     }
                     else
                     {
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, Convert.ToDateTime(dtpAccountFrom.Value).ToShortDateString());
-                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, Convert.ToDateTime(dtpAccountTo.Value).ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.SelectByDate, dtpAccountFrom.Value.ToShortDateString());
+                        pr_1.AddParameter(DataQueries.IncomeExpenditureParams.DateTo, dtpAccountTo.Value.ToShortDateString());
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.AccountType, this.txtIncomeExpenditureFlag.Text);
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.IncomeExpenditureFlag, this.txtIncomeExpenditureFlag.Text);
                         pr_1.AddParameter(DataQueries.IncomeExpenditureParams.View_Deleted, Global._Setting_View_Deleted_Birth_Temp);

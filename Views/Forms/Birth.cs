@@ -364,8 +364,8 @@ namespace Views
                     TimeSpan t2 = DateTime.Now.TimeOfDay;
                     DateTime transdatetime = d2.Add(t2);
                     bdparams.AddParameter(DataQueries.IncomeExpenditureParams.IncomeExpenditureID, DBNull.Value);
-                    bdparams.AddParameter(DataQueries.IncomeExpenditureParams.TransactionDate, Convert.ToDateTime(transdatetime));
-                    bdparams.AddParameter(DataQueries.IncomeExpenditureParams.TransactionDateEdit, Convert.ToDateTime(transdatetime));
+                    bdparams.AddParameter(DataQueries.IncomeExpenditureParams.TransactionDate, transdatetime);
+                    bdparams.AddParameter(DataQueries.IncomeExpenditureParams.TransactionDateEdit, transdatetime);
 
                     if (itm.SubItems[3].Text == "Debit")
                     {
@@ -412,8 +412,8 @@ namespace Views
                 TimeSpan t2 = DateTime.Now.TimeOfDay;
                 DateTime transdatetime = d2.Add(t2);
                 bdparams.AddParameter(DataQueries.IncomeExpenditureParams.IncomeExpenditureID, DBNull.Value);
-                bdparams.AddParameter(DataQueries.IncomeExpenditureParams.TransactionDate, Convert.ToDateTime(transdatetime));
-                bdparams.AddParameter(DataQueries.IncomeExpenditureParams.TransactionDateEdit, Convert.ToDateTime(transdatetime));
+                bdparams.AddParameter(DataQueries.IncomeExpenditureParams.TransactionDate, transdatetime);
+                bdparams.AddParameter(DataQueries.IncomeExpenditureParams.TransactionDateEdit, transdatetime);
 
                 bdparams.AddParameter(DataQueries.IncomeExpenditureParams.IncomeExpenditureFlag, cmbChildAddressDistrict.SelectedItem);
                 bdparams.AddParameter(DataQueries.IncomeExpenditureParams.Currency, cmbCurrency.SelectedItem);

@@ -387,7 +387,7 @@ namespace Views
 
                 PictureBox _pb = new PictureBox();
                 _pb.Size = new System.Drawing.Size(40, 40);
-                _pb.Image = _MenuImages.Images[Convert.ToInt32(i)];
+                _pb.Image = _MenuImages.Images[i];
                 _pb.Click += new EventHandler(ContainerX_Menu_Picture_Click);
                 _pb.Tag = i;
                 _pb.Location = new System.Drawing.Point(10, _SecondVal);

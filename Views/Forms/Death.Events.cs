@@ -409,7 +409,7 @@ namespace Views
                     rbGainfulEmploymentYes.Checked = true;
                 else if (Convert.ToInt32(lst.SubItems[57].Text) == 0)
                     rbGainfulEmploymentNo.Checked = true;
-                Death_List_Cause_Of_Death(lst.SubItems[58].Text.ToString());
+                Death_List_Cause_Of_Death(lst.SubItems[58].Text);
                 txtInformantNID.Text = lst.SubItems[59].Text;
                 txtEntryNumber.Text = lst.SubItems[60].Text;
                 foreach (object o in cmbAgeUnit.Items)

@@ -30,7 +30,7 @@ namespace Views
             DateTime final = tdate.Add(t);
 
             BDParameters parameterList = new BDParameters();
-            parameterList.AddParameter(ContributionParams.Con_ID, (object)DBNull.Value); 
+            parameterList.AddParameter(ContributionParams.Con_ID, DBNull.Value); 
             parameterList.AddParameter(ContributionParams.Con_RegNo, cmb_MemberID.SelectedItem);  
             parameterList.AddParameter(ContributionParams.Con_Type, cmb_Payment_Type.SelectedItem); 
             parameterList.AddParameter(ContributionParams.Con_Mode, cmb_Payment_Mode.SelectedItem);
@@ -38,14 +38,14 @@ namespace Views
             parameterList.AddParameter(ContributionParams.Con_ReceiptNo, txt_Receipt.Text); 
             parameterList.AddParameter(ContributionParams.Con_ChequeNo, txt_CheckNo.Text); 
             parameterList.AddParameter(ContributionParams.Con_BankName, txt_Bankname.Text);
-            parameterList.AddParameter(ContributionParams.Con_TransactionDate, Convert.ToDateTime(final));
+            parameterList.AddParameter(ContributionParams.Con_TransactionDate, final);
             parameterList.AddParameter(ContributionParams.Con_RelatedAccount, txtCreditAccount.Text);
             parameterList.AddParameter(ContributionParams.Con_AccSource, txtDebitAccount.Text);
             parameterList.AddParameter(ContributionParams.Con_Service, cmbService.SelectedItem); 
             parameterList.AddParameter(ContributionParams.Con_Remarks, txt_Remarks.Text); 
             parameterList.AddParameter(ContributionParams.Con_UsrId, Global._Current_User.Username.ToString()); 
-            parameterList.AddParameter(ContributionParams.Con_CreationDate, (object)Convert.ToDateTime(dtpTransactionDate.Value)); 
-            parameterList.AddParameter(ContributionParams.Con_Deleted, (object)false);
+            parameterList.AddParameter(ContributionParams.Con_CreationDate, dtpTransactionDate.Value); 
+            parameterList.AddParameter(ContributionParams.Con_Deleted, false);
 
             try
             {
@@ -67,8 +67,8 @@ namespace Views
                 ReportForm rform = new ReportForm();
                 rform = ReportForm.Receivables;
                 rform = ReportForm.Report_Of_Blank_Social_Security_Number;
-                new Report(rform, new ReportParameter {DateFrom = Convert.ToDateTime(DateTime.Today),
-                    DateTo = Convert.ToDateTime(DateTime.Today), 
+                new Report(rform, new ReportParameter {DateFrom = DateTime.Today,
+                    DateTo = DateTime.Today, 
                     Region = cmb_Payment_Type.SelectedItem == null ? "" : cmb_Payment_Type.SelectedItem.ToString(), 
                     RegistryCode = cmb_MemberID.SelectedItem == null ? "" : cmb_MemberID.SelectedItem.ToString(),
                     Batch_Month = _Form.ToString(), 
@@ -89,13 +89,13 @@ namespace Views
             list.AddParameter(ContributionParams.Con_ReceiptNo, txt_Receipt.Text); 
             list.AddParameter(ContributionParams.Con_ChequeNo, txt_CheckNo.Text); 
             list.AddParameter(ContributionParams.Con_BankName, txt_Bankname.Text);
-            list.AddParameter(ContributionParams.Con_TransactionDate, Convert.ToDateTime(dtpTransactionDate.Value).ToShortDateString());
+            list.AddParameter(ContributionParams.Con_TransactionDate, dtpTransactionDate.Value.ToShortDateString());
             list.AddParameter(ContributionParams.Con_RelatedAccount, txtCreditAccount.Text);
             list.AddParameter(ContributionParams.Con_AccSource, txtDebitAccount.Text);
             list.AddParameter(ContributionParams.Con_Remarks, txt_Remarks.Text); 
             list.AddParameter(ContributionParams.Con_UsrId, Global._Current_User.Username.ToString()); 
-            list.AddParameter(ContributionParams.Con_CreationDate, (object)DBNull.Value); 
-            list.AddParameter(ContributionParams.Con_Deleted, (object)false);
+            list.AddParameter(ContributionParams.Con_CreationDate, DBNull.Value); 
+            list.AddParameter(ContributionParams.Con_Deleted, false);
 
             try
             {
@@ -199,18 +199,18 @@ namespace Views
             DateTime final = tdate.Add(t);
 
             BDParameters parameterList = new BDParameters();
-            parameterList.AddParameter(PledgeParams.PledgeID, (object)DBNull.Value); 
+            parameterList.AddParameter(PledgeParams.PledgeID, DBNull.Value); 
             parameterList.AddParameter(PledgeParams.PledgeRegNo, cmb_MemberID.SelectedItem);
             parameterList.AddParameter(PledgeParams.PledgeType, cmbPledgeType.SelectedItem);
             parameterList.AddParameter(PledgeParams.PledgeAmount, pledgeAmt.Value);
             if (mode == "E")
             {
                 parameterList.AddParameter(PledgeParams.PledgeMode, "Pledge");
-                parameterList.AddParameter(PledgeParams.PledgeReceiptNo, (object)DBNull.Value);
-                parameterList.AddParameter(PledgeParams.PledgeChequeNo, (object)DBNull.Value);
-                parameterList.AddParameter(PledgeParams.PledgeBankName, (object)DBNull.Value);
-                parameterList.AddParameter(PledgeParams.PledgeAccSource, (object)DBNull.Value);
-                parameterList.AddParameter(PledgeParams.PledgeAccName, (object)DBNull.Value);
+                parameterList.AddParameter(PledgeParams.PledgeReceiptNo, DBNull.Value);
+                parameterList.AddParameter(PledgeParams.PledgeChequeNo, DBNull.Value);
+                parameterList.AddParameter(PledgeParams.PledgeBankName, DBNull.Value);
+                parameterList.AddParameter(PledgeParams.PledgeAccSource, DBNull.Value);
+                parameterList.AddParameter(PledgeParams.PledgeAccName, DBNull.Value);
                 parameterList.AddParameter(PledgeParams.Pledge_mode, mode.ToString());
             }
             if (typ == "I")
@@ -224,11 +224,11 @@ namespace Views
                 parameterList.AddParameter(PledgeParams.Pledge_mode, typ.ToString());
             }
             
-            parameterList.AddParameter(PledgeParams.PledgeDate, Convert.ToDateTime(final));
+            parameterList.AddParameter(PledgeParams.PledgeDate, final);
             parameterList.AddParameter(PledgeParams.PledgeNarration, pledgeNarration.Text);
             parameterList.AddParameter(PledgeParams.PledgeUsrId, Global._Current_User.Username.ToString());
-            parameterList.AddParameter(PledgeParams.PledgeCreatnDate, (object)Convert.ToDateTime(dtpTransactionDate.Value));
-            parameterList.AddParameter(PledgeParams.PledgeDeleted, (object)false);
+            parameterList.AddParameter(PledgeParams.PledgeCreatnDate, dtpTransactionDate.Value);
+            parameterList.AddParameter(PledgeParams.PledgeDeleted, false);
 
             try
             {
@@ -253,8 +253,8 @@ namespace Views
                 rform = ReportForm.Report_Of_Blank_Social_Security_Number;
                 Report report = new Report(rform, new ReportParameter
                 {
-                    DateFrom = Convert.ToDateTime(DateTime.Today),
-                    DateTo = Convert.ToDateTime(DateTime.Today),
+                    DateFrom = DateTime.Today,
+                    DateTo = DateTime.Today,
                     Region = cmbPledgeType.SelectedItem == null ? "" : cmbPledgeType.SelectedItem.ToString(),
                     RegistryCode = cmb_MemberID.SelectedItem == null ? "" : cmb_MemberID.SelectedItem.ToString(),
                     Batch_Month = _Form.ToString(),
@@ -280,13 +280,13 @@ namespace Views
             list.AddParameter(ContributionParams.Con_ReceiptNo, txt_Receipt.Text);
             list.AddParameter(ContributionParams.Con_ChequeNo, txt_CheckNo.Text);
             list.AddParameter(ContributionParams.Con_BankName, txt_Bankname.Text);
-            list.AddParameter(ContributionParams.Con_TransactionDate, Convert.ToDateTime(dtpTransactionDate.Value).ToShortDateString());
+            list.AddParameter(ContributionParams.Con_TransactionDate, dtpTransactionDate.Value.ToShortDateString());
             list.AddParameter(ContributionParams.Con_RelatedAccount, txtCreditAccount.Text);
             list.AddParameter(ContributionParams.Con_AccSource, txtDebitAccount.Text);
             list.AddParameter(ContributionParams.Con_Remarks, txt_Remarks.Text);
             list.AddParameter(ContributionParams.Con_UsrId, Global._Current_User.Username.ToString());
-            list.AddParameter(ContributionParams.Con_CreationDate, (object)DBNull.Value);
-            list.AddParameter(ContributionParams.Con_Deleted, (object)false);
+            list.AddParameter(ContributionParams.Con_CreationDate, DBNull.Value);
+            list.AddParameter(ContributionParams.Con_Deleted, false);
 
             try
             {
@@ -404,11 +404,11 @@ namespace Views
                 imageArray = new byte[0];
             }
             BDParameters list = new BDParameters(); 
-            list.AddParameter(MemberParams.Memb_ID, (object)DBNull.Value);
+            list.AddParameter(MemberParams.Memb_ID, DBNull.Value);
             list.AddParameter(MemberParams.Memb_FirstName, txt_FirstName.Text);
             list.AddParameter(MemberParams.Memb_MiddleName, txt_MiddleName.Text);
             list.AddParameter(MemberParams.Memb_LastName, txt_LastName.Text); 
-            list.AddParameter(MemberParams.Memb_DOB, Convert.ToDateTime(dateOfBirth.Value).ToShortDateString());
+            list.AddParameter(MemberParams.Memb_DOB, dateOfBirth.Value.ToShortDateString());
             list.AddParameter(MemberParams.Memb_Phone, mkdPhone.Text);
             list.AddParameter(MemberParams.Memb_Hometown, txt_HomeTown.Text);
             list.AddParameter(MemberParams.Memb_Nationality, txt_Nationality.Text);
@@ -420,7 +420,7 @@ namespace Views
             list.AddParameter(MemberParams.Memb_Occupation, txt_Occupation.Text);
             list.AddParameter(MemberParams.Memb_MaritalStatus, cmb_MaritalStatus.SelectedItem);
             list.AddParameter(MemberParams.Memb_AgeGroup, cmb_AgeGroup.SelectedItem);
-            list.AddParameter(MemberParams.Memb_DateGainedCit, Convert.ToDateTime(dateJoined.Value).ToShortDateString());
+            list.AddParameter(MemberParams.Memb_DateGainedCit, dateJoined.Value.ToShortDateString());
             list.AddParameter(MemberParams.Reg_No, txt_RegNo.Text);
             list.AddParameter(MemberParams.Tithe_No, txt_Tithe_No.Text);
             list.AddParameter(MemberParams.Memb_Spouse_Name, txt_Spouse_Name.Text);
@@ -433,9 +433,9 @@ namespace Views
             list.AddParameter(MemberParams.Membr_WaterBapt, cmb_WaterBaptisedYesNo.SelectedItem);
             list.AddParameter(MemberParams.Memb_Status, cmb_Member_Status.SelectedItem);
             if (cmb_Member_Status.Text == "Deceased")
-                list.AddParameter(MemberParams.Memb_DateDeceased, Convert.ToDateTime(dpt_Date_Deceased.Value).ToShortDateString());
+                list.AddParameter(MemberParams.Memb_DateDeceased, dpt_Date_Deceased.Value.ToShortDateString());
             else if (cmb_Member_Status.Text == "Alive")
-                list.AddParameter(MemberParams.Memb_DateDeceased, (object)DBNull.Value);
+                list.AddParameter(MemberParams.Memb_DateDeceased, DBNull.Value);
             list.AddParameter(MemberParams.Memb_Qualification, txt_Qualification.Text);
             list.AddParameter(MemberParams.Memb_Institution, txt_Institutions.Text);
             list.AddParameter(MemberParams.Memb_Spritual_Gifts, txt_SpiritualGifts.Text);
@@ -453,8 +453,8 @@ namespace Views
             }
             list.AddParameter(MemberParams.Memb_Comments, txt_Comments.Text);
             list.AddParameter(MemberParams.Memb_Usr_Id, Global._Current_User.Username.ToString()); 
-            list.AddParameter(MemberParams.Memb_CreationDate, (object)DBNull.Value); 
-            list.AddParameter(MemberParams.Memb_Deleted, (object)false);
+            list.AddParameter(MemberParams.Memb_CreationDate, DBNull.Value); 
+            list.AddParameter(MemberParams.Memb_Deleted, false);
             list.AddParameter(MemberParams.memb_Title, cmbTitle.SelectedItem); 
 
             try

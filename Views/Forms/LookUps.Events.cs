@@ -828,10 +828,10 @@ namespace Views
 
                     Global.FillMember(ref cmb_Fullname, ref cmb_TitheID, ref cmb_MemberID, ref cmb_RegID, ref cmb_AssemblyClass);
                     Global.FillAccountDetails(ref Account_To_Credit, ref Account_To_Debit);
-                    creditAccount = System.Convert.ToString(Account_To_Credit.Items[0].ToString());
-                    debitAccount = System.Convert.ToString(Account_To_Debit.Items[0].ToString());
-                    txtCreditAccount.Text = creditAccount.ToString();
-                    txtDebitAccount.Text = debitAccount.ToString();
+                    creditAccount = Account_To_Credit.Items[0].ToString();
+                    debitAccount = Account_To_Debit.Items[0].ToString();
+                    txtCreditAccount.Text = creditAccount;
+                    txtDebitAccount.Text = debitAccount;
                     txtDebit.Text = txtDebitAccount.Text;
 
 
@@ -852,11 +852,11 @@ namespace Views
 
                     Global.FillMember(ref cmb_Fullname, ref cmb_TitheID, ref cmb_MemberID, ref cmb_RegID, ref cmb_AssemblyClass);
                     Global.FillAccountDetails(ref Account_To_Credit, ref Account_To_Debit);
-                    creditAccount = System.Convert.ToString(Account_To_Credit.Items[0].ToString());
-                    debitAccount = System.Convert.ToString(Account_To_Debit.Items[0].ToString());
-                    txtCreditAccount.Text = creditAccount.ToString();
-                    txtDebit.Text = debitAccount.ToString();
-                    txtDebitAccount.Text = debitAccount.ToString();
+                    creditAccount = Account_To_Credit.Items[0].ToString();
+                    debitAccount = Account_To_Debit.Items[0].ToString();
+                    txtCreditAccount.Text = creditAccount;
+                    txtDebit.Text = debitAccount;
+                    txtDebitAccount.Text = debitAccount;
                 }
             }
         }

@@ -37,7 +37,7 @@ namespace Views
             setVal.AddParameter(MemberParams.FIRST_NAME, txt_FirstName.Text);
             setVal.AddParameter(MemberParams.MIDDLE_NAME, txt_MiddleName.Text);
             setVal.AddParameter(MemberParams.LAST_NAME, txt_LastName.Text);
-            setVal.AddParameter(MemberParams.DATE_OF_BIRTH, Convert.ToDateTime(dateOfBirth.Value));
+            setVal.AddParameter(MemberParams.DATE_OF_BIRTH, dateOfBirth.Value);
             setVal.AddParameter(MemberParams.PHONE_NO, mkdPhone.Text);
             setVal.AddParameter(MemberParams.HOME_TOWN, txt_HomeTown.Text);
             setVal.AddParameter(MemberParams.NATIONALITY, txt_Nationality.Text);
@@ -50,7 +50,7 @@ namespace Views
             setVal.AddParameter(MemberParams.OCCUPATION, txt_Occupation.Text);
             setVal.AddParameter(MemberParams.MARITAL_STATUS, cmb_MaritalStatus.SelectedItem);
             setVal.AddParameter(MemberParams.GENDER, cmb_AgeGroup.SelectedItem);
-            setVal.AddParameter(MemberParams.DATE_JOINED, Convert.ToDateTime(dateJoined.Value));
+            setVal.AddParameter(MemberParams.DATE_JOINED, dateJoined.Value);
             setVal.AddParameter(MemberParams.SPOUSE_NAME, txt_Spouse_Name.Text);
             setVal.AddParameter(MemberParams.SPOUSE_CONTACT, txt_Spouse_Contact.Text);
             setVal.AddParameter(MemberParams.NO_OF_CHILDREN, txt_No_Of_Children.Text);
@@ -62,7 +62,7 @@ namespace Views
             setVal.AddParameter(MemberParams.MEMBER_STATUS, cmb_Member_Status.SelectedItem);
             if (cmb_Member_Status.Text == "Deceased")
             {
-                setVal.AddParameter(MemberParams.DATE_DECEASED, Convert.ToDateTime(dpt_Date_Deceased.Value).ToShortDateString());
+                setVal.AddParameter(MemberParams.DATE_DECEASED, dpt_Date_Deceased.Value.ToShortDateString());
             }
             else if (cmb_Member_Status.Text == "Alive")
             {

@@ -439,7 +439,7 @@ namespace Views
                 BDParameters par = new BDParameters();
 
                 par.AddParameter(DataQueries.AttendanceParams.att_id, DBNull.Value);
-                par.AddParameter(DataQueries.AttendanceParams.att_att_date, Convert.ToDateTime(dtpAttendanceDate.Value).ToShortDateString());
+                par.AddParameter(DataQueries.AttendanceParams.att_att_date, dtpAttendanceDate.Value.ToShortDateString());
                 par.AddParameter(DataQueries.AttendanceParams.att_member_name, Item.SubItems[2].Text);
                 par.AddParameter(DataQueries.AttendanceParams.att_member_id, Item.SubItems[7].Text);
                 par.AddParameter(DataQueries.AttendanceParams.att_member_category, "Service");
@@ -498,12 +498,12 @@ namespace Views
             BDParameters par = new BDParameters();
 
             par.AddParameter(DataQueries.AttendanceParams.att_id, lbl_ID.Text);
-            par.AddParameter(DataQueries.AttendanceParams.att_att_date, Convert.ToDateTime(dtpAttendanceDate.Value).ToShortDateString());
+            par.AddParameter(DataQueries.AttendanceParams.att_att_date, dtpAttendanceDate.Value.ToShortDateString());
             par.AddParameter(DataQueries.AttendanceParams.att_member_name, cmbMemberName.SelectedItem);
             par.AddParameter(DataQueries.AttendanceParams.att_member_category, "Service");            
             par.AddParameter(DataQueries.AttendanceParams.att_present, cmbPresent.SelectedItem);
-            par.AddParameter(DataQueries.AttendanceParams.att_reporting_time, Convert.ToDateTime(dtpReportingTime.Value).ToShortTimeString());
-            par.AddParameter(DataQueries.AttendanceParams.att_ended_time, Convert.ToDateTime(dtpEndedTime.Value).ToShortTimeString());
+            par.AddParameter(DataQueries.AttendanceParams.att_reporting_time, dtpReportingTime.Value.ToShortTimeString());
+            par.AddParameter(DataQueries.AttendanceParams.att_ended_time, dtpEndedTime.Value.ToShortTimeString());
             par.AddParameter(DataQueries.AttendanceParams.att_remarks, txtRemarks.Text);
             par.AddParameter(DataQueries.AttendanceParams.att_deleted, false);
 
