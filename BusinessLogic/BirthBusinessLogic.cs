@@ -48,18 +48,12 @@ namespace BusinessLogic
 
         public DataTable birthRetrieveRegistration(DataEnumerations.DataQueries.Queries theQuery, BDParameters theParameterList)
         {
-            DataTable theTable = new DataTable();
             DataConnector birthRetrieveConnector = new DataConnector();
-
-            theTable = birthRetrieveConnector.Retrieve(theQuery.ToString(), theParameterList);
-
-            return theTable;
+            return birthRetrieveConnector.Retrieve(theQuery.ToString(), theParameterList);
         }
         public DataTable birthGenerateTable()
         {
-            DataTable theTable = new DataTable();
-
-            return theTable;
+            return new DataTable();
         }
         //############################################
         //These are the support methods in this class//
@@ -267,14 +261,12 @@ namespace BusinessLogic
             DataConnector btoPControlConnector = new DataConnector();
             BDParameters btoPParameterList = new BDParameters();
             btoPParameterList.addSingleParameter(DataQueries.BirthBusinessLogicParams.BirthRegistration_ID.ToString(), key);
-            bool transferDone = btoPControlConnector.Control(btoPParameterList, ControlQueries.BirthToPermanent);
-            return transferDone;
+            return btoPControlConnector.Control(btoPParameterList, ControlQueries.BirthToPermanent);
         }
 
         public int BirthRegistrationCount(DataQueries.Sex Sex, string PlaceOfDelivery, DataQueries.AgeRange_Type AgeRangeType, int AgeRangeFrom, int AgeRangeTo, string Registry_Code, bool NormalRegistration, string District_of_Delivery_location, string DistrictCode, string RegionalCode)
         {
             int BirthRegistrationCount = -1;
-            DataTable dt = new DataTable();
 
             BDParameters theParameterList = new BDParameters();
 
@@ -310,7 +302,7 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataQueries.BirthRegistrationCountParams.RegistryCode.ToString(), Registry_Code);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.BirthRegistrationCount.ToString(), theParameterList);
+            DataTable dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.BirthRegistrationCount.ToString(), theParameterList);
             if( dt.Rows.Count > 0 ){
                 DataRow row = dt.Rows[0];
                 try
@@ -325,7 +317,6 @@ namespace BusinessLogic
 
         public DataTable BirthRegistrationRecords(DataQueries.Sex Sex, string Place_of_Delivery, Int32 AgeRangeFrom, Int32 AgeRangeTo, DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, string District_of_Delivery_location, bool NormalRegistration, string DistrictCode, string RegionalCode)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             if (Sex == DataQueries.Sex.all) 
@@ -369,12 +360,10 @@ namespace BusinessLogic
             }
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.BirthRegistrationRecords.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.BirthRegistrationRecords.ToString(), theParameterList);
         }
 
         public DataTable BirthRegistrationCountReport(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode){
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -390,13 +379,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.RegistryCode.ToString(), Registry_Code);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.RPT_Birth_Statistical.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.RPT_Birth_Statistical.ToString(), theParameterList);
         }
 
         public DataTable ReportOnBlankReceiptDate(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -415,12 +402,10 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.ReportOnBlankReceiptDate.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.ReportOnBlankReceiptDate.ToString(), theParameterList);
         }
         public DataTable Report_Of_Blank_Amount(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month, string National, string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -439,12 +424,10 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_Amount.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_Amount.ToString(), theParameterList);
         }
         public DataTable Report_Of_Unrecognised_Period(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -461,13 +444,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Batch_Month.ToString(), Batch_Month.ToString());
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Unrecognised_Period.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Unrecognised_Period.ToString(), theParameterList);
         }
 
         public DataTable Contribution_Analysis_By_Amounts(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -486,12 +467,10 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Contribution_Analysis_By_Amounts.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Contribution_Analysis_By_Amounts.ToString(), theParameterList);
         }
         public DataTable Contribution_Analysis_By_Number_Of_Contributions(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month, string National, string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -510,12 +489,10 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Contribution_Analysis_By_Number_Of_Contributions.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Contribution_Analysis_By_Number_Of_Contributions.ToString(), theParameterList);
         }
         public DataTable Report_Of_Unrecognised_Option_Code(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -534,12 +511,10 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Unrecognised_Option_Code.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Unrecognised_Option_Code.ToString(), theParameterList);
         }
         public DataTable Report_Of_Contributions_By_Area_By_WELTEDEX_Branches(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -558,12 +533,10 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Contributions_By_Area_By_WELTEDEX_Branches.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Contributions_By_Area_By_WELTEDEX_Branches.ToString(), theParameterList);
         }
         public DataTable Report_Of_Contributions_By_Date_Received(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -580,13 +553,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Batch_Month.ToString(), Batch_Month);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Contributions_By_Date_Received.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Contributions_By_Date_Received.ToString(), theParameterList);
         }
 
         public DataTable Report_Of_Blank_Employer_Number(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month, string National, string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -605,12 +576,10 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_Employer_Number.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_Employer_Number.ToString(), theParameterList);
         }
         public DataTable Report_Of_Blank_Period(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -629,13 +598,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_Period.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_Period.ToString(), theParameterList);
         }
 
         public DataTable Report_Of_Blank_Social_Security_Number(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -654,12 +621,10 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_Social_Security_Number.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_Social_Security_Number.ToString(), theParameterList);
         }
         public DataTable Report_Of_Blank_LOC_Code(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -678,13 +643,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_LOC_Code.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Blank_LOC_Code.ToString(), theParameterList);
         }
 
         public DataTable Supplementary1(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -703,13 +666,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Supplementary1.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Supplementary1.ToString(), theParameterList);
         }
 
         public DataTable Report_Of_Number_Of_Contributing_Employers_By_Batch_Month(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -726,13 +687,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Batch_Month.ToString(), Batch_Month);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Number_Of_Contributing_Employers_By_Batch_Month.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Number_Of_Contributing_Employers_By_Batch_Month.ToString(), theParameterList);
         }
 
         public DataTable Report_Of_Death_Count_1_4(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -751,13 +710,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Death_Count_1_to_4.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Death_Count_1_to_4.ToString(), theParameterList);
         }
 
         public DataTable rptLandscape(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -776,13 +733,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.rptLandscape.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.rptLandscape.ToString(), theParameterList);
         }
 
         public DataTable Transport_Landscape(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -801,13 +756,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Transport_Landscape.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Transport_Landscape.ToString(), theParameterList);
         }
 
         public DataTable Report_Of_Option_Code_F(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -826,13 +779,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Option_Code_F.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Option_Code_F.ToString(), theParameterList);
         }
 
         public DataTable Report_Of_Birth_Standard_Statistical(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month,string National,string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -851,13 +802,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.RPT_Birth_Standard_Statistical.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.RPT_Birth_Standard_Statistical.ToString(), theParameterList);
         }
 
         public DataTable Creditors_List(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month, string National, string Registrar)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -876,13 +825,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Registrar.ToString(), Registrar);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Creditors_List.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Creditors_List.ToString(), theParameterList);
         }
 
         public DataTable Report_Of_Option_Code_E(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -899,13 +846,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Batch_Month.ToString(), Batch_Month);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Option_Code_E.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Report_Of_Option_Code_E.ToString(), theParameterList);
         }
 
         public DataTable Death_Count_Under_One(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode,string Batch_Month)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -922,13 +867,11 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataEnumerations.DataQueries.BirthRegistrationCountReportParams.Batch_Month.ToString(), Batch_Month);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.Death_Count_Under_One.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.Death_Count_Under_One.ToString(), theParameterList);
         }
 
         public DataTable DynamicBirthRegistrationCountReport(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, DataQueries.Sex Sex, int AgeRangeFrom, int AgeRangeTo)
         {
-            DataTable dt = new DataTable();
             BDParameters theParameterList = new BDParameters();
 
             //Adding of parameters for the DateofRegistrationRangeFrom
@@ -947,8 +890,7 @@ namespace BusinessLogic
             theParameterList.addSingleParameter(DataQueries.DynamicBirthRegistrationCountReportParams.AgeRangeTo.ToString(), AgeRangeTo);
 
             DataConnector birthRetrieveConnector = new DataConnector();
-            dt = birthRetrieveConnector.Retrieve(DataQueries.Queries.BirthRegistrationCountDynReport.ToString(), theParameterList);
-            return dt;
+            return birthRetrieveConnector.Retrieve(DataQueries.Queries.BirthRegistrationCountDynReport.ToString(), theParameterList);
         }
 
         public DataTable rpReport_Of_Contributors(DateTime DateofRegistrationRangeFrom, DateTime DateofRegistrationRangeTo, string Registry_Code, bool NormalRegistration, string Town_of_Delivery_location, string DistrictCode, string RegionalCode, string Batch_Month)

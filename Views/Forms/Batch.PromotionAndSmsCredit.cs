@@ -24,8 +24,7 @@ namespace Views
             _User = "dbuser";
             _Pwd = "<DB_PASSWORD>";
 
-            string savequery = "";
-            savequery = "SavePromotion";
+            string savequery = "SavePromotion";
 
             string connectionInfo = "Data Source=" + _Server + ";Initial Catalog=" + _Database + ";user id=" + _User + ";password=" + _Pwd;
             SqlConnection connection = new SqlConnection(connectionInfo);

@@ -356,8 +356,7 @@ namespace Views
                     }
 
                     int totalCreditDebit = totalCredit - OneCredit;
-                    int vMessage = 2;
-                    vMessage = PushPledge(Convert.ToInt32(lstpitem.SubItems[1].Text), Convert.ToInt32(lstpitem.SubItems[2].Text), lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, Convert.ToDecimal(lstpitem.SubItems[5].Text), lstpitem.SubItems[6].Text, lstpitem.SubItems[7].Text, lstpitem.SubItems[8].Text, Convert.ToDateTime(lstpitem.SubItems[9].Text), lstpitem.SubItems[10].Text, Convert.ToDateTime(lstpitem.SubItems[11].Text), lstpitem.SubItems[12].Text, Convert.ToBoolean(lstpitem.SubItems[13].Text), Convert.ToInt32(lstpitem.SubItems[14].Text), Convert.ToInt32(lstpitem.SubItems[15].Text), lstpitem.SubItems[16].Text);
+                    int vMessage = PushPledge(Convert.ToInt32(lstpitem.SubItems[1].Text), Convert.ToInt32(lstpitem.SubItems[2].Text), lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, Convert.ToDecimal(lstpitem.SubItems[5].Text), lstpitem.SubItems[6].Text, lstpitem.SubItems[7].Text, lstpitem.SubItems[8].Text, Convert.ToDateTime(lstpitem.SubItems[9].Text), lstpitem.SubItems[10].Text, Convert.ToDateTime(lstpitem.SubItems[11].Text), lstpitem.SubItems[12].Text, Convert.ToBoolean(lstpitem.SubItems[13].Text), Convert.ToInt32(lstpitem.SubItems[14].Text), Convert.ToInt32(lstpitem.SubItems[15].Text), lstpitem.SubItems[16].Text);
 
 
 

@@ -184,15 +184,7 @@ namespace Views
 
         public DataTable Select_SMSDebtors()
         {
-            string get_clas = "";
-            if (cmbSearch.SelectedItem != null)
-            {
-                get_clas = cmbSearch.SelectedItem.ToString();
-            }
-            else
-            {
-                get_clas = "";
-            }
+            string get_clas = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
 
             BDParameters parameters = new BDParameters();
             if (SearchBy == null)
@@ -228,15 +220,7 @@ namespace Views
 
         public DataTable Select_SMSReceipts()
         {
-            string get_clas = "";
-            if (cmbSearch.SelectedItem != null)
-            {
-                get_clas = cmbSearch.SelectedItem.ToString();
-            }
-            else
-            {
-                get_clas = "";
-            }
+            string get_clas = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
 
             BDParameters parameters = new BDParameters();
             if (SearchBy == null)
@@ -280,15 +264,7 @@ namespace Views
 
         public DataTable Select_SMSAbsentees()
         {
-            string get_clas = "";
-            if (cmbSearch.SelectedItem != null)
-            {
-                get_clas = cmbSearch.SelectedItem.ToString();
-            }
-            else
-            {
-                get_clas = "";
-            }
+            string get_clas = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
 
             BDParameters parameters = new BDParameters();
             if (SearchBy == null)
@@ -327,15 +303,7 @@ namespace Views
 
         public DataTable Select_SMSBirthday()
         {
-            string get_clas = "";
-            if (cmbSearch.SelectedItem != null)
-            {
-                get_clas = cmbSearch.SelectedItem.ToString();
-            }
-            else
-            {
-                get_clas = "";
-            }
+            string get_clas = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
 
             BDParameters parameters = new BDParameters();
             if (SearchBy == null)

@@ -640,9 +640,7 @@ namespace Views
         /// <returns></returns>
         public DataTable IncomeExpenditureRetrieve(DataQueries.Queries theQuery, BDParameters theParameterList)
         {
-            DataTable dt = new DataTable();
-            dt = Retrieve(theQuery.ToString(), theParameterList);
-            return dt;
+            return Retrieve(theQuery.ToString(), theParameterList);
         }
 
         /// <summary>

@@ -453,8 +453,7 @@ namespace Views
         }
         public static void FillGroupID(ref ComboBox Combo, string username)
         {
-            DataTable localtable = new DataTable();
-            localtable = Select_User(username);
+            DataTable localtable = Select_User(username);
 
             if (localtable == null) return;
             Combo.Items.Clear();
@@ -466,8 +465,7 @@ namespace Views
 
         public static void FillDept(ref ComboBox Combo, int GroupID)
         {
-            DataTable localtable = new DataTable();
-            localtable = Select_GroupName(GroupID);
+            DataTable localtable = Select_GroupName(GroupID);
 
             if (localtable == null) return;
             Combo.Items.Clear();

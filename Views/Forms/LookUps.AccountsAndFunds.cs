@@ -336,7 +336,6 @@ namespace Views
         }
         private void Fill_Region()
         {
-            Global G = new Global();
             Global.FillRegion(ref cmb_DistrictRegion, ref cmb_DistrictRegionID);
         }
         private bool Add_AvailableFunds()

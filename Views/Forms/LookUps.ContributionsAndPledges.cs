@@ -64,9 +64,7 @@ namespace Views
             }
             if (_Form == LookUp_Form.Contribution)
             {
-                ReportForm rform = new ReportForm();
-                rform = ReportForm.Receivables;
-                rform = ReportForm.Report_Of_Blank_Social_Security_Number;
+                ReportForm rform = ReportForm.Report_Of_Blank_Social_Security_Number;
                 new Report(rform, new ReportParameter {DateFrom = DateTime.Today,
                     DateTo = DateTime.Today, 
                     Region = cmb_Payment_Type.SelectedItem == null ? "" : cmb_Payment_Type.SelectedItem.ToString(), 
@@ -248,9 +246,7 @@ namespace Views
 
             if (_Form == LookUp_Form.PayPledge)
             {
-                ReportForm rform = new ReportForm();
-                rform = ReportForm.Receivables;
-                rform = ReportForm.Report_Of_Blank_Social_Security_Number;
+                ReportForm rform = ReportForm.Report_Of_Blank_Social_Security_Number;
                 Report report = new Report(rform, new ReportParameter
                 {
                     DateFrom = DateTime.Today,

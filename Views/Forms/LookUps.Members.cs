@@ -104,8 +104,7 @@ namespace Views
         }
         private bool Delete_Member()
         {
-            byte[] bytes = null;
-            bytes = new byte[] { };
+            byte[] bytes = new byte[] { };
             BDParameters setVal = new BDParameters();
             setVal.AddParameter(MemberParams.ID, Convert.ToInt32(lbl_ID.Text));
             setVal.AddParameter(MemberParams.MEMBER_PICTURE, bytes);

@@ -405,7 +405,6 @@ namespace Views
         #region filling General Text Method
         private void Fill_General_Text()
         {
-            Global gl = new Global();
             Global.FillRegion(ref cmb_DistrictRegion, ref cmb_DistrictRegionID);
         }
         #endregion

@@ -37,9 +37,7 @@ namespace Views.Reports.Others
 
         public void Detail_Format()
         {
-            string linetoWrite = "";
-
-            linetoWrite = this.TextBox2.Text + ',' + this.TextBox5.Text + ',' + this.textBox1.Text + ',' + this.TextBox6.Text + ',' + this.textBox3.Text + ',' + this.TextBox4.Text;
+            string linetoWrite = this.TextBox2.Text + ',' + this.TextBox5.Text + ',' + this.textBox1.Text + ',' + this.TextBox6.Text + ',' + this.textBox3.Text + ',' + this.TextBox4.Text;
             string strFilePath = "OrderDetails.csv";
             System.IO.StreamWriter sw = new System.IO.StreamWriter(strFilePath, true);
 
