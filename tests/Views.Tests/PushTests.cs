@@ -49,22 +49,22 @@ namespace Views.Tests
             BatchTests.SetCredit(0);
         }
 
-        /// <summary>Presses Push Data and lets the push run until its progress dialog, shown meanwhile, closes.</summary>
+        /// <summary>
+        /// Presses Push Data and lets the push run until it has ended (the form's isPushRunning, set by the press, is
+        /// cleared) and its progress dialog is closed. A push that shows no message may show and close the dialog within
+        /// one pass of the message loop, so the flag, not the dialog, tells that it ran.
+        /// </summary>
         static void Push(Batch form)
         {
-            bool shown = false, open = true;
-            using (var watch = new System.Windows.Forms.Timer { Interval = 10, Enabled = true })
+            Program.Field<Button>(form, "btnFetch").PerformClick();
+            Assert.True(Program.Field<bool>(form, "isPushRunning"), "the push started");
+            bool running = true;
+            for (DateTime end = DateTime.Now.AddSeconds(60); DateTime.Now < end && running; Thread.Sleep(20))
             {
-                watch.Tick += (s, e) => shown |= Application.OpenForms.OfType<ProgressDialog>().Any();
-                Program.Field<Button>(form, "btnFetch").PerformClick();
-                for (DateTime end = DateTime.Now.AddSeconds(60); DateTime.Now < end && (open || !shown); Thread.Sleep(20))
-                {
-                    Application.DoEvents();
-                    open = Application.OpenForms.OfType<ProgressDialog>().Any();
-                    shown |= open;
-                }
+                Application.DoEvents();
+                running = Program.Field<bool>(form, "isPushRunning") || Application.OpenForms.OfType<ProgressDialog>().Any();
             }
-            Assert.True(shown && !open, "the progress dialog showed and closed");
+            Assert.False(running, "the push ended and its progress dialog closed");
         }
 
         /// <summary>The test's rows on the central servers (the contribution with this branch's code).</summary>
