@@ -7,7 +7,7 @@ namespace Views {
     public partial class Birth : Form {
         PictureBox _Previous;
         LinkLabel _Link;
-        BDRProcess _Process = new BDRProcess();
+        BDRProcess _Process = BDRProcess.Temporal;
         List _aList;
         ReportForm _FM;
         static private ListViewItem slst;

@@ -677,7 +677,7 @@ namespace Views
                 e.Handled = false;
             }
             // Check is Key = Digit or Dot
-            else if (Char.IsDigit(e.KeyChar) || (e.KeyChar == '.') || (e.KeyChar == (char)8) || e.KeyChar == '-')
+            else if (Char.IsDigit(e.KeyChar) || (e.KeyChar == '.') || (e.KeyChar == (char)Keys.Back) || e.KeyChar == '-')
             {
                 if (txtBox.SelectionLength == txtBox.Text.Length)
                 {
@@ -749,7 +749,7 @@ namespace Views
             else if (nSelLength == 0 && (txtBox.SelectionStart > 0) && (txtBox.SelectionStart < len))
             {
                 strOriginal = txtBox.Text;
-                if (e.KeyChar == (char)8)
+                if (e.KeyChar == (char)Keys.Back)
                 {
                     txtBox.Text = strOriginal.Remove(nSelStart - 1, 1);
                     txtBox.SelectionStart = nSelStart - 1;

@@ -18,17 +18,17 @@ namespace Views.Theme
             nav.PaneTextFont = new Font("Segoe UI", 11.5f, FontStyle.Bold);
             nav.PaneTitleFont = new Font("Segoe UI", 15f, FontStyle.Bold);
 
-            nav.PaneTextForeColor = Color.FromArgb(33, 33, 33);
+            nav.PaneTextForeColor = UIThemeHelper.TextDark;
             nav.PaneTitleForeColor = Color.White;
 
             // Title bar — brand blue
-            Color brand = Color.FromArgb(21, 66, 115);
+            Color brand = UIThemeHelper.BrandBlue;
             nav.PaneTitleGradient.Angle = 90;
             nav.PaneTitleGradient.StartColor = brand;
             nav.PaneTitleGradient.EndColor = brand;
 
             // Pane body — warm off-white
-            Color bodyLight = Color.FromArgb(250, 250, 248);
+            Color bodyLight = UIThemeHelper.BackgroundLight;
             nav.PaneGradient.Angle = 90;
             nav.PaneGradient.StartColor = bodyLight;
             nav.PaneGradient.EndColor = bodyLight;
@@ -40,7 +40,7 @@ namespace Views.Theme
             nav.PaneHighlightGradient.EndColor = highlight;
 
             // Selected item — brand gold
-            Color selected = Color.FromArgb(212, 175, 55);
+            Color selected = UIThemeHelper.BrandGold;
             nav.PaneSelectedGradient.Angle = 90;
             nav.PaneSelectedGradient.StartColor = selected;
             nav.PaneSelectedGradient.EndColor = selected;
@@ -55,7 +55,7 @@ namespace Views.Theme
             nav.PanesTrayOptions.SelectedColor = selected;
 
             // Splitter between panes
-            Color dividerColor = Color.FromArgb(14, 46, 82);
+            Color dividerColor = UIThemeHelper.BrandBlueDark;
             nav.SplitterGradient.Angle = 90;
             nav.SplitterGradient.StartColor = dividerColor;
             nav.SplitterGradient.EndColor = dividerColor;
