@@ -485,7 +485,7 @@ namespace Views
             }
             return null;
         }
-        public DataTable Select_AvailableFunds(int John)
+        public DataTable Select_AvailableFunds(int status)
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(AvailableFundsParams.Deleted, Global._Setting_View_Deleted_Registry);
@@ -500,7 +500,7 @@ namespace Views
             }
             return null;
         }
-        public DataTable Select_AvailableFunds_Assets_Expense(int John)
+        public DataTable Select_AvailableFunds_Assets_Expense(int status)
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(AvailableFundsParams.Deleted, Global._Setting_View_Deleted_Registry);
@@ -516,7 +516,7 @@ namespace Views
             return null;
         }
 
-        public DataTable Select_AvailableFunds_4(int John)
+        public DataTable Select_AvailableFunds_4(int status)
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(AvailableFundsParams.Deleted, Global._Setting_View_Deleted_Registry);
@@ -530,7 +530,7 @@ namespace Views
             }
             return null;
         }
-        public DataTable Select_ContributionType(int John)
+        public DataTable Select_ContributionType(int status)
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(ContributionTypeParams.deleted, Global._Setting_View_Deleted_Registry);   
@@ -544,11 +544,11 @@ namespace Views
             }
             return null;
         }
-        public DataTable Select_AvailableFunds_3(string John)
+        public DataTable Select_AvailableFunds_3(string fundName)
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(AvailableFundsParams.Deleted, Global._Setting_View_Deleted_Registry);
-            Param.AddParameter(AvailableFundsParams.FundName, John);
+            Param.AddParameter(AvailableFundsParams.FundName, fundName);
             try
             {
                 return Retrieve(DataEnumerations.DataQueries.Queries.Select_Available_Funds.ToString(), Param);
@@ -559,11 +559,11 @@ namespace Views
             }
             return null;
         }
-        public DataTable Select_Balance(string John)
+        public DataTable Select_Balance(string fundName)
         {
             BDParameters Param = new BDParameters();
             Param.AddParameter(AvailableFundsParams.Deleted, Global._Setting_View_Deleted_Registry);
-            Param.AddParameter(AvailableFundsParams.FundName, John);
+            Param.AddParameter(AvailableFundsParams.FundName, fundName);
             try
             {
                 return Retrieve(DataEnumerations.DataQueries.Queries.Select_Available_Balance.ToString(), Param);

@@ -128,7 +128,7 @@ namespace Views
             return MyLocalTable;
         }
 
-       public DataTable Select_Department(int John)
+       public DataTable Select_Department(int status)
         {
             DataTable MyLocalTable;
             BDParameters LocalList = new BDParameters ();
@@ -269,7 +269,7 @@ namespace Views
             return MyLocalTable;
         }
 
-        public DataTable Select_Zone(int John)
+        public DataTable Select_Zone(int status)
         {
             DataTable MyLocalTable;
             BDParameters LocalList = new BDParameters ();
@@ -408,7 +408,7 @@ namespace Views
             return MyLocalTable;
         }
 
-        public DataTable Select_Assembly(int John)
+        public DataTable Select_Assembly(int status)
         {
             DataTable MyLocalTable;
             BDParameters LocalList = new BDParameters ();

@@ -290,7 +290,7 @@ namespace Views
             }
 
         }
-        public DataTable Select_Member(int john)
+        public DataTable Select_Member(int status)
         {
             BDParameters setVal = new BDParameters();
 
@@ -332,7 +332,7 @@ namespace Views
         }
         #endregion
         #region Coroner
-        public DataTable Select_Church(int john)
+        public DataTable Select_Church(int status)
         {
             BDParameters setVal = new BDParameters();
             setVal.AddParameter(ChurchParams.DELETED, Global._Setting_View_Deleted_Cemetry);

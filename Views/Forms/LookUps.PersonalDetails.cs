@@ -895,7 +895,7 @@ namespace Views
 			return null;
 		}
 
-		public DataTable Select_Town(int John)
+		public DataTable Select_Town(int status)
 		{
 			//declare parameter collection object
 			BDParameters BDParams = new BDParameters();

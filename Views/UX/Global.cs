@@ -556,7 +556,7 @@ namespace Views
             }
         }
 
-        public static void FillBalance(string jack, ref ComboBox Combo)
+        public static void FillBalance(string fundName, ref ComboBox Combo)
         {
             LookUps frm;
 
@@ -569,7 +569,7 @@ namespace Views
                 frm = new LookUps();
             }
 
-            DataTable dt = frm.Select_Balance(jack);
+            DataTable dt = frm.Select_Balance(fundName);
             if (dt == null)
                 return;
 
@@ -580,7 +580,7 @@ namespace Views
             }
         }
 
-        public static void FillCompanyAccount(string jack, ref ComboBox Combo)
+        public static void FillCompanyAccount(string fundName, ref ComboBox Combo)
         {
             LookUps frm;
 
@@ -593,7 +593,7 @@ namespace Views
                 frm = new LookUps();
             }
 
-            DataTable dt = frm.Select_AvailableFunds_3(jack);
+            DataTable dt = frm.Select_AvailableFunds_3(fundName);
             if (dt == null)
                 return;
 
