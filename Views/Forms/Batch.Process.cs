@@ -594,23 +594,23 @@ namespace Views
                 Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username + "");
                 if (error == "The remote server returned an error: (502) Bad Gateway.")
                 {
-                    Information branchInfo = new Information("Invalid Phone Number");
-                    branchInfo.ShowDialog();
+                    Information errorDialog = new Information("Invalid Phone Number");
+                    errorDialog.ShowDialog();
                 }
                 else if (error == "Unable to connect to the remote server")
                 {
-                    Information branchInfo = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
-                    branchInfo.ShowDialog();
+                    Information errorDialog = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                    errorDialog.ShowDialog();
                 }
                 else if (error == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
-                    Information branchInfo = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
-                    branchInfo.ShowDialog();
+                    Information errorDialog = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                    errorDialog.ShowDialog();
                 }
                 else
                 {
-                    Information branchInfo = new Information(error);
-                    branchInfo.ShowDialog();
+                    Information errorDialog = new Information(error);
+                    errorDialog.ShowDialog();
                 }
             }
             finally

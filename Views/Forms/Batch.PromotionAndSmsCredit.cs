@@ -560,28 +560,28 @@ namespace Views
             catch (Exception ex)
             {
                 if (transaction != null) transaction.Rollback();
-                string bob = ex.Message.ToString();
+                string errorMessage = ex.Message.ToString();
                 Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + System.DateTime.Now.ToShortDateString() + "|" + System.DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                                    if (bob == "The remote server returned an error: (502) Bad Gateway.")
+                                    if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                                     {
-                                        Views.Information ief = new Views.Information("Invalid Phone Number");
-                                        ief.ShowDialog();
+                                        Views.Information errorDialog = new Views.Information("Invalid Phone Number");
+                                        errorDialog.ShowDialog();
                                     }
-                                    else if (bob == "Unable to connect to the remote server")
+                                    else if (errorMessage == "Unable to connect to the remote server")
                                     {
-                                        Views.Information ief = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
-                                        ief.ShowDialog();
+                                        Views.Information errorDialog = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                                        errorDialog.ShowDialog();
                                     }
-                                    else if (bob == "The remote name could not be resolved: 'api.smsgh.com'")
+                                    else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                                     {
-                                        Views.Information ief = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
-                                        ief.ShowDialog();
+                                        Views.Information errorDialog = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                                        errorDialog.ShowDialog();
                                     }
                                     else
                                     {
-                                        Views.Information ief = new Views.Information(bob);
-                                        ief.ShowDialog();
+                                        Views.Information errorDialog = new Views.Information(errorMessage);
+                                        errorDialog.ShowDialog();
                                     }
             }
             finally
@@ -626,28 +626,28 @@ namespace Views
             catch (Exception ex)
             {
                 if (transaction != null) transaction.Rollback();
-                string bob = ex.Message.ToString();
+                string errorMessage = ex.Message.ToString();
                 Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + System.DateTime.Now.ToShortDateString() + "|" + System.DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                if (bob == "The remote server returned an error: (502) Bad Gateway.")
+                if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                 {
-                    Views.Information ief = new Views.Information("Invalid Phone Number");
-                    ief.ShowDialog();
+                    Views.Information errorDialog = new Views.Information("Invalid Phone Number");
+                    errorDialog.ShowDialog();
                 }
-                else if (bob == "Unable to connect to the remote server")
+                else if (errorMessage == "Unable to connect to the remote server")
                 {
-                    Views.Information ief = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
-                    ief.ShowDialog();
+                    Views.Information errorDialog = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                    errorDialog.ShowDialog();
                 }
-                else if (bob == "The remote name could not be resolved: 'api.smsgh.com'")
+                else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
-                    Views.Information ief = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
-                    ief.ShowDialog();
+                    Views.Information errorDialog = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                    errorDialog.ShowDialog();
                 }
                 else
                 {
-                    Views.Information ief = new Views.Information(bob);
-                    ief.ShowDialog();
+                    Views.Information errorDialog = new Views.Information(errorMessage);
+                    errorDialog.ShowDialog();
                 }
             }
             finally
@@ -689,28 +689,28 @@ namespace Views
             catch (Exception ex)
             {
                 if (transaction != null) transaction.Rollback();
-                string bob = ex.Message.ToString();
+                string errorMessage = ex.Message.ToString();
                 Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + System.DateTime.Now.ToShortDateString() + "|" + System.DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                if (bob == "The remote server returned an error: (502) Bad Gateway.")
+                if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                 {
-                    Views.Information ief = new Views.Information("Invalid Phone Number");
-                    ief.ShowDialog();
+                    Views.Information errorDialog = new Views.Information("Invalid Phone Number");
+                    errorDialog.ShowDialog();
                 }
-                else if (bob == "Unable to connect to the remote server")
+                else if (errorMessage == "Unable to connect to the remote server")
                 {
-                    Views.Information ief = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
-                    ief.ShowDialog();
+                    Views.Information errorDialog = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                    errorDialog.ShowDialog();
                 }
-                else if (bob == "The remote name could not be resolved: 'api.smsgh.com'")
+                else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
-                    Views.Information ief = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
-                    ief.ShowDialog();
+                    Views.Information errorDialog = new Views.Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
+                    errorDialog.ShowDialog();
                 }
                 else
                 {
-                    Views.Information ief = new Views.Information(bob);
-                    ief.ShowDialog();
+                    Views.Information errorDialog = new Views.Information(errorMessage);
+                    errorDialog.ShowDialog();
                 }
             }
             finally

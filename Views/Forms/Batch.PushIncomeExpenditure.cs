@@ -436,14 +436,14 @@ namespace Views
                 try
                 {
                     RetrieveSMSCredit();
-                    int _FundsAvailable = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
-                    int _FundsUsed = Convert.ToInt32(GlobalVar.User_ID);
+                    int _CreditAvailable = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
+                    int _UserID = Convert.ToInt32(GlobalVar.User_ID);
                     int _CreditCost = 1;
-                    string _FundsUsedFor = GlobalLocationCredit.SMSShortCode.ToString();
+                    string _SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();
 
-                    if (_FundsAvailable >= _CreditCost)
+                    if (_CreditAvailable >= _CreditCost)
                     {
-                        int _NewCreditNo = _FundsAvailable - _CreditCost;
+                        int _NewCreditNo = _CreditAvailable - _CreditCost;
 
                         int _ID = PushIncomeExpenditureData(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToDateTime(Item.SubItems[2].Text), Item.SubItems[3].Text, Item.SubItems[4].Text, Item.SubItems[5].Text, 
                             Convert.ToDecimal(Item.SubItems[6].Text), Item.SubItems[7].Text, Item.SubItems[8].Text, Item.SubItems[9].Text, Item.SubItems[10].Text, Item.SubItems[11].Text, Item.SubItems[12].Text,
@@ -516,14 +516,14 @@ namespace Views
                 try
                 {
                     RetrieveSMSCredit();
-                    int _FundsAvailable = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
-                    int _FundsUsed = Convert.ToInt32(GlobalVar.User_ID);
+                    int _CreditAvailable = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
+                    int _UserID = Convert.ToInt32(GlobalVar.User_ID);
                     int _CreditCost = 1;
-                    string _FundsUsedFor = GlobalLocationCredit.SMSShortCode.ToString();
+                    string _SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();
 
-                    if (_FundsAvailable >= _CreditCost)
+                    if (_CreditAvailable >= _CreditCost)
                     {
-                        int _NewCreditNo = _FundsAvailable - _CreditCost;
+                        int _NewCreditNo = _CreditAvailable - _CreditCost;
 
                         int _ID = PushIncomeExpenditureDataBalance(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToDateTime(Item.SubItems[2].Text), Item.SubItems[3].Text, Item.SubItems[4].Text, Item.SubItems[5].Text,
                             Convert.ToDecimal(Item.SubItems[6].Text), Item.SubItems[7].Text, Item.SubItems[8].Text, Item.SubItems[9].Text, Item.SubItems[10].Text, Item.SubItems[11].Text, Item.SubItems[12].Text,
@@ -595,14 +595,14 @@ namespace Views
                 try
                 {
                     RetrieveSMSCredit();
-                    int _FundsAvailable = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
-                    int _FundsUsed = Convert.ToInt32(GlobalVar.User_ID);
+                    int _CreditAvailable = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
+                    int _UserID = Convert.ToInt32(GlobalVar.User_ID);
                     int _CreditCost = 1;
-                    string _FundsUsedFor = GlobalLocationCredit.SMSShortCode.ToString();
+                    string _SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();
 
-                    if (_FundsAvailable >= _CreditCost)
+                    if (_CreditAvailable >= _CreditCost)
                     {
-                        int _NewCreditNo = _FundsAvailable - _CreditCost;
+                        int _NewCreditNo = _CreditAvailable - _CreditCost;
 
                         int _ID = PushTransition(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToInt32(Item.SubItems[2].Text), Convert.ToInt32(Item.SubItems[3].Text), 
                             Convert.ToInt32(Item.SubItems[4].Text), Convert.ToBoolean(Item.SubItems[5].Text), Convert.ToInt32(Item.SubItems[6].Text), Convert.ToInt32(Item.SubItems[7].Text));

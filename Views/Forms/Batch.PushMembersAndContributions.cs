@@ -58,7 +58,7 @@ namespace Views
                     RetrieveSMSCredit();
 
                     int totalCredit = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
-                    int userName = Convert.ToInt32(GlobalVar.User_ID);
+                    int userId = Convert.ToInt32(GlobalVar.User_ID);
 
                     int OneCredit = 1;
                     string SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();
@@ -153,7 +153,7 @@ namespace Views
                     RetrieveSMSCredit();
 
                     int totalCredit = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
-                    int userName = Convert.ToInt32(GlobalVar.User_ID);
+                    int userId = Convert.ToInt32(GlobalVar.User_ID);
 
                     int OneCredit = 1;
                     string SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();
@@ -250,7 +250,7 @@ namespace Views
                     RetrieveSMSCredit();
 
                     int totalCredit = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
-                    int userName = Convert.ToInt32(GlobalVar.User_ID);
+                    int userId = Convert.ToInt32(GlobalVar.User_ID);
 
                     int OneCredit = 1;
                     string SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();
@@ -344,7 +344,7 @@ namespace Views
                     RetrieveSMSCredit();
 
                     int totalCredit = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
-                    int userName = Convert.ToInt32(GlobalVar.User_ID);
+                    int userId = Convert.ToInt32(GlobalVar.User_ID);
 
                     int OneCredit = 1;
                     string SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();
@@ -441,7 +441,7 @@ namespace Views
                     RetrieveSMSCredit();
 
                     int totalCredit = Convert.ToInt32(GlobalLocationCredit.SMSTotalCredit);
-                    int userName = Convert.ToInt32(GlobalVar.User_ID);
+                    int userId = Convert.ToInt32(GlobalVar.User_ID);
 
                     int OneCredit = 1;
                     string SMSShortCode = GlobalLocationCredit.SMSShortCode.ToString();

@@ -184,12 +184,12 @@ namespace Views
 
         public DataTable Select_SMSDebtors()
         {
-            string get_clas = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
+            string searchField = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
 
             BDParameters parameters = new BDParameters();
             if (SearchBy == null)
                 return null;
-            if (get_clas == "ALL")
+            if (searchField == "ALL")
             {
                 parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Assembly_Name.ToString(), "ALL");
             }
@@ -220,12 +220,12 @@ namespace Views
 
         public DataTable Select_SMSReceipts()
         {
-            string get_clas = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
+            string searchField = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
 
             BDParameters parameters = new BDParameters();
             if (SearchBy == null)
                 return null;
-            if (get_clas == "ALL")
+            if (searchField == "ALL")
             {
                 parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Assembly_Name.ToString(), "ALL");
             }
@@ -264,12 +264,12 @@ namespace Views
 
         public DataTable Select_SMSAbsentees()
         {
-            string get_clas = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
+            string searchField = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
 
             BDParameters parameters = new BDParameters();
             if (SearchBy == null)
                 return null;
-            if (get_clas == "ALL")
+            if (searchField == "ALL")
             {
                 parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Activites.ToString(), "ALL");
             }
@@ -303,12 +303,12 @@ namespace Views
 
         public DataTable Select_SMSBirthday()
         {
-            string get_clas = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
+            string searchField = cmbSearch.SelectedItem != null ? cmbSearch.SelectedItem.ToString() : "";
 
             BDParameters parameters = new BDParameters();
             if (SearchBy == null)
                 return null;
-            if (get_clas == "ALL")
+            if (searchField == "ALL")
             {
                 parameters.addSingleParameter(DataQueries.BirthRegistrationCountReportParams.Assembly_Name.ToString(), "ALL");
             }

@@ -138,7 +138,7 @@ namespace Views {
         private SteepValley.Windows.Forms.ThemedControls.XPTaskBoxSpecial xp_Birth_Navigation;
         #endregion
 
-        private FormStatusChangedEventHandler j;
+        private FormStatusChangedEventHandler _FormStatusChanged;
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 if (components != null)

@@ -18,7 +18,7 @@ namespace Views
         {
             string Errors = "";
             int ErrorNumber = 0;
-            bool empty = true;
+            bool allFilled = true;
             string[] errorInformation;
 
             foreach (Control cntrl in groupBox1.Controls)
@@ -43,7 +43,7 @@ namespace Views
                                             ErrorNumber++;
                                             error.SetError(c, errorInformation[2]);
                                             Errors = Errors + ErrorNumber + ".   " + errorInformation[2] + "\n";
-                                            empty = false;
+                                            allFilled = false;
                                         }
                                         else
                                         {
@@ -60,14 +60,14 @@ namespace Views
                     {
                         if (c.GetType() == typeof(ComboBox))
                         {
-                            char[] simicollum = new char[] { '|' };
+                            char[] delimiter = new char[] { '|' };
                             try
                             {
                                 ComboBox combo = (ComboBox)c;
 
                                 if (combo.Tag != null)
                                 {
-                                    errorInformation = combo.Tag.ToString().Split(simicollum);
+                                    errorInformation = combo.Tag.ToString().Split(delimiter);
                                     if (errorInformation[0] == "NOT NULL")
                                     {
                                         if (combo.SelectedIndex == -1)
@@ -75,7 +75,7 @@ namespace Views
                                             ErrorNumber++;
                                             error.SetError(combo, errorInformation[2]);
                                             Errors = Errors + ErrorNumber + ".   " + errorInformation[2] + "\n";
-                                            empty = false;
+                                            allFilled = false;
                                         }
                                         else
                                         {
@@ -92,13 +92,13 @@ namespace Views
                     {
                         if (c.GetType() == typeof(NumericUpDown))
                         {
-                            char[] simicollum = new char[] { '|' };
+                            char[] delimiter = new char[] { '|' };
                             try
                             {
                                 NumericUpDown numeric = (NumericUpDown)c;
                                 if (numeric.Tag != null)
                                 {
-                                    errorInformation = numeric.Tag.ToString().Split(simicollum);
+                                    errorInformation = numeric.Tag.ToString().Split(delimiter);
 
                                     //this is the age component, zero is not accepted
                                     if (errorInformation[0] == "NOT NULL")
@@ -110,14 +110,14 @@ namespace Views
                                                 ErrorNumber++;
                                                 Errors = Errors + ErrorNumber + ".   " + "Age Must Be Greater Than Zero" + "\n";
                                                 error.SetError(numeric, "Age Must Be Greater Than Zero");
-                                                empty = false;
+                                                allFilled = false;
                                             }
                                             else if (numeric.Value.ToString() == string.Empty)
                                             {
                                                 ErrorNumber++;
                                                 Errors = Errors + ErrorNumber + ".   " + "Age Cannote Be Empty" + "\n";
                                                 error.SetError(numeric, "Age Cannote Be Empty");
-                                                empty = false;
+                                                allFilled = false;
                                             }
                                             else
                                             {
@@ -132,7 +132,7 @@ namespace Views
 
                                                 Errors = Errors + ErrorNumber + ".   " + errorInformation[2] + "\n";
                                                 error.SetError(numeric, errorInformation[2]);
-                                                empty = false;
+                                                allFilled = false;
                                             }
                                             else
                                             {
@@ -149,9 +149,9 @@ namespace Views
                   }
            }
 
-            if (!empty)
+            if (!allFilled)
                 MessageBox.Show(Errors, "Invalid Entries", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            return empty;
+            return allFilled;
         }
         private void Birth_KeyUp(object sender, KeyEventArgs e)
         {

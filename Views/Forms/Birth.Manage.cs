@@ -362,7 +362,7 @@ namespace Views
         {
             try
             {
-                FormStatusChangedEventHandler send = j;
+                FormStatusChangedEventHandler send = _FormStatusChanged;
                 send(this, new FormStatusEventArgs("Loading Birth Registration Form", 1));
 
                 Birth_Fill_Combos();
@@ -561,124 +561,124 @@ namespace Views
                 case "":
                     FillCurrency();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 1));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 1));
                     Fill_District();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 2));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 2));
                     Fill_Education();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 3));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 3));
                     Fill_Nationality();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form...", 4));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form...", 4));
                     Fill_Occupation();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 5));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 5));
                     Fill_Region();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 6));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 6));
                     Fill_Registrar();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 6));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 6));
                     Fill_Registry();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form...", 7));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form...", 7));
                     Fill_Religion();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 7));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 7));
                     Fill_Town();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 8));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 8));
                     Fill_PlaceOfBirth();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 8));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 8));
                     Fill_AttendantAtBirth();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form...", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form...", 9));
                     Fill_Relationship();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
                     Fill_Type_Of_Birth();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 10));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 10));
                     FillExpenditure();
 
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 11));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 11));
                     break;
                 case "CMB_District":
                     Fill_District();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
                     break;
 
                 case "CMB_Education":
                     Fill_Education();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
                     break;
 
                 case "CMB_Nationality":
                     Fill_Nationality();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form...", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form...", 9));
                     break;
 
                 case "CMB_Occupation":
                     Fill_Occupation();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
                     break;
 
                 case "CMB_Region":
                     Fill_Region();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
                     break;
 
                 case "CMB_Registrar":
                     Fill_Registrar();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
                     break;
 
                 case "CMB_Registry":
                     Fill_Registry();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form...", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form...", 9));
                     break;
 
                 case "CMB_Religion":
                     Fill_Religion();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
                     break;
 
                 case "CMB_Town":
                     Fill_Town();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
                     break;
 
                 case "CMB_Place_Of_Delivery":
                     Fill_PlaceOfBirth();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
                     break;
 
                 case "CMB_Attendant_At_Birth":
                     Fill_AttendantAtBirth();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form...", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form...", 9));
                     break;
 
                 case "CMB_Relationship":
                     Fill_Relationship();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form..", 9));
                     break;
 
                 case "CMB_Type_Of_Birth":
                     Fill_Type_Of_Birth();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
                     break;
                 case "CMB_FillExpenditure":
                     FillExpenditure();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
                     break;
                 case "CMB_Currency":
                     FillCurrency();
-                    j(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
+                    _FormStatusChanged(this, new FormStatusEventArgs("Loading Birth Registration Form.", 9));
                     break;
             }
-            j(this, new FormStatusEventArgs("Ready", 0));
+            _FormStatusChanged(this, new FormStatusEventArgs("Ready", 0));
         }
 
         private void Fill_District()

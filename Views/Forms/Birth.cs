@@ -17,25 +17,25 @@ namespace Views
         {
             add
             {
-                FormStatusChangedEventHandler current = this.j;
+                FormStatusChangedEventHandler current = this._FormStatusChanged;
                 FormStatusChangedEventHandler previous;
                 do
                 {
                     previous = current;
                     FormStatusChangedEventHandler combined = (FormStatusChangedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<FormStatusChangedEventHandler>(ref this.j, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange<FormStatusChangedEventHandler>(ref this._FormStatusChanged, combined, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove
             {
-                FormStatusChangedEventHandler current = this.j;
+                FormStatusChangedEventHandler current = this._FormStatusChanged;
                 FormStatusChangedEventHandler previous;
                 do
                 {
                     previous = current;
                     FormStatusChangedEventHandler combined = (FormStatusChangedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<FormStatusChangedEventHandler>(ref this.j, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange<FormStatusChangedEventHandler>(ref this._FormStatusChanged, combined, previous);
                 }
                 while ((object)current != (object)previous);
             }

@@ -213,9 +213,9 @@ namespace Views
                     break;
 
                 case "42": //Backup Database
-                    BackupMain _Scan = new BackupMain();
-                    _Scan.MdiParent = this;
-                    _Scan.Show();
+                    BackupMain oBackup = new BackupMain();
+                    oBackup.MdiParent = this;
+                    oBackup.Show();
                     break;
                 case "43": //Push Data
                     Batch oPushD = new Batch(ReportForm.Push_Data);
@@ -378,19 +378,19 @@ namespace Views
                 _UserRights.Add(_GroupRights.Rows[i]["UserRights_ID"].ToString());
             }
 
-            int _SecondVal = 10;
+            int _NextItemTop = 10;
 
             for (int i = 1; i < 47; i++)
             {
                 if ((i == 1) || (i == 17) || (i == 26) || ( i == 30) || (i == 37) || (i == 38) || (i == 46))
-                    _SecondVal = 10;
+                    _NextItemTop = 10;
 
                 PictureBox _pb = new PictureBox();
                 _pb.Size = new System.Drawing.Size(40, 40);
                 _pb.Image = _MenuImages.Images[i];
                 _pb.Click += new EventHandler(ContainerX_Menu_Picture_Click);
                 _pb.Tag = i;
-                _pb.Location = new System.Drawing.Point(10, _SecondVal);
+                _pb.Location = new System.Drawing.Point(10, _NextItemTop);
 
                 LinkLabel _ll = new LinkLabel();
                 _ll.Tag = i;
@@ -433,7 +433,7 @@ namespace Views
                     _tNav.Controls.Add(_pb);
                     _tNav.Controls.Add(_ll);
 
-                    _SecondVal += (_pb.Height + 10);
+                    _NextItemTop += (_pb.Height + 10);
                 }
 
 

@@ -12,101 +12,101 @@ namespace Views {
             switch(_Other) {
                 case "":
                     Fill_District();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 2));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 2));
                     Fill_Education();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 2));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 2));
                     Fill_Nationality();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 3));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 3));
                     Fill_Occupation();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 4));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 4));
                     Fill_Region();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
                     Fill_Registrar();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
                     Fill_Registry();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
                     Fill_Religion();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 5));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 5));
                     Fill_Town();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 6));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 6));
                     Fill_PlaceOfDeath();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 7));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 7));
                     Fill_Relationship();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 7));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 7));
                     Fill_Cemetry();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 8));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 8));
                     Fill_Coroner();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 9));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 9));
                     Fill_Doctor();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
                     Fill_Marital_Status();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
                     Fill_Cause_Of_Death();
-                    g.Invoke(this, new FormStatusEventArgs("Ready", 0));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Ready", 0));
                     break;
                 case "CMB_District":
                     Fill_District();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 2));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 2));
                     break;
                 case "CMB_Education":
                     Fill_Education();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 2));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 2));
                     break;
                 case "CMB_Nationality":
                     Fill_Nationality();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 3));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 3));
                     break;
                 case "CMB_Occupation":
                     Fill_Occupation();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 4));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 4));
                     break;
                 case "CMB_Region":
                     Fill_Region();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
                     break;
                 case "CMB_Registrar":
                     Fill_Registrar();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
                     break;
                 case "CMB_Registry":
                     Fill_Registry();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 5));
                     break;
                 case "CMB_Religion":
                     Fill_Religion();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 5));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 5));
                     break;
                 case "CMB_Town":
                     Fill_Town();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 6));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 6));
                     break;
                 case "CMB_Place_Of_Death":
                     Fill_PlaceOfDeath();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 7));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 7));
                     break;
                 case "CMB_Relationship":
                     Fill_Relationship();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 7));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form.", 7));
                     break;
                 case "CMB_Cemetry":
                     Fill_Cemetry();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 8));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 8));
                     break;
                 case "CMB_Coroner":
                     Fill_Coroner();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 9));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form...", 9));
                     break;
                 case "CMB_Doctor":
                     Fill_Doctor();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
                     break;
                 case "CMB_Marital_Status":
                     Fill_Marital_Status();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
                     break;
                 case "CMB_Cause_Of_Death":
                     Fill_Cause_Of_Death();
-                    g.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
+                    FormStatusChanged.Invoke(this, new FormStatusEventArgs("Loading Death Registration Form..", 10));
                     break;
             }
         }

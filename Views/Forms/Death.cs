@@ -15,7 +15,7 @@ namespace Views
 	{
 		public event FormStatusChangedEventHandler OnFormStatusChanged;
 		// progress reports of Death_Fill_Combos go out through the form status event
-		private FormStatusChangedEventHandler g { get { return OnFormStatusChanged; } }
+		private FormStatusChangedEventHandler FormStatusChanged { get { return OnFormStatusChanged; } }
 
 		//private
 		private BDRProcess _Process = BDRProcess.Temporal;//Represents various states during Registration, Updating, Deleting

@@ -245,7 +245,7 @@ namespace Views
 			return null;
 		}
 
-        public System.Data.DataTable Select_Place_of_Death(int Jane)
+        public System.Data.DataTable Select_Place_of_Death(int status)
 		{
             DataEnumerations.BDParameters parameterValues = new DataEnumerations.BDParameters();
             parameterValues.AddParameter(DataEnumerations.DataQueries.Place_of_DeathParams.aStartsWith, true);

@@ -545,7 +545,7 @@ namespace Views
             return MyLocalTable;
         }
 
-        public DataTable Select_Place_of_Delivery(int JAN)
+        public DataTable Select_Place_of_Delivery(int status)
         {
             DataTable MyLocalTable;
             BDParameters LocalList = new BDParameters();

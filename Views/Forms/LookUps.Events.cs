@@ -200,15 +200,15 @@ namespace Views
                         }
 
                         byte[] byteNull = new byte[0];
-                        if (tempStaff.Student_Picture != null )
+                        if (selectedMember.Student_Picture != null )
                         {
-                            if (tempStaff.Student_Picture.Length == byteNull.Length)
+                            if (selectedMember.Student_Picture.Length == byteNull.Length)
                             {
                                 
                             }
-                            else if (tempStaff.Student_Picture.Length != byteNull.Length)
+                            else if (selectedMember.Student_Picture.Length != byteNull.Length)
                             {
-                                picMemberPicture.Image = Image.FromStream(new System.IO.MemoryStream(tempStaff.Student_Picture));
+                                picMemberPicture.Image = Image.FromStream(new System.IO.MemoryStream(selectedMember.Student_Picture));
                                 
                             }
 
@@ -998,22 +998,22 @@ namespace Views
         private static int CountChars(string value)
         {
             int count = 0;
-            bool inWord = false;
+            bool inWhitespace = false;
 
             foreach (char ch in value)
             {
                 if (Char.IsWhiteSpace(ch))
                 {
-                    if (!inWord)
+                    if (!inWhitespace)
                     {
                         count++;
                     }
-                    inWord = true;
+                    inWhitespace = true;
                 }
                 else
                 {
                     count++;
-                    inWord = false;
+                    inWhitespace = false;
                 }
             }
 

@@ -63,15 +63,15 @@ namespace Views
                 while (reader.Read())
                 {
                     if (reader[DataQueries.MemberParams.Member_ID.ToString()] != DBNull.Value)
-                        this.tempStaff.ID = Convert.ToInt32(reader[DataQueries.MemberParams.Member_ID.ToString()]);
+                        this.selectedMember.ID = Convert.ToInt32(reader[DataQueries.MemberParams.Member_ID.ToString()]);
 
-                    if (this.tempStaff.ID == Convert.ToInt32(this.lbl_ID.Text))
+                    if (this.selectedMember.ID == Convert.ToInt32(this.lbl_ID.Text))
                     {
                         if (reader[DataQueries.MemberParams.Member_Deleted.ToString()] != DBNull.Value)
-                            this.tempStaff.Deleted = Convert.ToBoolean(reader[DataQueries.MemberParams.Member_Deleted.ToString()]);
+                            this.selectedMember.Deleted = Convert.ToBoolean(reader[DataQueries.MemberParams.Member_Deleted.ToString()]);
 
                         if (reader[DataQueries.MemberParams.Member_Picture.ToString()] != DBNull.Value)
-                            this.tempStaff.Student_Picture = (byte[])reader[DataQueries.MemberParams.Member_Picture.ToString()];
+                            this.selectedMember.Student_Picture = (byte[])reader[DataQueries.MemberParams.Member_Picture.ToString()];
                     }
                 }
             }

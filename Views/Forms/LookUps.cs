@@ -31,7 +31,7 @@ namespace Views
         #endregion Variables
         System.Data.DataTable localSaveTable = new System.Data.DataTable();
         System.Data.DataTable localUpdateTable = new System.Data.DataTable();
-        aStudent tempStaff = new aStudent();
+        aStudent selectedMember = new aStudent();
 
         #region Controls
 

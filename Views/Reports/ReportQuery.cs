@@ -112,13 +112,13 @@ namespace Views
         // Enables the parameters the chosen report passes on to its data.
         private void ReportQuery_Set_Parameters(ReportForm _Form)
         {
-            bool _DeathLinker = (_Form == ReportForm.Death_Standard_Statistical) || (_Form == ReportForm.Death_Dynamic_Statistical) ||
+            bool _IsDeathReport = (_Form == ReportForm.Death_Standard_Statistical) || (_Form == ReportForm.Death_Dynamic_Statistical) ||
                                 (_Form == ReportForm.Death_Count_Under_One);
             bool _Dynamic = (_Form == ReportForm.Death_Dynamic_Statistical);
 
-            txtBatchMonth.Enabled = !_DeathLinker;
-            txtNational.Enabled = !_DeathLinker;
-            txtRegistrar.Enabled = !_DeathLinker;
+            txtBatchMonth.Enabled = !_IsDeathReport;
+            txtNational.Enabled = !_IsDeathReport;
+            txtRegistrar.Enabled = !_IsDeathReport;
 
             cmbGender.Enabled = _Dynamic;
             nudAgeFrom.Enabled = _Dynamic;
