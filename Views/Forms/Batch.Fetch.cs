@@ -321,7 +321,7 @@ namespace Views
 
             if (_Form == ReportForm.Send)
             {
-                this.ReadBirth();
+                this.ReadRawContributions();
             }
 
             else if (_Form == ReportForm.UploadMember)

@@ -83,9 +83,9 @@ namespace Views
             catch (Exception sqlex)
             {
                 if (transaction != null) transaction.Rollback();
-                StreamWriter xa = File.AppendText("c:\\BDRError.txt");
-                xa.WriteLine("Creating: " + sqlex.Message + " " + savequery + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.TimeOfDay.ToString());
-                xa.Close();
+                StreamWriter log = File.AppendText("c:\\BDRError.txt");
+                log.WriteLine("Creating: " + sqlex.Message + " " + savequery + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.TimeOfDay.ToString());
+                log.Close();
                 return false;
               
             }

@@ -77,29 +77,29 @@ namespace Views
                     myTrans.Rollback();
                 }
 
-                string State = e.Message.ToString();
+                string errorMessage = e.Message.ToString();
 
                 //Log Error And Action
                 Global.WriteLog("E", e.Source + "|" + e.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                if (State == "The remote server returned an error: (502) Bad Gateway.")
+                if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                 {
                     Information Message = new Information("Invalid Phone Number");
                     Message.ShowDialog();
                 }
-                else if (State == "Unable to connect to the remote server")
+                else if (errorMessage == "Unable to connect to the remote server")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
-                else if (State == "The remote name could not be resolved: 'api.smsgh.com'")
+                else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
                 else
                 {
-                    Information Message = new Information(State);
+                    Information Message = new Information(errorMessage);
                     Message.ShowDialog();
                 }
             }
@@ -187,29 +187,29 @@ namespace Views
                     myTrans.Rollback();
                 }
 
-                string State = e.Message.ToString();
+                string errorMessage = e.Message.ToString();
 
                 //Log Error And Action
                 Global.WriteLog("E", e.Source + "|" + e.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                if (State == "The remote server returned an error: (502) Bad Gateway.")
+                if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                 {
                     Information Message = new Information("Invalid Phone Number");
                     Message.ShowDialog();
                 }
-                else if (State == "Unable to connect to the remote server")
+                else if (errorMessage == "Unable to connect to the remote server")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
-                else if (State == "The remote name could not be resolved: 'api.smsgh.com'")
+                else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
                 else
                 {
-                    Information Message = new Information(State);
+                    Information Message = new Information(errorMessage);
                     Message.ShowDialog();
                 }
             }
@@ -256,29 +256,29 @@ namespace Views
                     myTrans.Rollback();
                 }
 
-                string State = e.Message.ToString();
+                string errorMessage = e.Message.ToString();
 
                 //Log Error And Action
                 Global.WriteLog("E", e.Source + "|" + e.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                if (State == "The remote server returned an error: (502) Bad Gateway.")
+                if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                 {
                     Information Message = new Information("Invalid Phone Number");
                     Message.ShowDialog();
                 }
-                else if (State == "Unable to connect to the remote server")
+                else if (errorMessage == "Unable to connect to the remote server")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
-                else if (State == "The remote name could not be resolved: 'api.smsgh.com'")
+                else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
                 else
                 {
-                    Information Message = new Information(State);
+                    Information Message = new Information(errorMessage);
                     Message.ShowDialog();
                 }
             }
@@ -342,29 +342,29 @@ namespace Views
                     myTrans.Rollback();
                 }
 
-                string State = e.Message.ToString();
+                string errorMessage = e.Message.ToString();
 
                 //Log Error And Action
                 Global.WriteLog("E", e.Source + "|" + e.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                if (State == "The remote server returned an error: (502) Bad Gateway.")
+                if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                 {
                     Information Message = new Information("Invalid Phone Number");
                     Message.ShowDialog();
                 }
-                else if (State == "Unable to connect to the remote server")
+                else if (errorMessage == "Unable to connect to the remote server")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
-                else if (State == "The remote name could not be resolved: 'api.smsgh.com'")
+                else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
                 else
                 {
-                    Information Message = new Information(State);
+                    Information Message = new Information(errorMessage);
                     Message.ShowDialog();
                 }
             }
@@ -429,29 +429,29 @@ namespace Views
                     myTrans.Rollback();
                 }
 
-                string State = e.Message.ToString();
+                string errorMessage = e.Message.ToString();
 
                 //Log Error And Action
                 Global.WriteLog("E", e.Source + "|" + e.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                if (State == "The remote server returned an error: (502) Bad Gateway.")
+                if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                 {
                     Information Message = new Information("Invalid Phone Number");
                     Message.ShowDialog();
                 }
-                else if (State == "Unable to connect to the remote server")
+                else if (errorMessage == "Unable to connect to the remote server")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
-                else if (State == "The remote name could not be resolved: 'api.smsgh.com'")
+                else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
                 else
                 {
-                    Information Message = new Information(State);
+                    Information Message = new Information(errorMessage);
                     Message.ShowDialog();
                 }
             }
@@ -510,29 +510,29 @@ namespace Views
                     myTrans.Rollback();
                 }
 
-                string State = e.Message.ToString();
+                string errorMessage = e.Message.ToString();
 
                 //Log Error And Action
                 Global.WriteLog("E", e.Source + "|" + e.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
 
-                if (State == "The remote server returned an error: (502) Bad Gateway.")
+                if (errorMessage == "The remote server returned an error: (502) Bad Gateway.")
                 {
                     Information Message = new Information("Invalid Phone Number");
                     Message.ShowDialog();
                 }
-                else if (State == "Unable to connect to the remote server")
+                else if (errorMessage == "Unable to connect to the remote server")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
-                else if (State == "The remote name could not be resolved: 'api.smsgh.com'")
+                else if (errorMessage == "The remote name could not be resolved: 'api.smsgh.com'")
                 {
                     Information Message = new Information("The remote name could not be resolved: Please ensure that your device is connected to the internet");
                     Message.ShowDialog();
                 }
                 else
                 {
-                    Information Message = new Information(State);
+                    Information Message = new Information(errorMessage);
                     Message.ShowDialog();
                 }
             }

@@ -445,14 +445,14 @@ namespace Views
                     {
                         int _NewCreditNo = _CreditAvailable - _CreditCost;
 
-                        int _ID = PushIncomeExpenditureData(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToDateTime(Item.SubItems[2].Text), Item.SubItems[3].Text, Item.SubItems[4].Text, Item.SubItems[5].Text, 
+                        int _PushedRows = PushIncomeExpenditureData(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToDateTime(Item.SubItems[2].Text), Item.SubItems[3].Text, Item.SubItems[4].Text, Item.SubItems[5].Text, 
                             Convert.ToDecimal(Item.SubItems[6].Text), Item.SubItems[7].Text, Item.SubItems[8].Text, Item.SubItems[9].Text, Item.SubItems[10].Text, Item.SubItems[11].Text, Item.SubItems[12].Text,
                             Convert.ToDateTime(Item.SubItems[13].Text), Item.SubItems[14].Text, Item.SubItems[15].Text, Convert.ToDateTime(Item.SubItems[16].Text), Item.SubItems[17].Text, 
                             Convert.ToBoolean(Item.SubItems[18].Text), Convert.ToInt32(Item.SubItems[19].Text), Convert.ToInt32(Item.SubItems[20].Text));
 
                         UpdateSMSCredit(_NewCreditNo);
 
-                        if(_ID == 1)
+                        if(_PushedRows == 1)
                         {
                             UpdateIncomeExpenditurePush(Convert.ToInt32(Item.SubItems[1].Text));
                             lstUnP.Items.Remove(Item);
@@ -525,14 +525,14 @@ namespace Views
                     {
                         int _NewCreditNo = _CreditAvailable - _CreditCost;
 
-                        int _ID = PushIncomeExpenditureDataBalance(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToDateTime(Item.SubItems[2].Text), Item.SubItems[3].Text, Item.SubItems[4].Text, Item.SubItems[5].Text,
+                        int _PushedRows = PushIncomeExpenditureDataBalance(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToDateTime(Item.SubItems[2].Text), Item.SubItems[3].Text, Item.SubItems[4].Text, Item.SubItems[5].Text,
                             Convert.ToDecimal(Item.SubItems[6].Text), Item.SubItems[7].Text, Item.SubItems[8].Text, Item.SubItems[9].Text, Item.SubItems[10].Text, Item.SubItems[11].Text, Item.SubItems[12].Text,
                             Convert.ToDateTime(Item.SubItems[13].Text), Item.SubItems[14].Text, Item.SubItems[15].Text, Convert.ToDateTime(Item.SubItems[16].Text), Item.SubItems[17].Text,
                             Convert.ToBoolean(Item.SubItems[18].Text), Convert.ToInt32(Item.SubItems[19].Text), Convert.ToInt32(Item.SubItems[20].Text), Convert.ToInt32(Item.SubItems[21].Text));
 
                         UpdateSMSCredit(_NewCreditNo);
 
-                        if (_ID == 1)
+                        if (_PushedRows == 1)
                         {
                             UpdateIncomeExpenditureDataBalanceLocal(Convert.ToInt32(Item.SubItems[1].Text));
                             lstUnP.Items.Remove(Item);
@@ -604,12 +604,12 @@ namespace Views
                     {
                         int _NewCreditNo = _CreditAvailable - _CreditCost;
 
-                        int _ID = PushTransition(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToInt32(Item.SubItems[2].Text), Convert.ToInt32(Item.SubItems[3].Text), 
+                        int _PushedRows = PushTransition(Convert.ToInt32(Item.SubItems[1].Text), Convert.ToInt32(Item.SubItems[2].Text), Convert.ToInt32(Item.SubItems[3].Text), 
                             Convert.ToInt32(Item.SubItems[4].Text), Convert.ToBoolean(Item.SubItems[5].Text), Convert.ToInt32(Item.SubItems[6].Text), Convert.ToInt32(Item.SubItems[7].Text));
 
                         UpdateSMSCredit(_NewCreditNo);
 
-                        if (_ID == 1)
+                        if (_PushedRows == 1)
                         {
                             UpdateTransition(Convert.ToInt32(Item.SubItems[1].Text));
                             lstUnP.Items.Remove(Item);

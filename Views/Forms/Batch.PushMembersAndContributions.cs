@@ -70,13 +70,13 @@ namespace Views
                     }
 
                     int totalCreditDebit = totalCredit - OneCredit;
-                    int vMessage = PushMember(Convert.ToInt32(lstpitem.SubItems[1].Text), lstpitem.SubItems[2].Text, lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, lstpitem.SubItems[5].Text, lstpitem.SubItems[6].Text, Convert.ToDateTime(lstpitem.SubItems[7].Text), lstpitem.SubItems[8].Text, lstpitem.SubItems[9].Text, lstpitem.SubItems[10].Text, lstpitem.SubItems[11].Text, lstpitem.SubItems[12].Text, lstpitem.SubItems[13].Text, lstpitem.SubItems[14].Text, lstpitem.SubItems[15].Text, lstpitem.SubItems[16].Text, lstpitem.SubItems[17].Text, lstpitem.SubItems[18].Text, Convert.ToDateTime(lstpitem.SubItems[19].Text), Convert.ToDateTime(lstpitem.SubItems[20].Text), lstpitem.SubItems[21].Text, Convert.ToBoolean(lstpitem.SubItems[22].Text), Convert.ToInt32(lstpitem.SubItems[23].Text), Convert.ToInt32(lstpitem.SubItems[24].Text));
+                    int pushedRows = PushMember(Convert.ToInt32(lstpitem.SubItems[1].Text), lstpitem.SubItems[2].Text, lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, lstpitem.SubItems[5].Text, lstpitem.SubItems[6].Text, Convert.ToDateTime(lstpitem.SubItems[7].Text), lstpitem.SubItems[8].Text, lstpitem.SubItems[9].Text, lstpitem.SubItems[10].Text, lstpitem.SubItems[11].Text, lstpitem.SubItems[12].Text, lstpitem.SubItems[13].Text, lstpitem.SubItems[14].Text, lstpitem.SubItems[15].Text, lstpitem.SubItems[16].Text, lstpitem.SubItems[17].Text, lstpitem.SubItems[18].Text, Convert.ToDateTime(lstpitem.SubItems[19].Text), Convert.ToDateTime(lstpitem.SubItems[20].Text), lstpitem.SubItems[21].Text, Convert.ToBoolean(lstpitem.SubItems[22].Text), Convert.ToInt32(lstpitem.SubItems[23].Text), Convert.ToInt32(lstpitem.SubItems[24].Text));
 
 
 
 
                     UpdateSMSCredit(totalCreditDebit);
-                    if (vMessage == 1)
+                    if (pushedRows == 1)
                     {
 
                         UpdateMember(Convert.ToInt32(lstpitem.SubItems[1].Text));
@@ -166,13 +166,13 @@ namespace Views
 
                     int totalCreditDebit = totalCredit - OneCredit;
 
-                    int vMessage = PushMemberUpdate(Convert.ToInt32(lstpitem.SubItems[1].Text), lstpitem.SubItems[2].Text, lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, lstpitem.SubItems[5].Text, lstpitem.SubItems[6].Text, Convert.ToDateTime(lstpitem.SubItems[7].Text), lstpitem.SubItems[8].Text, lstpitem.SubItems[9].Text, lstpitem.SubItems[10].Text, lstpitem.SubItems[11].Text, lstpitem.SubItems[12].Text, lstpitem.SubItems[13].Text, lstpitem.SubItems[14].Text, lstpitem.SubItems[15].Text, lstpitem.SubItems[16].Text, lstpitem.SubItems[17].Text, lstpitem.SubItems[18].Text, Convert.ToDateTime(lstpitem.SubItems[19].Text), Convert.ToDateTime(lstpitem.SubItems[20].Text), lstpitem.SubItems[21].Text, Convert.ToBoolean(lstpitem.SubItems[22].Text), Convert.ToInt32(lstpitem.SubItems[23].Text), Convert.ToInt32(lstpitem.SubItems[24].Text));
+                    int pushedRows = PushMemberUpdate(Convert.ToInt32(lstpitem.SubItems[1].Text), lstpitem.SubItems[2].Text, lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, lstpitem.SubItems[5].Text, lstpitem.SubItems[6].Text, Convert.ToDateTime(lstpitem.SubItems[7].Text), lstpitem.SubItems[8].Text, lstpitem.SubItems[9].Text, lstpitem.SubItems[10].Text, lstpitem.SubItems[11].Text, lstpitem.SubItems[12].Text, lstpitem.SubItems[13].Text, lstpitem.SubItems[14].Text, lstpitem.SubItems[15].Text, lstpitem.SubItems[16].Text, lstpitem.SubItems[17].Text, lstpitem.SubItems[18].Text, Convert.ToDateTime(lstpitem.SubItems[19].Text), Convert.ToDateTime(lstpitem.SubItems[20].Text), lstpitem.SubItems[21].Text, Convert.ToBoolean(lstpitem.SubItems[22].Text), Convert.ToInt32(lstpitem.SubItems[23].Text), Convert.ToInt32(lstpitem.SubItems[24].Text));
 
 
 
 
                     UpdateSMSCredit(totalCreditDebit);
-                    if (vMessage == 1)
+                    if (pushedRows == 1)
                     {
 
                         UpdateMemberUpdate(Convert.ToInt32(lstpitem.SubItems[1].Text));
@@ -262,13 +262,13 @@ namespace Views
                     }
 
                     int totalCreditDebit = totalCredit - OneCredit;
-                    int vMessage = PushContribution(Convert.ToInt32(lstpitem.SubItems[1].Text), Convert.ToInt32(lstpitem.SubItems[2].Text), lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, Convert.ToDecimal(lstpitem.SubItems[5].Text), lstpitem.SubItems[6].Text, lstpitem.SubItems[7].Text, lstpitem.SubItems[8].Text, Convert.ToDateTime(lstpitem.SubItems[9].Text), lstpitem.SubItems[10].Text, Convert.ToDateTime(lstpitem.SubItems[11].Text), lstpitem.SubItems[12].Text, Convert.ToBoolean(lstpitem.SubItems[13].Text), Convert.ToInt32(lstpitem.SubItems[14].Text), Convert.ToInt32(lstpitem.SubItems[15].Text));
+                    int pushedRows = PushContribution(Convert.ToInt32(lstpitem.SubItems[1].Text), Convert.ToInt32(lstpitem.SubItems[2].Text), lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, Convert.ToDecimal(lstpitem.SubItems[5].Text), lstpitem.SubItems[6].Text, lstpitem.SubItems[7].Text, lstpitem.SubItems[8].Text, Convert.ToDateTime(lstpitem.SubItems[9].Text), lstpitem.SubItems[10].Text, Convert.ToDateTime(lstpitem.SubItems[11].Text), lstpitem.SubItems[12].Text, Convert.ToBoolean(lstpitem.SubItems[13].Text), Convert.ToInt32(lstpitem.SubItems[14].Text), Convert.ToInt32(lstpitem.SubItems[15].Text));
 
 
 
 
                     UpdateSMSCredit(totalCreditDebit);
-                    if (vMessage == 1)
+                    if (pushedRows == 1)
                     {
                         
                         UpdateContribution(Convert.ToInt32(lstpitem.SubItems[1].Text));
@@ -356,13 +356,13 @@ namespace Views
                     }
 
                     int totalCreditDebit = totalCredit - OneCredit;
-                    int vMessage = PushPledge(Convert.ToInt32(lstpitem.SubItems[1].Text), Convert.ToInt32(lstpitem.SubItems[2].Text), lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, Convert.ToDecimal(lstpitem.SubItems[5].Text), lstpitem.SubItems[6].Text, lstpitem.SubItems[7].Text, lstpitem.SubItems[8].Text, Convert.ToDateTime(lstpitem.SubItems[9].Text), lstpitem.SubItems[10].Text, Convert.ToDateTime(lstpitem.SubItems[11].Text), lstpitem.SubItems[12].Text, Convert.ToBoolean(lstpitem.SubItems[13].Text), Convert.ToInt32(lstpitem.SubItems[14].Text), Convert.ToInt32(lstpitem.SubItems[15].Text), lstpitem.SubItems[16].Text);
+                    int pushedRows = PushPledge(Convert.ToInt32(lstpitem.SubItems[1].Text), Convert.ToInt32(lstpitem.SubItems[2].Text), lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, Convert.ToDecimal(lstpitem.SubItems[5].Text), lstpitem.SubItems[6].Text, lstpitem.SubItems[7].Text, lstpitem.SubItems[8].Text, Convert.ToDateTime(lstpitem.SubItems[9].Text), lstpitem.SubItems[10].Text, Convert.ToDateTime(lstpitem.SubItems[11].Text), lstpitem.SubItems[12].Text, Convert.ToBoolean(lstpitem.SubItems[13].Text), Convert.ToInt32(lstpitem.SubItems[14].Text), Convert.ToInt32(lstpitem.SubItems[15].Text), lstpitem.SubItems[16].Text);
 
 
 
 
                     UpdateSMSCredit(totalCreditDebit);
-                    if (vMessage == 1)
+                    if (pushedRows == 1)
                     {
                         
                         UpdatePledge(Convert.ToInt32(lstpitem.SubItems[1].Text));
@@ -453,13 +453,13 @@ namespace Views
                     }
 
                     int totalCreditDebit = totalCredit - OneCredit;
-                    int vMessage = PushAccountSetup(Convert.ToInt32(lstpitem.SubItems[1].Text), lstpitem.SubItems[2].Text, lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, lstpitem.SubItems[5].Text, Convert.ToDateTime(lstpitem.SubItems[6].Text), lstpitem.SubItems[7].Text, lstpitem.SubItems[8].Text, Convert.ToBoolean(lstpitem.SubItems[9].Text), Convert.ToInt32(lstpitem.SubItems[10].Text), Convert.ToInt32(lstpitem.SubItems[11].Text));
+                    int pushedRows = PushAccountSetup(Convert.ToInt32(lstpitem.SubItems[1].Text), lstpitem.SubItems[2].Text, lstpitem.SubItems[3].Text, lstpitem.SubItems[4].Text, lstpitem.SubItems[5].Text, Convert.ToDateTime(lstpitem.SubItems[6].Text), lstpitem.SubItems[7].Text, lstpitem.SubItems[8].Text, Convert.ToBoolean(lstpitem.SubItems[9].Text), Convert.ToInt32(lstpitem.SubItems[10].Text), Convert.ToInt32(lstpitem.SubItems[11].Text));
 
 
 
 
                     UpdateSMSCredit(totalCreditDebit);
-                    if (vMessage == 1)
+                    if (pushedRows == 1)
                     {
                         
                         UpdateAccountSetup(Convert.ToInt32(lstpitem.SubItems[1].Text));

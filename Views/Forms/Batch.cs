@@ -338,7 +338,7 @@ namespace Views
                 Global.WriteLog("E", oE.Source + "|" + oE.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
             }
         }
-        private void ReadBirth()
+        private void ReadRawContributions()
         {
             lstUnP.Items.Clear();
             try

@@ -580,10 +580,10 @@ namespace Views
                 reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 if (reader.HasRows)
                 {
-                    bool tf = false;
+                    bool schemaCreated = false;
                     while (reader.Read())
                     {
-                        if (!tf)
+                        if (!schemaCreated)
                         {
                             for (int i = 0; i < reader.FieldCount; i++)
                             {
@@ -592,7 +592,7 @@ namespace Views
                                     dt.Columns.Add(reader.GetName(i));
                                 }
                             }
-                            tf = true;
+                            schemaCreated = true;
                         }
                         DataRow rw = dt.NewRow();
 

@@ -421,9 +421,9 @@ namespace Views
 
         private void DateFrom()
         {
-            DateSearch xD = new DateSearch();
-            xD.ShowDialog();
-            this.txtSearch.Text = xD.DateFrom;
+            DateSearch dateSearch = new DateSearch();
+            dateSearch.ShowDialog();
+            this.txtSearch.Text = dateSearch.DateFrom;
         }
 
         /// <summary>

@@ -945,31 +945,31 @@ namespace Views
 
             int NoOfSMS_Left;
             decimal TotalCharsCount = noOfChars + noOfCharsTitle;
-            decimal moduleValue = TotalCharsCount / 160;
+            decimal exactPages = TotalCharsCount / 160;
             //compute no of pages
-            if (moduleValue > 0 && moduleValue < 1)
+            if (exactPages > 0 && exactPages < 1)
             {
                 noOfPages = 1;
             }
-            else if (moduleValue > 1 && moduleValue < 2)
+            else if (exactPages > 1 && exactPages < 2)
             {
                 noOfPages = 2;
             }
-            else if (moduleValue > 2 && moduleValue < 3)
+            else if (exactPages > 2 && exactPages < 3)
             {
                 noOfPages = 3;
             }
-            else if (moduleValue > 3 && moduleValue < 4)
+            else if (exactPages > 3 && exactPages < 4)
             {
                 noOfPages = 4;
             }
-            else if (moduleValue > 4 && moduleValue < 5)
+            else if (exactPages > 4 && exactPages < 5)
             {
                 noOfPages = 5;
             }
             else
             {
-                noOfPages = Convert.ToInt32(Math.Ceiling(moduleValue));
+                noOfPages = Convert.ToInt32(Math.Ceiling(exactPages));
             }
             costPerText = noOfPages;// display cost per message
 

@@ -48,7 +48,7 @@ namespace Views
         private void LookUp_Link_Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LinkLabel c = (LinkLabel)sender; cmbSearch.SelectedIndex = -1;
-            Information pi;
+            Information confirmDelete;
 
             switch (c.Tag.ToString())
             {
@@ -162,8 +162,8 @@ namespace Views
                 case "M_Delete":
                     if (this.lbl_ID.Text != " ")
                     {
-                        pi = new Information("Are you sure you want to delete record?");
-                        pi.ShowDialog();
+                        confirmDelete = new Information("Are you sure you want to delete record?");
+                        confirmDelete.ShowDialog();
                         if (GlobalDeleteSignals.ToDelete == "Yes")
                         {
                             mnuDelete_Click(sender, new EventArgs()); lnk_Manage_Delete.Enabled = false; lnk_Manage_Edit.Enabled = false;

@@ -600,10 +600,10 @@ namespace Views
         }
         private void DateRange()
         {
-            DateSearch_1 dae = new DateSearch_1();
+            DateSearch_1 dateSearch = new DateSearch_1();
 
-            dae.ShowDialog();
-            txtSearch.Text = dae.DateFrom;
+            dateSearch.ShowDialog();
+            txtSearch.Text = dateSearch.DateFrom;
         }
 
         #endregion
