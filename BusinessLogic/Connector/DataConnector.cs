@@ -25,8 +25,8 @@ namespace Connector
         {
             _Server = GlobalCollectorDetails.ServerName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "zalvono";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
         }
 
         #region Save, Update, Delete

@@ -50,8 +50,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "zalvono";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
 
             string sConnect = "Data Source=" + _Server + ";"
              + "Initial Catalog=" + _Database + ";"

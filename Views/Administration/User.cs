@@ -221,7 +221,7 @@ namespace Views
         /// <summary>Runs a stored procedure in ELVELIO and returns its rows; null when it fails (the error is shown).</summary>
         internal static DataTable Run(string procedure, BDParameters parameters)
         {
-            string sConnect = "Data Source=" + GlobalChurchDetails.ServerName + "\\SQLEXPRESS;Initial Catalog=ELVELIO;user id=zalvono;password=<password>";
+            string sConnect = "Data Source=" + GlobalChurchDetails.ServerName + "\\SQLEXPRESS;Initial Catalog=ELVELIO;user id=" + System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"] + ";password=" + System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
             SqlConnection cn = new SqlConnection(sConnect);
             SqlCommand cmd = new SqlCommand(procedure, cn);
             cmd.CommandType = CommandType.StoredProcedure;

@@ -549,8 +549,8 @@ namespace Views
             int a = 0;
             _Server = sMachineName + "\\SQLEXPRESS"; //computer and sql server name
             _Database = "CHURCHRECORDS";    //name of the database
-            _User = "<db-user>";  //User name
-            _Pwd = "<db-password>";  //password
+            _User = System.Configuration.ConfigurationManager.AppSettings["ChurchRecordsDbUser"];  //User name
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ChurchRecordsDbPassword"];  //password
             String querydata = "INSERT into SMSHistory values (@service_id, @sender, @destinations, @messages_copies, @network_id, @fullname, @message, @date_sent, @status, @date_received, @add_type, @reply_status, @sms_created_for, @sent_by)";
 
             string connInfo = "Data Source=" + _Server + ";Initial Catalog="

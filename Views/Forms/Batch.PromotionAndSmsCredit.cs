@@ -21,8 +21,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "CHURCHDB";
-            _User = "dbuser";
-            _Pwd = "<DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ChurchDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ChurchDbPassword"];
 
             string savequery = "SavePromotion";
 
@@ -245,8 +245,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "CHURCHDB";
-            _User = "dbuser";
-            _Pwd = "<DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ChurchDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ChurchDbPassword"];
             string savequery = "";
 
             switch (whichTable)
@@ -415,8 +415,8 @@ namespace Views
             
             _Server = System.Configuration.ConfigurationManager.AppSettings["SMSCreditServer"];
             _Database = "smscredits";
-            _User = "smsuser";
-            _Pwd = "<SMS_DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["SMSCreditDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["SMSCreditDbPassword"];
             _Port = "3306";
             string savequery;
             savequery = "UPDATE sms_client_credit SET AVAILABLE_CREDITS = @credits WHERE LOCATION_ID = @location";
@@ -455,8 +455,8 @@ namespace Views
 
             _Server = System.Configuration.ConfigurationManager.AppSettings["SMSCreditServer"];
             _Database = "smscredits";
-            _User = "smsuser";
-            _Pwd = "<SMS_DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["SMSCreditDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["SMSCreditDbPassword"];
             _Port = "3306";
             string savequery;
             savequery = "select * from sms_client_credit WHERE LOCATION_ID = @location";
@@ -517,8 +517,8 @@ namespace Views
 
            _Server = _sheet + "\\SQLEXPRESS";
            _Database = "CHURCHDB";
-           _User = "dbuser";
-           _Pwd = "<DB_PASSWORD>";
+           _User = System.Configuration.ConfigurationManager.AppSettings["ChurchDbUser"];
+           _Pwd = System.Configuration.ConfigurationManager.AppSettings["ChurchDbPassword"];
 
             string savequery;
             savequery = "Select * from BRANCH where Checker = '1'";
@@ -598,8 +598,8 @@ namespace Views
             int X = 0;
             _Server = System.Configuration.ConfigurationManager.AppSettings["ChurchRemotePushServer"];
             _Database = "CHURCHREMOTE";
-            _User = "churchuser01";
-            _Pwd = "<REMOTE_DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ChurchRemotePushDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ChurchRemotePushDbPassword"];
             string savequery;
            
             savequery = "INSERT into IncomeExpenditureData values (@a1,@a2,@a3,@a4,@a5,@a6,@a7,@a8,@a9,@a10,@a11,@a12,@a13,@a14,@a15,@a16,@a17,@a18,@a19,@a20)";
@@ -661,8 +661,8 @@ namespace Views
             int X = 0;
             _Server = System.Configuration.ConfigurationManager.AppSettings["ChurchRemotePushServer"];
             _Database = "CHURCHREMOTE";
-            _User = "churchuser01";
-            _Pwd = "<REMOTE_DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ChurchRemotePushDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ChurchRemotePushDbPassword"];
             string savequery;
 
             savequery = "INSERT into IncomeExpenditureData_Balancing values (@a1,@a2,@a3,@a4,@a5,@a6,@a7,@a8,@a9,@a10,@a11,@a12,@a13,@a14,@a15,@a16,@a17,@a18,@a19,@a20,@a21)";

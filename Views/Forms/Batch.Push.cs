@@ -23,8 +23,8 @@ namespace Views
             int intResults = default(int);
             _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
-            _User = "REMOTE_DB_USER";
-            _Pwd = "REMOTE_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbPassword"];
             string Command = "INSERT into Member values (@Member_ID,@Registration_ID,@Tithe_No,@First_Name,@Middle_Name,@Last_Name,@Date_Of_Birth,@Phone_No,@Home_Town,@Nationality,@Member"
             + ",@Zone,@Department,@Home_Address,@Email_Address,@Occupation,@Marital_Status,@Age_Group,@Date_Joined"
             + ",@Entry_Date,@Entry_User,@Deleted,@Lock,@Checker)";
@@ -130,8 +130,8 @@ namespace Views
 
             _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
-            _User = "REMOTE_DB_USER";
-            _Pwd = "REMOTE_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbPassword"];
             string Command = "UPDATE Member SET Registration_ID =@Registration_ID,Tithe_No =@Tithe_No,First_Name =@First_Name,Middle_Name =@Middle_Name,Last_Name =@Last_Name,Date_Of_Birth =@Date_Of_Birth"
                 + ",Phone_No =@Phone_No,Home_Town =@Home_Town,Nationality =@Nationality,Member =@Member,Zone =@Zone,Department =@Department,Home_Address =@Home_Address"
                 + ",Email_Address =@Email_Address,Occupation =@Occupation,Marital_Status =@Marital_Status,Age_Group =@Age_Group,Date_Joined =@Date_Joined,Entry_Date =@Entry_Date"
@@ -227,8 +227,8 @@ namespace Views
             int intResults = default(int);
             _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
-            _User = "REMOTE_DB_USER";
-            _Pwd = "REMOTE_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbPassword"];
             string Command = "INSERT into TrackTransaction values ('" + Id + "','" + Member_ID + "','" + Employee_Id + "','" + Contribution + "','"
             + Payment + "','" + BranchCode + "','" + Checker + "')";
 
@@ -297,8 +297,8 @@ namespace Views
             int intResults = default(int);
             _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
-            _User = "REMOTE_DB_USER";
-            _Pwd = "REMOTE_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbPassword"];
             string Command = "INSERT into Contribution values (@Contribution_ID,@Member_ID,@First_Name"
             + ",@Last_Name,@Amount,@Receipt_Number,@Transaction_Type,@Remarks,@Entry_Date,@Entry_User,@Date,@Month,@Deleted,@Lock,@Checker)";
 
@@ -383,8 +383,8 @@ namespace Views
             int intResults = default(int);
             _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
-            _User = "REMOTE_DB_USER";
-            _Pwd = "REMOTE_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbPassword"];
             string Command = "INSERT into Pledge values (@Pledge_ID,@Member_ID,@First_Name"
             + ",@Last_Name,@Amount,@Receipt_Number,@Transaction_Type,@Remarks,@Entry_Date,@Entry_User,@Date,@Month,@Deleted,@Lock,@Checker,@Collections)";
 
@@ -470,8 +470,8 @@ namespace Views
             int intResults = default(int);
             _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
-            _User = "REMOTE_DB_USER";
-            _Pwd = "REMOTE_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushDbPassword"];
             string Command = "INSERT into AccountSetup values (@AccountSetupId,@Year,@Month,@RunParallel"
             + ",@BranchName,@Entry_Date,@Entry_User,@MosesPassword,@Deleted,@Lock,@Checker)";
 
@@ -548,8 +548,8 @@ namespace Views
         {
             _Server = sMachineName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "LOCAL_DB_USER";
-            _Pwd = "LOCAL_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbPassword"];
             string Command = "UPDATE IncomeExpenditureData SET Checker ='" + 0 + "' WHERE Checker = '" + 1 + "'"
                 + "AND Record_ID ='" + Record_ID + "'";
 
@@ -595,8 +595,8 @@ namespace Views
         {
             _Server = sMachineName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "LOCAL_DB_USER";
-            _Pwd = "LOCAL_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbPassword"];
             string Command = "UPDATE IncomeExpenditureData_Balancing SET Checker ='" + 0 + "' WHERE Checker = '" + 1 + "'"
                 + "AND Record_ID ='" + Record_ID + "'";
 
@@ -642,8 +642,8 @@ namespace Views
         {
             _Server = sMachineName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "LOCAL_DB_USER";
-            _Pwd = "LOCAL_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbPassword"];
             string Command = "UPDATE TrackTransaction SET Checker ='" + 0 + "' WHERE Checker = '" + 1 + "'"
                 + "AND Id ='" + Id + "'";
 
@@ -689,8 +689,8 @@ namespace Views
         {
             _Server = sMachineName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "LOCAL_DB_USER";
-            _Pwd = "LOCAL_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbPassword"];
             string Command = "UPDATE Member SET Checker ='" + 0 + "' WHERE Checker = '" + 1 + "'"
                 + "AND Member_ID ='" + Member_ID + "'";
 
@@ -736,8 +736,8 @@ namespace Views
         {
             _Server = sMachineName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "LOCAL_DB_USER";
-            _Pwd = "LOCAL_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbPassword"];
             string Command = "UPDATE Member SET Checker ='" + 0 + "' WHERE Checker = '" + 2 + "'"
                 + "AND Member_ID ='" + Member_ID + "'";
 
@@ -783,8 +783,8 @@ namespace Views
         {
             _Server = sMachineName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "LOCAL_DB_USER";
-            _Pwd = "LOCAL_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["PushedRowsDbPassword"];
             string Command = "UPDATE Contribution SET Checker ='" + 0 + "' WHERE Checker = '" + 1 + "'"
                 + "AND Contribution_ID ='" + Contribution_ID + "'";
 

@@ -16,8 +16,8 @@ namespace Views
             //get connection strings
             _Server = sMachineName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "app_user";
-            _Pwd = "YOUR_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["PushedFundsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["PushedFundsDbPassword"];
 
             string _query = "UPDATE Pledge SET Checker ='" + 0 + "' WHERE Checker = '" + 1 + "'" + "AND Contribution_ID = @Contribution_ID";
 
@@ -61,8 +61,8 @@ namespace Views
             //get connection strings
             _Server = sMachineName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "app_user";
-            _Pwd = "YOUR_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["PushedFundsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["PushedFundsDbPassword"];
 
             string _query = "UPDATE AccountSetup SET Checker ='" + 0 + "' WHERE Checker = '" + 1 + "'" + "AND Accounts_ID = @Accounts_ID";
 

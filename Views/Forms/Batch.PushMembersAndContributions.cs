@@ -509,14 +509,14 @@ namespace Views
         {
             string _Server2 = GlobalChurchDetails.ServerName;         //This line gets the name of server to use from Global File
             string _Database2;
-            string _User2 = "dbuser1";
-            string _Pwd2 = "<DB_PASSWORD>";
+            string _User2 = System.Configuration.ConfigurationManager.AppSettings["BatchUploadDbUser"];
+            string _Pwd2 = System.Configuration.ConfigurationManager.AppSettings["BatchUploadDbPassword"];
             string _port2 = "3306"; 
 
             _Server2 = _Server2 + @"\SQLEXPRESS";
             _Database2 = "ELVELIO";
-            _User2 = "dbuser2";
-            _Pwd2 = "<DB_PASSWORD>";
+            _User2 = System.Configuration.ConfigurationManager.AppSettings["BatchUploadDbUser"];
+            _Pwd2 = System.Configuration.ConfigurationManager.AppSettings["BatchUploadDbPassword"];
 
                 string query2 = "Select BRANCH_CODE from BRANCH where Checker = '" + 1 + "'";
 
@@ -569,8 +569,8 @@ namespace Views
         {
             _Server = System.Configuration.ConfigurationManager.AppSettings["TelbenorPushServer"];
             _Database = "TELBENOR";
-            _User = "remoteuser01";
-            _Pwd = "<REMOTE_DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["TelbenorCheckerDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["TelbenorCheckerDbPassword"];
 
             string query = "Select CHECKER from MEMBER where Member_ID = '" + memberID + "'AND BRANCHCODE = '" + BranchCode + "'";
 
@@ -687,8 +687,8 @@ namespace Views
 
             _Server = _Server2 + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "dbuser2";
-            _Pwd = "<DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["BatchUploadDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["BatchUploadDbPassword"];
 
             string strSave = "SaveMember";
 
@@ -787,8 +787,8 @@ namespace Views
 
             _Server = _Server2 + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "dbuser2";
-            _Pwd = "<DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["BatchUploadDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["BatchUploadDbPassword"];
 
             string strSave = "SaveMember";
 

@@ -480,8 +480,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "MEMBERSHIPDB";
-            _User = "appuser";
-            _Pwd = "YOUR_DB_PASSWORD";
+            _User = System.Configuration.ConfigurationManager.AppSettings["MembershipDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["MembershipDbPassword"];
 
             DataTable myTable = new DataTable();
             

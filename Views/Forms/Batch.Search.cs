@@ -220,10 +220,10 @@ namespace Views
 
         public bool SaveHere(DataTable information, TableName whichTable)
         {
-            _Server = "sqlhost.example\\SERVER2005";
+            _Server = System.Configuration.ConfigurationManager.AppSettings["FileDetailsServer"];
             _Database = "SEM";
-            _User = "dbuser";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["FileDetailsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["FileDetailsDbPassword"];
             
             string sproc = "";
             switch (whichTable)

@@ -112,8 +112,8 @@ namespace Views
         string connString = string.Format(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=""Excel 12.0 Xml;HDR=YES;IMEX=1;TypeGuessRows=0;ImportMixedTypes=Text""", Global.Batch_Process_Source);
         string SpreadSheetName = "";
         System.Data.OleDb.OleDbDataAdapter Adapter = new System.Data.OleDb.OleDbDataAdapter();
-        string _User = "appuser";
-        string _Pwd = "<password>";
+        string _User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+        string _Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
         string _Port = "3306";
         DataTable localSaveTable = new DataTable();
         DataTable localUpdateTable = new DataTable();

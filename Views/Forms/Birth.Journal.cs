@@ -329,8 +329,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "zalvono";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
             string theQuery = "";
             switch (whichTable)
             {
@@ -449,8 +449,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "zalvono";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
             string theQuery = "";
             switch (whichTable)
             {
@@ -535,8 +535,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "zalvono";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
             DataTable dt = new DataTable();
             string theConnection = @"Data Source=" + _Server +
                 ";Initial Catalog=" + _Database +
@@ -653,8 +653,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "zalvono";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
             string theQuery = "";
             switch (whichTable)
             {

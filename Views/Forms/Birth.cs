@@ -59,8 +59,8 @@ namespace Views
         private string sMachineName = GlobalChurchDetails.ServerName;
         private DataTable localSaveTable = new DataTable();
         private DataTable localUpdateTable = new DataTable();
-        private string _User = "appuser";
-        private string _Pwd = "<password>";
+        private string _User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+        private string _Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
 
         public Birth()
         {

@@ -15,8 +15,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "<db-user>";
-            _Pwd = "<db-password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["LookUpsDeleteDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["LookUpsDeleteDbPassword"];
 
             string query = "";
             switch (whichTable)

@@ -20,8 +20,8 @@ namespace Views
             
 
             _Database = "PARISHRECORDS";
-            _User = "appuser";
-            _Pwd = "<DB_PASSWORD>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ParishRecordsDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ParishRecordsDbPassword"];
 
             DataTable Res = new DataTable();
             string SpName = "SelectPushStatistics";

@@ -14,8 +14,8 @@ namespace Views
         {
             this._Server = this.sMachineName + @"\SQLEXPRESS";
             this._Database = "CONGREGATIONDB";
-            this._User = "appuser";
-            this._Pwd = "<password>";
+            this._User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+            this._Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
             DataTable newTable = new DataTable();
             string connectionString = "Data Source=" + this._Server + ";Initial Catalog=" + this._Database + ";user id=" + this._User + ";password=" + this._Pwd;
             SqlConnection connection = new SqlConnection(connectionString);
@@ -93,8 +93,8 @@ namespace Views
         {
             this._Server = this.sMachineName + @"\SQLEXPRESS";
             this._Database = "CONGREGATIONDB";
-            this._User = "appuser";
-            this._Pwd = "<password>";
+            this._User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+            this._Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
             DataTable newTable = new DataTable();
             string connectionString = "Data Source=" + this._Server + ";Initial Catalog=" + this._Database + ";user id=" + this._User + ";password=" + this._Pwd;
             SqlConnection connection = new SqlConnection(connectionString);
@@ -181,8 +181,8 @@ namespace Views
         {
             this._Server = this.sMachineName + @"\SQLEXPRESS";
             this._Database = "CONGREGATIONDB";
-            this._User = "appuser";
-            this._Pwd = "<password>";
+            this._User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+            this._Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
             DataTable newTable = new DataTable();
             string connectionString = "Data Source=" + this._Server + ";Initial Catalog=" + this._Database + ";user id=" + this._User + ";password=" + this._Pwd;
             SqlConnection connection = new SqlConnection(connectionString);
@@ -269,8 +269,8 @@ namespace Views
         {
             this._Server = this.sMachineName + @"\SQLEXPRESS";
             this._Database = "CONGREGATIONDB";
-            this._User = "appuser";
-            this._Pwd = "<password>";
+            this._User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+            this._Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
             DataTable newTable = new DataTable();
             string connectionString = "Data Source=" + this._Server + ";Initial Catalog=" + this._Database + ";user id=" + this._User + ";password=" + this._Pwd;
             SqlConnection connection = new SqlConnection(connectionString);
@@ -357,8 +357,8 @@ namespace Views
         {
             this._Server = this.sMachineName + @"\SQLEXPRESS";
             this._Database = "CONGREGATIONDB";
-            this._User = "appuser";
-            this._Pwd = "<password>";
+            this._User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+            this._Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
             DataTable newTable = new DataTable();
             string connectionString = "Data Source=" + this._Server + ";Initial Catalog=" + this._Database + ";user id=" + this._User + ";password=" + this._Pwd;
             SqlConnection connection = new SqlConnection(connectionString);
@@ -445,8 +445,8 @@ namespace Views
         {
             this._Server = this.sMachineName + @"\SQLEXPRESS";
             this._Database = "CONGREGATIONDB";
-            this._User = "appuser";
-            this._Pwd = "<password>";
+            this._User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+            this._Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
             DataTable newTable = new DataTable();
             string connectionString = "Data Source=" + this._Server + ";Initial Catalog=" + this._Database + ";user id=" + this._User + ";password=" + this._Pwd;
             SqlConnection connection = new SqlConnection(connectionString);
@@ -533,8 +533,8 @@ namespace Views
         {
             this._Server = this.sMachineName + @"\SQLEXPRESS";
             this._Database = "CONGREGATIONDB";
-            this._User = "appuser";
-            this._Pwd = "<password>";
+            this._User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+            this._Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
             DataTable newTable = new DataTable();
             string connectionString = "Data Source=" + this._Server + ";Initial Catalog=" + this._Database + ";user id=" + this._User + ";password=" + this._Pwd;
             SqlConnection connection = new SqlConnection(connectionString);
@@ -689,8 +689,8 @@ namespace Views
         {
             this._Server = this.sMachineName + @"\SQLEXPRESS";
             this._Database = "CONGREGATIONDB";
-            this._User = "appuser";
-            this._Pwd = "<password>";
+            this._User = System.Configuration.ConfigurationManager.AppSettings["CongregationDbUser"];
+            this._Pwd = System.Configuration.ConfigurationManager.AppSettings["CongregationDbPassword"];
             string outputString = "";
             switch (whichTable)
             {

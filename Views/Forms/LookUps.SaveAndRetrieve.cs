@@ -626,8 +626,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "zalvono";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
 
             String SaveQuery = "";
             switch (whichTable)
@@ -766,8 +766,8 @@ namespace Views
         {
             _Server = sMachineName + "\\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "zalvono";
-            _Pwd = "<password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["ElvelioDbPassword"];
             
             System.Data.DataTable dt = new System.Data.DataTable();
             // Define the connection with connection string

@@ -21,8 +21,8 @@ namespace Views
         private string _Database;
         private ArrayList _LookUpList = new ArrayList();
         private bool _DeletedList = false;
-        private string _User = "sa";
-        private string _Pwd = "YOUR_PASSWORD";
+        private string _User = System.Configuration.ConfigurationManager.AppSettings["LookUpsDbUser"];
+        private string _Pwd = System.Configuration.ConfigurationManager.AppSettings["LookUpsDbPassword"];
         private string _Port = "3306";
         private int attendanceCount = 0;
         string sMachineName = GlobalChurchDetails.ServerName;

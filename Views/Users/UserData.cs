@@ -24,8 +24,8 @@ namespace UserObject
         {
             _Server = GlobalChurchDetails.ServerName + @"\SQLEXPRESS";
             _Database = "ELVELIO";
-            _User = "dbuser";
-            _Pwd = "<db-password>";
+            _User = System.Configuration.ConfigurationManager.AppSettings["UsersDbUser"];
+            _Pwd = System.Configuration.ConfigurationManager.AppSettings["UsersDbPassword"];
 
             return "Data Source=" + _Server + ";Initial Catalog=" + _Database + ";user id=" + _User + ";password=" + _Pwd;
         }
