@@ -268,25 +268,26 @@ namespace Views
         private bool Edit_Pledge()
         {
             BDParameters list = new BDParameters();
-            list.AddParameter(ContributionParams.Con_ID, lbl_ID.Text);
-            list.AddParameter(ContributionParams.Con_RegNo, cmb_MemberID.SelectedItem);
-            list.AddParameter(ContributionParams.Con_Type, cmb_Payment_Type.SelectedItem);
-            list.AddParameter(ContributionParams.Con_Mode, cmb_Payment_Mode.SelectedItem);
-            list.AddParameter(ContributionParams.Con_Amount, AmountPaid.Value);
-            list.AddParameter(ContributionParams.Con_ReceiptNo, txt_Receipt.Text);
-            list.AddParameter(ContributionParams.Con_ChequeNo, txt_CheckNo.Text);
-            list.AddParameter(ContributionParams.Con_BankName, txt_Bankname.Text);
-            list.AddParameter(ContributionParams.Con_TransactionDate, dtpTransactionDate.Value.ToShortDateString());
-            list.AddParameter(ContributionParams.Con_RelatedAccount, txtCreditAccount.Text);
-            list.AddParameter(ContributionParams.Con_AccSource, txtDebitAccount.Text);
-            list.AddParameter(ContributionParams.Con_Remarks, txt_Remarks.Text);
-            list.AddParameter(ContributionParams.Con_UsrId, Global._Current_User.Username.ToString());
-            list.AddParameter(ContributionParams.Con_CreationDate, DBNull.Value);
-            list.AddParameter(ContributionParams.Con_Deleted, false);
+            list.AddParameter(PledgeParams.PledgeID, lbl_ID.Text);
+            list.AddParameter(PledgeParams.PledgeRegNo, cmb_MemberID.SelectedItem);
+            list.AddParameter(PledgeParams.PledgeType, cmbPledgeType.SelectedItem);
+            list.AddParameter(PledgeParams.PledgeMode, cmbPledgeMode.Text);
+            list.AddParameter(PledgeParams.PledgeAmount, pledgeAmt.Value);
+            list.AddParameter(PledgeParams.PledgeReceiptNo, pledgeReceiptNo.Text);
+            list.AddParameter(PledgeParams.PledgeChequeNo, pledgeCheckNo.Text);
+            list.AddParameter(PledgeParams.PledgeBankName, pledgeBankName.Text);
+            list.AddParameter(PledgeParams.PledgeDate, dtpPledgeDate.Value);
+            list.AddParameter(PledgeParams.PledgeAccSource, txt_AccountName.Text);
+            list.AddParameter(PledgeParams.PledgeAccName, txtDebitAccount.Text);
+            list.AddParameter(PledgeParams.PledgeNarration, pledgeNarration.Text);
+            list.AddParameter(PledgeParams.Pledge_mode, _Form == LookUp_Form.PayPledge ? "I" : "E");
+            list.AddParameter(PledgeParams.PledgeUsrId, Global._Current_User.Username.ToString());
+            list.AddParameter(PledgeParams.PledgeCreatnDate, DBNull.Value);
+            list.AddParameter(PledgeParams.PledgeDeleted, false);
 
             try
             {
-                return createContribution(list);
+                return createPledge(list);
             }
             catch (Exception ex)
             {

@@ -236,12 +236,10 @@ namespace Views
                     case LookUp_Form.Contribution:
 
                         // Retrieves current row
-                        dtpTransactionDate.Text = lstVw.SelectedItems[0].SubItems[2].Text;
+                        dtpTransactionDate.Value = Convert.ToDateTime(lstVw.SelectedItems[0].SubItems[2].Text);
                         cmb_Payment_Type.Text = lstVw.SelectedItems[0].SubItems[3].Text;
                         cmb_Payment_Mode.Text = lstVw.SelectedItems[0].SubItems[4].Text;
-                        cmb_Fullname.Text = lstVw.SelectedItems[0].SubItems[9].Text;
-                        txt_TitheNo.Text = lstVw.SelectedItems[0].SubItems[7].Text;
-                        txtDebit.Text = lstVw.SelectedItems[0].SubItems[8].Text;
+                        cmb_Fullname.SelectedIndex = cmb_MemberID.FindStringExact(lstVw.SelectedItems[0].SubItems[9].Text);
                         AmountPaid.Text = lstVw.SelectedItems[0].SubItems[5].Text;
                         txt_Receipt.Text = lstVw.SelectedItems[0].SubItems[6].Text;
                         txt_Remarks.Text = lstVw.SelectedItems[0].SubItems[10].Text;
@@ -255,23 +253,22 @@ namespace Views
 
                     #region PayPlegde
 
+                    case LookUp_Form.MakePledge:
                     case LookUp_Form.PayPledge:
 
                         // Retrieves current row
-                        dtpTransactionDate.Text = lstVw.SelectedItems[0].SubItems[2].Text;
-                        cmb_Payment_Type.Text = lstVw.SelectedItems[0].SubItems[3].Text;
-                        cmb_Payment_Mode.Text = lstVw.SelectedItems[0].SubItems[4].Text;
-                        cmb_Fullname.Text = lstVw.SelectedItems[0].SubItems[9].Text;
-                        txt_TitheNo.Text = lstVw.SelectedItems[0].SubItems[7].Text;
-                        txtDebit.Text = lstVw.SelectedItems[0].SubItems[8].Text;
-                        AmountPaid.Text = lstVw.SelectedItems[0].SubItems[5].Text;
-                        txt_Receipt.Text = lstVw.SelectedItems[0].SubItems[6].Text;
-                        txt_Remarks.Text = lstVw.SelectedItems[0].SubItems[10].Text;
-                        txt_CheckNo.Text = lstVw.SelectedItems[0].SubItems[7].Text;
-                        txt_Bankname.Text = lstVw.SelectedItems[0].SubItems[8].Text;
+                        dtpPledgeDate.Value = Convert.ToDateTime(lstVw.SelectedItems[0].SubItems[2].Text);
+                        cmbPledgeType.Text = lstVw.SelectedItems[0].SubItems[3].Text;
+                        cmbPledgeMode.Text = lstVw.SelectedItems[0].SubItems[6].Text;
+                        Pledge_Fullname.SelectedIndex = cmb_MemberID.FindStringExact(lstVw.SelectedItems[0].SubItems[16].Text);
+                        pledgeAmt.Text = lstVw.SelectedItems[0].SubItems[4].Text;
+                        pledgeReceiptNo.Text = lstVw.SelectedItems[0].SubItems[7].Text;
+                        pledgeNarration.Text = lstVw.SelectedItems[0].SubItems[10].Text;
+                        pledgeCheckNo.Text = lstVw.SelectedItems[0].SubItems[8].Text;
+                        pledgeBankName.Text = lstVw.SelectedItems[0].SubItems[9].Text;
 
                         lbl_ID.Text = lstVw.SelectedItems[0].Tag.ToString();
-                        pan_LookUp_Registry.BringToFront();
+                        pan_Make_PayPledge.BringToFront();
                         break;
 
                     #endregion

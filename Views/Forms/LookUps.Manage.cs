@@ -440,7 +440,8 @@ namespace Views
                 case LookUp_Form.Contribution: //Contribution
                     Edit_Contribution(); break;
                 case LookUp_Form.MakePledge:
-                    Edit_Contribution(); break;
+                case LookUp_Form.PayPledge:
+                    Edit_Pledge(); break;
                 case LookUp_Form.Account_Setup:
                     Edit_AccountSetup(); break;
                 case LookUp_Form.Contributiontype: //Contribution Type

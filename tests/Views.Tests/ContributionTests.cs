@@ -10,7 +10,7 @@ namespace Views.Tests
     /// <summary>
     /// The look-up form's transaction modes as ContainerX's menu opens them (new LookUps(LookUp_Form.X)): member
     /// contributions (menu 4) with their receipt, attendance (10), pledges made (11) and paid (12), and expenditure
-    /// items (14). Each test has a member, a contribution type and its cash account setup of its own, removed at the end.
+    /// items (14), contributions, pledges and payments edited from their lists. Each test has a member, a contribution type and its cash account setup of its own, removed at the end.
     /// </summary>
     public class ContributionTests : IDisposable
     {
@@ -94,6 +94,15 @@ namespace Views.Tests
                     Program.Scalar("SELECT Account_To_Credit FROM Contribution WHERE Member_ID = " + _MemberId),
                     Program.Scalar("SELECT Account_To_Debit FROM Contribution WHERE Member_ID = " + _MemberId) });
 
+                // edited from the list: the row comes back with its member and tithe number, and is updated in place
+                Choose(form, row, "mnuEdit");
+                Assert.Equal(new[] { "Esi " + _Key, "T-" + _Key }, new[] { Program.Field<ComboBox>(form, "cmb_Fullname").Text,
+                    Program.Field<TextBox>(form, "txt_TitheNo").Text });
+                Program.Field<NumericUpDown>(form, "AmountPaid").Value = 130m;
+                Program.Answering(Program.Field<Button>(form, "btn_LookUp_New").PerformClick);
+                row = Find(form, "R-" + _Key);
+                Assert.Equal(new[] { "130.00", _MemberId }, Cells(row, 5, 9));
+
                 Choose(form, row, "mnuDelete");
                 Assert.Null(Find(form, "R-" + _Key));
             }
@@ -159,6 +168,10 @@ namespace Views.Tests
             ListViewItem pledge = Find(make, "Pledge " + _Key);
             Assert.NotNull(pledge);
             Assert.Equal(new[] { _Key, "500.00", "Pledge", "E", _MemberId }, Cells(pledge, 3, 4, 6, 15, 16));
+            Choose(make, pledge, "mnuEdit");
+            Program.Field<NumericUpDown>(make, "pledgeAmt").Value = 650m;
+            Program.Answering(Program.Field<Button>(make, "btn_LookUp_New").PerformClick);
+            Assert.Equal(new[] { _Key, "650.00", "Pledge", "E", _MemberId }, Cells(Find(make, "Pledge " + _Key), 3, 4, 6, 15, 16));
 
             LookUps pay = OpenMenu(12);
             Link(pay, "lnk_Manage_Add");
@@ -175,6 +188,10 @@ namespace Views.Tests
             ListViewItem payment = Find(pay, "Paid " + _Key);
             Assert.NotNull(payment);
             Assert.Equal(new[] { _Key, "200.00", "Cash", "P-" + _Key, "I", _MemberId }, Cells(payment, 3, 4, 6, 7, 15, 16));
+            Choose(pay, payment, "mnuEdit");
+            Program.Field<NumericUpDown>(pay, "pledgeAmt").Value = 250m;
+            Program.Answering(Program.Field<Button>(pay, "btn_LookUp_New").PerformClick);
+            Assert.Equal(new[] { _Key, "250.00", "Cash", "P-" + _Key, "I", _MemberId }, Cells(Find(pay, "Paid " + _Key), 3, 4, 6, 7, 15, 16));
             Assert.Null(Find(pay, "Pledge " + _Key));
             Assert.Equal("Tithe Income|Cash Box", Program.Scalar("SELECT CONCAT(Account_To_Credit, '|', Account_To_Debit) FROM Pledge WHERE Flag = 'I' AND Member_ID = " + _MemberId));
             Choose(pay, Find(pay, "Paid " + _Key), "mnuDelete");
