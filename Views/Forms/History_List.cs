@@ -26,9 +26,19 @@ namespace Views
 
         private void History_List_Fill_SearchBy()
         {
-            cmbSearchBy.Items.Add("File_No");
-            cmbSearchBy.Items.Add("File_Type");
-            cmbSearchBy.Items.Add("Owner");
+            if (_Show == "Death")
+            {
+                cmbSearchBy.Items.Add("Death Registration ID");
+                cmbSearchBy.Items.Add("Child's Firstname");
+                cmbSearchBy.Items.Add("Child's Middlename");
+                cmbSearchBy.Items.Add("Child's Lastname");
+            }
+            else
+            {
+                cmbSearchBy.Items.Add("File_No");
+                cmbSearchBy.Items.Add("File_Type");
+                cmbSearchBy.Items.Add("Owner");
+            }
             cmbSearchBy.Items.Add("ALL Records");
         }
 

@@ -202,6 +202,12 @@ namespace Views.Tests
             Assert.Equal(id, Convert.ToInt32(past.Tag));
             Assert.Equal(View.Details, past.ListView.View);                      // the history date shows
             Assert.Equal(_Day.AddDays(1), Convert.ToDateTime(past.SubItems[1].Text));
+
+            // the search-by list offers the death searches, and the one chosen filters the list
+            Program.Field<ComboBox>(history, "cmbSearchBy").SelectedItem = "Child's Lastname";
+            Program.Field<TextBox>(history, "txtSearch").Text = _Key;
+            Program.Field<Button>(history, "btn_LookUp_Search").PerformClick();
+            Assert.Equal(new[] { id }, list.Items.Cast<ListViewItem>().Select(i => Convert.ToInt32(i.Tag)));
         }
     }
 }
