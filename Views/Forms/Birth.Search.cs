@@ -32,7 +32,7 @@ namespace Views
             {
                 txtIncomeExpenditureFlag.Text = "J";
             }
-            else if (_FM == ReportForm.Payables)
+            else if (_FM == ReportForm.Payables || _FM == ReportForm.Receivables)
             {
                 txtIncomeExpenditureFlag.Text = "J";
             }

@@ -349,7 +349,7 @@ namespace Views
                 txtIncomeExpenditureFlag.Text = "G";
             else if (_FM == ReportForm.CreditPurchases)
                 txtIncomeExpenditureFlag.Text = "G";
-            else if (_FM == ReportForm.Payables)
+            else if (_FM == ReportForm.Payables || _FM == ReportForm.Receivables)
                 txtIncomeExpenditureFlag.Text = "G";
             else if (_FM == ReportForm.OpeningBalance)
                 txtIncomeExpenditureFlag.Text = "OB";

@@ -401,7 +401,7 @@ namespace Views
                 if (m >= cmbFatherReligion.Items.Count)
                 {
                     LookUps.Add_Religion(lst.SubItems[56].Text);
-                    Global.FillRegion(ref cmbFatherReligion);
+                    Global.FillReligion(ref cmbFatherReligion);
                     cmbFatherReligion.Text = lst.SubItems[56].Text;
                     m = 0;
                 }

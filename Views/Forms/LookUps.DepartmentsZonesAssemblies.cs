@@ -32,26 +32,17 @@ namespace Views
 
         public static bool Add_Department(string Name)
         {
-            Linker link = new Linker();
-            if (link.Create_Proxy_Object(Proxy_Objects.Town)) {
-                // Pass data to the SQL object
-                BDParameters LocalList = new BDParameters ();
-                LocalList.AddParameter(DataQueries.TownParams.Name, Name);
-                LocalList.AddParameter(DataQueries.TownParams.Address ,"N/A");
-                LocalList.AddParameter(DataQueries.TownParams.Deleted, false);
+            // Pass data to the SQL object
+            BDParameters LocalList = new BDParameters ();
+            LocalList.AddParameter(DataQueries.DepartmentParams.ID, DBNull.Value);
+            LocalList.AddParameter(DataQueries.DepartmentParams.Name, Name);
+            LocalList.AddParameter(DataQueries.DepartmentParams.Deleted, false);
 
-                try
-                {
-                    return link.oTown.create(LocalList);
-                }
-                catch (Exception ex)
-                {
-                    // Call to error log
-                    Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
-
-                    return false;
-                }
-                finally { link.Destroy_Proxy_Object(Proxy_Objects.Town); }
+            try { return new LookUps().createDepartment(LocalList); }
+            catch (Exception ex)
+            {
+                // Call to error log
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
             }
             return false;
         }
@@ -175,24 +166,17 @@ namespace Views
 
         public static bool Add_Zone(string Name)
         {
-            Linker link = new Linker();
-            if (link.Create_Proxy_Object(Proxy_Objects.Town))
-            {
-                // Pull data from table cells
-                BDParameters LocalList = new BDParameters ();
-                LocalList.AddParameter(DataQueries.TownParams.Name, Name);
-                LocalList.AddParameter(DataQueries.TownParams.Address, "N/A");
-                LocalList.AddParameter(DataQueries.TownParams.Deleted, false);
+            // Pass data to the SQL object
+            BDParameters LocalList = new BDParameters ();
+            LocalList.AddParameter(DataQueries.ZoneParams.ID, DBNull.Value);
+            LocalList.AddParameter(DataQueries.ZoneParams.Name, Name);
+            LocalList.AddParameter(DataQueries.ZoneParams.Deleted, false);
 
-                // Pass data to the SQL object
-                try { return link.oTown.create(LocalList); }
-                catch (Exception ex)
-                {
-                    // Call to error log
-                    Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
-                    
-                }
-                finally { link.Destroy_Proxy_Object(Proxy_Objects.Town); }
+            try { return new LookUps().createZone(LocalList); }
+            catch (Exception ex)
+            {
+                // Call to error log
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
             }
             return false;
         }
@@ -315,23 +299,17 @@ namespace Views
 
         public static bool Add_Assembly(string Name)
         {
-            Linker link = new Linker();
-            if (link.Create_Proxy_Object(Proxy_Objects.Town))
-            {
-                // Pull data from table cells
-                BDParameters LocalList = new BDParameters ();
-                LocalList.AddParameter(DataQueries.TownParams.Name, Name);
-                LocalList.AddParameter(DataQueries.TownParams.Address, "N/A");
-                LocalList.AddParameter(DataQueries.TownParams.Deleted, false);
+            // Pass data to the SQL object
+            BDParameters LocalList = new BDParameters ();
+            LocalList.AddParameter(DataQueries.AssemblyParams.ID, DBNull.Value);
+            LocalList.AddParameter(DataQueries.AssemblyParams.Name, Name);
+            LocalList.AddParameter(DataQueries.AssemblyParams.Deleted, false);
 
-                // Pass data to the SQL object
-                try { return link.oTown.create(LocalList); }
-                catch (Exception ex)
-                {
-                    // Call to error log
-                    Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
-                }
-                finally { link.Destroy_Proxy_Object(Proxy_Objects.Town); }
+            try { return new LookUps().createAssembly(LocalList); }
+            catch (Exception ex)
+            {
+                // Call to error log
+                Global.WriteLog("E", ex.Source + "|" + ex.Message + "|" + DateTime.Now.ToShortDateString() + "|" + DateTime.Now.ToShortTimeString() + "|" + Global._Current_User.Username);
             }
             return false;
         }
