@@ -255,7 +255,7 @@ namespace Views
                     break;
 
                 case ("WORKING"):
-                    setVal.AddParameter(MemberParams.WATER_BAPTISED, SearchValue);
+                    setVal.AddParameter(MemberParams.Are_You_Working, SearchValue);
                     setVal.AddParameter(MemberParams.partialQuery, true);
                     setVal.AddParameter(MemberParams.DELETED, Global._Setting_View_Deleted_Cemetry);
                     break;
