@@ -10,7 +10,8 @@ namespace Views.Tests
     /// <summary>
     /// The look-up form's transaction modes as ContainerX's menu opens them (new LookUps(LookUp_Form.X)): member
     /// contributions (menu 4) with their receipt, attendance (10), pledges made (11) and paid (12), and expenditure
-    /// items (14), contributions, pledges and payments edited from their lists. Each test has a member, a contribution type and its cash account setup of its own, removed at the end.
+    /// items (14), and contributions, pledges and payments edited from their lists. Each test has a member, a contribution
+    /// type and its cash account setup of its own, removed at the end.
     /// </summary>
     public class ContributionTests : IDisposable
     {
